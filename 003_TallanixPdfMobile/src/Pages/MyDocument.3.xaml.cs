@@ -1,0 +1,276 @@
+using Plugin.MaterialDesignControls;
+using Plugin.Settings.Abstractions;
+using Tallanix.Pdf.Mobile.Controls;
+using Tallanix.Pdf.Mobile.PopupPages;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using Xamarin.CommunityToolkit.Effects;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Tallanix.Pdf.Mobile.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MyDocument : ContentPage
+    {
+        readonly string pageName = "DocumentPage";
+
+        public MyDocument()
+        {
+            InitializeComponent();
+        }
+
+        string GetUserRootPath()
+        {
+            // Every user gets a separate root folder keyed by the user Id, which keeps one user's
+            // documents apart from another's.
+            return Path.Combine(Constants.RootPath, App.User.Id.ToString());
+        }
+
+        object FindResource(string key)
+        {
+            // Page resources take precedence and application resources are the fallback. If the
+            // key is missing from both, the application indexer throws rather than returning null.
+            if (Resources != null && Resources.TryGetValue(key, out var value))
+                return value;
+            return Application.Current.Resources[key];
+        }
+
+        MaterialLabel CreateInfoLabel(LayoutOptions horizontalOptions)
+        {
+            return new MaterialLabel
+            {
+                FontSize = (double)FindResource("Body4FontSize"),
+                HorizontalOptions = horizontalOptions,
+                TextColor = (Color)FindResource("LabelDarkTextColor"),
+                VerticalOptions = LayoutOptions.Center
+            };
+        }
+
+        DataTemplate CreateDocumentItemTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var iconView = new IconImageView
+                {
+                    HeightRequest = 50,
+                    WidthRequest = 50
+                };
+                // The icon view receives the whole item and not a single property.
+                iconView.SetBinding(IconImageView.FileItemProperty, ".");
+
+                var iconFrame = new Frame
+                {
+                    Padding = new Thickness(0),
+                    BackgroundColor = Color.FromHex("#E3EDF7"),
+                    HasShadow = false,
+                    HeightRequest = 50,
+                    WidthRequest = 50,
+                    HorizontalOptions = LayoutOptions.CenterAndExpand,
+                    VerticalOptions = LayoutOptions.Center,
+                    Content = iconView
+                };
+                Grid.SetColumn(iconFrame, 0);
+
+                var nameLabel = new MaterialLabel
+                {
+                    Padding = new Thickness(0, 5, 30, 0),
+                    FontSize = (double)FindResource("Subtitle2FontSize"),
+                    HorizontalOptions = LayoutOptions.StartAndExpand,
+                    LineBreakMode = LineBreakMode.TailTruncation,
+                    TextColor = (Color)FindResource("BlackColor"),
+                    VerticalOptions = LayoutOptions.Center
+                };
+                nameLabel.SetBinding(MaterialLabel.TextProperty, "FileNameWithoutExtension");
+
+                var sizeLabel = CreateInfoLabel(LayoutOptions.StartAndExpand);
+                sizeLabel.LineBreakMode = LineBreakMode.TailTruncation;
+                sizeLabel.SetBinding(MaterialLabel.TextProperty, "FileSize");
+
+                var separatorLabel = CreateInfoLabel(LayoutOptions.Start);
+                separatorLabel.SetValue(MaterialLabel.TextProperty, "|");
+
+                var timeLabel = CreateInfoLabel(LayoutOptions.Start);
+                timeLabel.SetBinding(MaterialLabel.TextProperty, "CreateTime");
+
+                var infoLayout = new StackLayout
+                {
+                    HorizontalOptions = LayoutOptions.StartAndExpand,
+                    Orientation = StackOrientation.Horizontal,
+                    VerticalOptions = LayoutOptions.Center
+                };
+                infoLayout.Children.Add(sizeLabel);
+                infoLayout.Children.Add(separatorLabel);
+                infoLayout.Children.Add(timeLabel);
+
+                var textLayout = new StackLayout
+                {
+                    Orientation = StackOrientation.Vertical,
+                    VerticalOptions = LayoutOptions.Center
+                };
+                Grid.SetColumn(textLayout, 1);
+                textLayout.Children.Add(nameLabel);
+                textLayout.Children.Add(infoLayout);
+
+                var grid = new Grid
+                {
+                    ColumnDefinitions =
+                    {
+                        new ColumnDefinition { Width = new GridLength(70) },
+                        new ColumnDefinition { Width = GridLength.Star }
+                    },
+                    ColumnSpacing = 5,
+                    HorizontalOptions = LayoutOptions.FillAndExpand,
+                    RowDefinitions =
+                    {
+                        new RowDefinition { Height = GridLength.Star },
+                        new RowDefinition { Height = new GridLength(1) }
+                    }
+                };
+                // The source is the page, so the command resolves against the page's
+                // BindingContext and not the Document that the template is bound to.
+                grid.SetBinding(TouchEffect.CommandProperty, new Binding("BindingContext.ShortPressSelectionCommand", source: this));
+                // "." passes the whole bound Document as the parameter, which the tap handler
+                // casts back to Document.
+                grid.SetBinding(TouchEffect.CommandParameterProperty, ".");
+                grid.SetBinding(TouchEffect.LongPressCommandProperty, new Binding("BindingContext.LongPressSelectionCommand", source: this));
+                // The long press gets the same Document parameter as the short press, so both
+                // commands act on the same item.
+                grid.SetBinding(TouchEffect.LongPressCommandParameterProperty, ".");
+                grid.SetValue(TouchEffect.NativeAnimationProperty, true);
+                grid.Children.Add(iconFrame);
+                grid.Children.Add(textLayout);
+
+                return new Frame
+                {
+                    Padding = new Thickness(0),
+                    BackgroundColor = Color.FromHex("#E3EDF7"),
+                    HasShadow = true,
+                    HorizontalOptions = LayoutOptions.FillAndExpand,
+                    VerticalOptions = LayoutOptions.StartAndExpand,
+                    Content = grid
+                };
+            });
+        }
+
+        private void DateSortOrderChanged(object sender, CheckedChangedEventArgs e)
+        {
+            var view = (sender as RadioButton);
+            // CheckedChanged fires for the button being unchecked as well as the one being
+            // checked, so only the newly checked button reorders the list.
+            if (view.IsChecked)
+            {
+                OrderedDocument(view.Value as string, 0);
+            }
+        }
+       
+        private void SizeSortOrderChanged(object sender, CheckedChangedEventArgs e)
+        {
+            var view = (sender as RadioButton);
+            // As with the date buttons, only the newly checked button triggers a reorder.
+            if (view.IsChecked)
+            {
+                OrderedDocument(view.Value as string, 3);
+            }
+        }
+
+        async void Delete_Clicked(object sender, System.EventArgs e)
+        {
+            string message = AppResources.DeleteSureTip;
+
+            // The user must confirm before anything is removed from disk.
+            bool result = await DisplayAlert(AppResources.Tip, message, AppResources.Confirm, AppResources.Cancel);
+            if (!result)
+                return;
+
+            try
+            {
+                var loadCtrl = new LoadingPage();
+                // The loading popup stays open through all the disk work and is popped only after
+                // the deletes succeed.
+                await Navigation.PushPopupAsync(loadCtrl);
+
+                //删除原文件
+                var localPath = Path.Combine(GetUserRootPath(), "Document");
+                // GetFiles throws if the folder does not exist. The catch below turns that into a
+                // toast, and nothing further is deleted.
+                var subFiles = new DirectoryInfo(localPath).GetFiles();
+                foreach (var item in subFiles)
+                {
+                    // A file is deleted only when its full path exactly matches the document
+                    // folder joined with a selected FileName. The comparison is ordinal and
+                    // case-sensitive.
+                    var selectFile = CollectionHelper.Selections.Find(m => Path.Combine(localPath, m.FileName) == item.FullName);
+                    if(selectFile != null)
+                    {
+                        item.Delete();
+                    }
+                }
+
+                //删除解压文件夹
+                var path = Path.Combine(GetUserRootPath(), "Picture");
+                var subDirectorys = new DirectoryInfo(path).GetDirectories();
+                foreach (var item in subDirectorys)
+                {
+                    // Each document's extracted pictures sit in a folder named after its FileName,
+                    // and Delete(true) removes that folder with all its contents.
+                    var selectFile = CollectionHelper.Selections.Find(m => Path.Combine(path, m.FileName) == item.FullName);
+                    if (selectFile != null)
+                    {
+                        item.Delete(true);
+                    }
+                }
+
+                //删除图片
+                path = Path.Combine(GetUserRootPath(), "Thumbnail");
+                subFiles = new DirectoryInfo(path).GetFiles();
+                foreach (var item in subFiles)
+                {
+                    //删除缩略图
+                    var selectFile = CollectionHelper.Selections.Find(m => Path.Combine(path, m.FileName) == item.FullName);
+                    if (selectFile != null)
+                    {
+                        item.Delete();
+                    }
+                }
+
+                // The count is read before Selections is cleared so the toast can still report how
+                // many files were removed.
+                var deletedCount = CollectionHelper.Selections.Count;
+                CollectionHelper.DocumentSource.Remove(CollectionHelper.Selections);
+                // The collection helper is reassigned as the page context after the list has
+                // changed.
+                BindingContext = CollectionHelper;
+                (BindingContext as DocumentCollectionHelper).Selections.Clear();
+
+                await Navigation.PopPopupAsync();
+
+                ToastHelper.ShowMsg($"已删除({deletedCount})份文件", (int)ToastHelper.DURATION_SHORT);
+            }
+            catch(Exception ex)
+            {
+                ToastHelper.ShowMsg(ex.Message, (int)ToastHelper.DURATION_SHORT);
+            }
+            AnalyticsHelper.Clicked("MyDocument.Delete_Clicked");
+        }
+
+        async void ShortPressSelectionCommand_Tapped(object sender, TouchEventArgs e)
+        {
+            try
+            {
+                // The parameter comes from the card binding, and as yields null for anything that
+                // is not a Document.
+                var item = e.Parameter as Document;
+                await PreviewPdf(item);
+
+                AnalyticsHelper.Clicked("MyDocument.ShortPressSelectionCommand_Tapped");
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+    }
+}

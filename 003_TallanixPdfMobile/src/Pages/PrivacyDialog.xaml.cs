@@ -1,0 +1,15 @@
+using Tallanix.Pdf.Mobile.ViewModels;
+
+namespace Tallanix.Pdf.Mobile.Pages
+{
+    public partial class PrivacyDialog 
+    {
+        public PrivacyDialog() 
+        {
+            InitializeComponent();
+            // Must follow InitializeComponent, which sets a fresh view model from XAML.
+            BindingContext = PrivacyDialogViewModel.Instance;
+
+        }
+    }
+}

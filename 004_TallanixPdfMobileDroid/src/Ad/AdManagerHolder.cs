@@ -1,0 +1,166 @@
+using Android.Bluetooth;
+using Android.Content;
+using Android.Hardware.Usb;
+using Android.OS;
+using Android.Runtime;
+using Android.Widget;
+using Com.Fenvadex.Sdk.Openadsdk;
+using Tallanix.Pdf.Mobile.Common;
+using Tallanix.Pdf.Mobile.Droid;
+using Tallanix.Pdf.Mobile.Droid.Ad;
+using Java.Interop;
+using Tallanix.Pdf.Droid;
+
+namespace Tallanix.Pdf.Mobile.Droid.Ad
+{
+    /// <summary>
+    /// 可以用一个单例来保存<see cref="TTAdManager"/>实例，在需要初始化sdk的时候调用
+    /// </summary>
+    public class AdManagerHolder
+    {
+        /// <summary>
+        /// Set only by the init callbacks; while false, interstitial and rewarded ads return
+        /// without doing anything.
+        /// </summary>
+        public static bool IsInit;
+        public static ITTAdManager AdManager
+        {
+            get
+            {
+                return TTAdSdk.AdManager;
+            }
+        }
+
+
+
+        /// <summary>
+        /// Opens the splash-ad screen once the SDK is ready, or the main screen if init fails,
+        /// passing along the file path and type to open.
+        /// </summary>
+        public static void Init(Android.App.Activity context, string path = null, string type = null)
+        {
+
+            // Initializes only once; later calls go straight to the splash screen.
+            if (!IsInit)
+            {
+                AdSdkInitCallback callback = new AdSdkInitCallback();
+                // On failure the splash screen is skipped, so the file still opens without ads.
+                callback.InitFail += (send, e) =>
+                {
+                    IsInit = false;
+                    Android.Util.Log.Info("AdManagerHolder", "初始化穿山甲广告失败");
+                    var intent1 = new Intent(context, typeof(MainActivity));
+                    // Both extras are added only when a path is given; a type with no path is
+                    // dropped.
+                    if (!string.IsNullOrEmpty(path))
+                    {
+                        intent1.PutExtra("filePath", path);
+                        intent1.PutExtra("type", type);
+                    }
+                    context.StartActivity(intent1);
+                };
+
+                callback.InitSuncess += (send, e) =>
+                {
+                    IsInit = true;
+                    Android.Util.Log.Info("AdManagerHolder", "初始化穿山甲广告成功");
+                    var intent1 = new Intent(context, typeof(ElnelorSplashActivity));
+                    if (!string.IsNullOrEmpty(path))
+                    {
+                        intent1.PutExtra("filePath", path);
+                        intent1.PutExtra("type", type);
+                    }
+                    context.StartActivity(intent1);
+                };
+
+                // The handlers are attached before Init so an early callback is not missed.
+                TTAdSdk.Init(context, BuildConfig(), callback);
+            }
+            else
+            {
+                var intent1 = new Intent(context, typeof(ElnelorSplashActivity));
+                if (!string.IsNullOrEmpty(path))
+                {
+                    intent1.PutExtra("filePath", path);
+                    intent1.PutExtra("type", type);
+                }
+                context.StartActivity(intent1);
+            }
+        }
+
+        /// <summary>
+        /// Shows an interstitial only after init, and never for ad-free users; each shown page adds
+        /// to the ad-free count.
+        /// </summary>
+        public static void CallInsertScreen(Context context, string codeId = "")
+        {
+            if (!IsInit) return;
+            if (AdFreeManager.IsFree()) return;
+            AdFreeManager.ViewPageThenAddCount();
+
+            // An empty or null codeId falls back to the default slot id.
+            var codeIdString = string.IsNullOrEmpty(codeId) ? "YOUR_INTERSTITIAL_CODE_ID" : codeId;
+
+            InsertScreen.Instance.Init(context, codeIdString, TTAdConstant.VerticalInt);
+        }
+
+        /// <summary>
+        /// Unlike interstitials, rewarded video is not skipped for ad-free users.
+        /// </summary>
+        public static void RewardVideo(Context context, string userId, string codeId = "")
+        {
+            if (!IsInit) return;
+
+            var codeIdString = string.IsNullOrEmpty(codeId) ? "YOUR_REWARD_VIDEO_CODE_ID" : codeId;
+
+            var bundle = new Bundle();
+            bundle.PutString("codeId", codeIdString);
+            bundle.PutInt("orientation", TTAdConstant.VerticalInt);
+            bundle.PutString("userId", userId);
+            var intent1 = new Intent(context, typeof(RewardVideoActivity));
+            intent1.PutExtras(bundle);
+            context.StartActivity(intent1);
+        }
+
+        /// <summary>
+        /// 构建广告sdk配置项
+        /// </summary>
+        private static TTAdConfig BuildConfig()
+        {
+            // Direct downloads are allowed on Wi-Fi, 3G, 4G and 5G; async and multi-process init
+            // are enabled.
+            return new TTAdConfig
+                    .Builder()
+                    .AppId("YOUR_ELNELOR_APP_ID")
+                    .UseTextureView(true) //使用TextureView控件播放视频,默认为SurfaceView,当有SurfaceView冲突的场景，可以使用TextureView
+                    .AppName("PDF办公助手")
+                    .TitleBarTheme(1)
+                    .AllowShowNotify(true)
+                    .DirectDownloadNetworkType(new int[] { TTAdConstant.NetworkStateWifi, TTAdConstant.NetworkState3G, TTAdConstant.NetworkState4G, TTAdConstant.NetworkState5G })
+                    .SupportMultiProcess(true)
+                    .AsyncInit(true)
+                    .Build();
+        }
+
+        /// <summary>
+        /// Turns a full-screen video type number into a log label; values outside 0 to 3 are
+        /// labelled unknown.
+        /// </summary>
+        public static string GetAdType(int type)
+        {
+            switch (type)
+            {
+                case 0:
+                    return "普通全屏视频，type=" + type;
+                case 1:
+                    return "Playable全屏视频，type=" + type;
+                case 2:
+                    return "纯Playable，type=" + type;
+                case 3:
+                    return "直播流，type=" + type;
+                default:
+                    return "未知类型+type=" + type;
+            }
+        }
+    }
+}
