@@ -101,7 +101,7 @@ namespace Com.Fenvadex.Pangle {
 	[global::Android.Runtime.Register ("com/fenvadex/pangle/ZeusPluginEventCallback", DoNotGenerateAcw=true)]
 	internal class IZeusPluginEventCallbackInvoker : Java.Lang.Object, IZeusPluginEventCallback {
 		
-		static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/fenvadex/pangle/ZeusPluginEventCallback", typeof (IZeusPluginEventCallbackInvoker));
+		static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/fenvadex/pangle/ZeusPluginEventCallback", typeof (IZeusPluginEventCallbackInvoker));
 		static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
 
 		IntPtr class_ref;
@@ -168,7 +168,7 @@ namespace Com.Fenvadex.Pangle {
 		static void n_OnPluginEvent_IILjava_lang_String_ILjava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, int p3, IntPtr native_p4)
 		{
 			IZeusPluginEventCallback __this = Java.Lang.Object.GetObject<IZeusPluginEventCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			string? p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.Throwable? p4 = Java.Lang.Object.GetObject<Java.Lang.Throwable> (native_p4, JniHandleOwnership.DoNotTransfer);
 			__this.OnPluginEvent (p0, p1, p2, p3, p4);
 		}

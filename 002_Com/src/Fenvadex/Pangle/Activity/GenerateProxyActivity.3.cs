@@ -38,7 +38,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         /// names the handler getter above, so all three must change together.
         /// </summary>
         [Register ("zeusSuperGetLastNonConfigurationInstance", "()Ljava/lang/Object;", "GetZeusSuperGetLastNonConfigurationInstanceHandler")]
-        public virtual Java.Lang.Object ZeusSuperGetLastNonConfigurationInstance ()
+        public unsafe virtual Java.Lang.Object ZeusSuperGetLastNonConfigurationInstance ()
         {
 		// The key combines method name and JNI signature. It must stay identical to the Register
 		// attribute.
@@ -68,7 +68,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetLayoutInflater", "()Landroid/view/LayoutInflater;", "GetZeusSuperGetLayoutInflaterHandler")]
-        public virtual Android.Views.LayoutInflater ZeusSuperGetLayoutInflater ()
+        public unsafe virtual global::Android.Views.LayoutInflater ZeusSuperGetLayoutInflater ()
         {
 		// Must match the Register signature, including the LayoutInflater class path.
 		const string __id = "zeusSuperGetLayoutInflater.()Landroid/view/LayoutInflater;";
@@ -95,7 +95,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetLoaderManager", "()Landroid/app/LoaderManager;", "GetZeusSuperGetLoaderManagerHandler")]
-        public virtual Android.App.LoaderManager ZeusSuperGetLoaderManager ()
+        public unsafe virtual global::Android.App.LoaderManager ZeusSuperGetLoaderManager ()
         {
 		// Must match the Register signature for LoaderManager.
 		const string __id = "zeusSuperGetLoaderManager.()Landroid/app/LoaderManager;";
@@ -154,7 +154,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetMaxNumPictureInPictureActions", "()I", "GetZeusSuperGetMaxNumPictureInPictureActionsHandler")]
-        public virtual int ZeusSuperGetMaxNumPictureInPictureActions ()
+        public unsafe virtual int ZeusSuperGetMaxNumPictureInPictureActions ()
         {
 		// "()I" selects the Int32 invoke. Changing the return type in one place requires the
 		// matching invoke and delegate type (_JniMarshal_PP_I) in the others.
@@ -179,7 +179,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetMenuInflater", "()Landroid/view/MenuInflater;", "GetZeusSuperGetMenuInflaterHandler")]
-        public virtual Android.Views.MenuInflater ZeusSuperGetMenuInflater ()
+        public unsafe virtual global::Android.Views.MenuInflater ZeusSuperGetMenuInflater ()
         {
 		const string __id = "zeusSuperGetMenuInflater.()Landroid/view/MenuInflater;";
 		try {
@@ -203,7 +203,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetParentActivityIntent", "()Landroid/content/Intent;", "GetZeusSuperGetParentActivityIntentHandler")]
-        public virtual Android.Content.Intent ZeusSuperGetParentActivityIntent ()
+        public unsafe virtual global::Android.Content.Intent ZeusSuperGetParentActivityIntent ()
         {
 		const string __id = "zeusSuperGetParentActivityIntent.()Landroid/content/Intent;";
 		try {
@@ -232,7 +232,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetPreferences", "(I)Landroid/content/SharedPreferences;", "GetZeusSuperGetPreferences_IHandler")]
-        public virtual unsafe Android.Content.ISharedPreferences ZeusSuperGetPreferences (int p0)
+        public virtual unsafe global::Android.Content.ISharedPreferences ZeusSuperGetPreferences (int p0)
         {
 		// The text after the dot must match the Register signature exactly. The lookup is keyed by
 		// name plus signature, so a mismatch fails at run time, not at build time.
@@ -265,7 +265,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetReferrer", "()Landroid/net/Uri;", "GetZeusSuperGetReferrerHandler")]
-        public virtual Android.Net.Uri ZeusSuperGetReferrer ()
+        public unsafe virtual global::Android.Net.Uri ZeusSuperGetReferrer ()
         {
 		const string __id = "zeusSuperGetReferrer.()Landroid/net/Uri;";
 		try {
@@ -293,7 +293,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetRequestedOrientation", "()I", "GetZeusSuperGetRequestedOrientationHandler")]
-        public virtual int ZeusSuperGetRequestedOrientation ()
+        public unsafe virtual int ZeusSuperGetRequestedOrientation ()
         {
 		const string __id = "zeusSuperGetRequestedOrientation.()I";
 		try {
@@ -360,7 +360,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetTaskId", "()I", "GetZeusSuperGetTaskIdHandler")]
-        public virtual int ZeusSuperGetTaskId ()
+        public unsafe virtual int ZeusSuperGetTaskId ()
         {
 		const string __id = "zeusSuperGetTaskId.()I";
 		try {
@@ -384,7 +384,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetVoiceInteractor", "()Landroid/app/VoiceInteractor;", "GetZeusSuperGetVoiceInteractorHandler")]
-        public virtual Android.App.VoiceInteractor ZeusSuperGetVoiceInteractor ()
+        public unsafe virtual global::Android.App.VoiceInteractor ZeusSuperGetVoiceInteractor ()
         {
 		const string __id = "zeusSuperGetVoiceInteractor.()Landroid/app/VoiceInteractor;";
 		try {
@@ -408,7 +408,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperGetWindow", "()Landroid/view/Window;", "GetZeusSuperGetWindowHandler")]
-        public virtual Android.Views.Window ZeusSuperGetWindow ()
+        public unsafe virtual global::Android.Views.Window ZeusSuperGetWindow ()
         {
 		const string __id = "zeusSuperGetWindow.()Landroid/view/Window;";
 		try {
@@ -436,7 +436,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         /// a class.
         /// </summary>
         [Register ("zeusSuperGetWindowManager", "()Landroid/view/WindowManager;", "GetZeusSuperGetWindowManagerHandler")]
-        public virtual Android.Views.IWindowManager ZeusSuperGetWindowManager ()
+        public unsafe virtual global::Android.Views.IWindowManager ZeusSuperGetWindowManager ()
         {
 		const string __id = "zeusSuperGetWindowManager.()Landroid/view/WindowManager;";
 		try {
@@ -463,7 +463,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperHasWindowFocus", "()Z", "GetZeusSuperHasWindowFocusHandler")]
-        public virtual bool ZeusSuperHasWindowFocus ()
+        public unsafe virtual bool ZeusSuperHasWindowFocus ()
         {
 		const string __id = "zeusSuperHasWindowFocus.()Z";
 		try {
@@ -491,7 +491,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperInvalidateOptionsMenu", "()V", "GetZeusSuperInvalidateOptionsMenuHandler")]
-        public virtual void ZeusSuperInvalidateOptionsMenu ()
+        public unsafe virtual void ZeusSuperInvalidateOptionsMenu ()
         {
 		const string __id = "zeusSuperInvalidateOptionsMenu.()V";
 		try {
@@ -516,7 +516,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsActivityTransitionRunning", "()Z", "GetZeusSuperIsActivityTransitionRunningHandler")]
-        public virtual bool ZeusSuperIsActivityTransitionRunning ()
+        public unsafe virtual bool ZeusSuperIsActivityTransitionRunning ()
         {
 		const string __id = "zeusSuperIsActivityTransitionRunning.()Z";
 		try {
@@ -540,7 +540,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsChangingConfigurations", "()Z", "GetZeusSuperIsChangingConfigurationsHandler")]
-        public virtual bool ZeusSuperIsChangingConfigurations ()
+        public unsafe virtual bool ZeusSuperIsChangingConfigurations ()
         {
 		const string __id = "zeusSuperIsChangingConfigurations.()Z";
 		try {
@@ -563,7 +563,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsDestroyed", "()Z", "GetZeusSuperIsDestroyedHandler")]
-        public virtual bool ZeusSuperIsDestroyed ()
+        public unsafe virtual bool ZeusSuperIsDestroyed ()
         {
 		const string __id = "zeusSuperIsDestroyed.()Z";
 		try {
@@ -586,7 +586,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsFinishing", "()Z", "GetZeusSuperIsFinishingHandler")]
-        public virtual bool ZeusSuperIsFinishing ()
+        public unsafe virtual bool ZeusSuperIsFinishing ()
         {
 		const string __id = "zeusSuperIsFinishing.()Z";
 		try {
@@ -609,7 +609,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsImmersive", "()Z", "GetZeusSuperIsImmersiveHandler")]
-        public virtual bool ZeusSuperIsImmersive ()
+        public unsafe virtual bool ZeusSuperIsImmersive ()
         {
 		const string __id = "zeusSuperIsImmersive.()Z";
 		try {
@@ -632,7 +632,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsInMultiWindowMode", "()Z", "GetZeusSuperIsInMultiWindowModeHandler")]
-        public virtual bool ZeusSuperIsInMultiWindowMode ()
+        public unsafe virtual bool ZeusSuperIsInMultiWindowMode ()
         {
 		const string __id = "zeusSuperIsInMultiWindowMode.()Z";
 		try {
@@ -655,7 +655,7 @@ namespace Com.Fenvadex.Pangle.Activity {
         }
 
         [Register ("zeusSuperIsInPictureInPictureMode", "()Z", "GetZeusSuperIsInPictureInPictureModeHandler")]
-        public virtual bool ZeusSuperIsInPictureInPictureMode ()
+        public unsafe virtual bool ZeusSuperIsInPictureInPictureMode ()
         {
 		const string __id = "zeusSuperIsInPictureInPictureMode.()Z";
 		try {

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Fenvadex.Pangle.Activity;
 
-public abstract partial class GenerateProxyActivity : Android.App.Activity
+public abstract partial class GenerateProxyActivity : global::Android.App.Activity
 {
     static Delegate GetZeusSuperIsLocalVoiceInteractionSupportedHandler ()
     {
@@ -155,7 +155,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Argument wrappers use DoNotTransfer as well and may be null when Java passes null, which
         // is why the managed parameters are nullable.
-        var p0 = Java.Lang.Object.GetObject<Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer);
         return __this.ZeusSuperNavigateUpTo (p0);
     }
 
@@ -187,8 +187,8 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static bool n_ZeusSuperNavigateUpToFromChild_Landroid_app_Activity_Landroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
-        var p1 = Java.Lang.Object.GetObject<Android.Content.Intent> (native_p1, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p1 = Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p1, JniHandleOwnership.DoNotTransfer);
         return __this.ZeusSuperNavigateUpToFromChild (p0, p1);
     }
 
@@ -222,7 +222,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnActionModeFinished_Landroid_view_ActionMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.Views.ActionMode> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.Views.ActionMode> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnActionModeFinished (p0);
     }
 
@@ -251,7 +251,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnActionModeStarted_Landroid_view_ActionMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.Views.ActionMode> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.Views.ActionMode> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnActionModeStarted (p0);
     }
 
@@ -279,7 +279,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Only the object argument needs unwrapping; the int arrives as a plain value.
-        var p1 = Java.Lang.Object.GetObject<Android.Content.Intent> (native_p1, JniHandleOwnership.DoNotTransfer);
+        var p1 = Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p1, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnActivityReenter (p0, p1);
     }
 
@@ -309,7 +309,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnActivityResult_IILandroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p2 = Java.Lang.Object.GetObject<Android.Content.Intent> (native_p2, JniHandleOwnership.DoNotTransfer);
+        var p2 = Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p2, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnActivityResult (p0, p1, p2);
     }
 
@@ -345,7 +345,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Resources$Theme in the JNI signature is the nested Java class, mapped here to
         // Resources.Theme.
-        var p0 = Java.Lang.Object.GetObject<Android.Content.Res.Resources.Theme> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.Content.Res.Resources.Theme> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnApplyThemeResource (p0, p1, p2);
     }
 
@@ -378,7 +378,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnAttachFragment_Landroid_app_Fragment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnAttachFragment (p0);
     }
 
@@ -452,7 +452,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnChildTitleChanged_Landroid_app_Activity_Ljava_lang_CharSequence_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
         // The CharSequence is unwrapped as an interface type, so any Java implementation of it can
         // be passed in.
         var p1 = Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (native_p1, JniHandleOwnership.DoNotTransfer);
@@ -505,7 +505,7 @@ public abstract partial class GenerateProxyActivity : Android.App.Activity
     static void n_ZeusSuperOnConfigurationChanged_Landroid_content_res_Configuration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
     {
         var __this = Java.Lang.Object.GetObject<Com.Fenvadex.Pangle.Activity.GenerateProxyActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var p0 = Java.Lang.Object.GetObject<Android.Content.Res.Configuration> (native_p0, JniHandleOwnership.DoNotTransfer);
+        var p0 = Java.Lang.Object.GetObject<global::Android.Content.Res.Configuration> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.ZeusSuperOnConfigurationChanged (p0);
     }
 

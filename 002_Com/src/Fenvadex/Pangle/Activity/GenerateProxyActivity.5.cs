@@ -52,7 +52,7 @@ namespace Com.Fenvadex.Pangle.Activity
         static bool n_ZeusSuperOnContextItemSelected_Landroid_view_MenuItem_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.Views.IMenuItem>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.Views.IMenuItem>(native_p0, JniHandleOwnership.DoNotTransfer);
             return __this.ZeusSuperOnContextItemSelected(p0);
         }
         
@@ -62,7 +62,7 @@ namespace Com.Fenvadex.Pangle.Activity
         /// getter without updating this string breaks the binding at registration time.
         /// </summary>
         [Register("zeusSuperOnContextItemSelected", "(Landroid/view/MenuItem;)Z", "GetZeusSuperOnContextItemSelected_Landroid_view_MenuItem_Handler")]
-        public virtual unsafe bool ZeusSuperOnContextItemSelected(Android.Views.IMenuItem p0)
+        public virtual unsafe bool ZeusSuperOnContextItemSelected(global::Android.Views.IMenuItem p0)
         {
             // The try/finally exists only to run GC.KeepAlive after the Java call returns.
             try
@@ -92,12 +92,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static void n_ZeusSuperOnContextMenuClosed_Landroid_view_Menu_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.Views.IMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.Views.IMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ZeusSuperOnContextMenuClosed(p0);
         }
         
         [Register("zeusSuperOnContextMenuClosed", "(Landroid/view/Menu;)V", "GetZeusSuperOnContextMenuClosed_Landroid_view_Menu_Handler")]
-        public virtual unsafe void ZeusSuperOnContextMenuClosed(Android.Views.IMenu p0)
+        public virtual unsafe void ZeusSuperOnContextMenuClosed(global::Android.Views.IMenu p0)
         {
             try
             {
@@ -125,12 +125,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static void n_ZeusSuperOnCreate_Landroid_os_Bundle_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ZeusSuperOnCreate(p0);
         }
         
         [Register("zeusSuperOnCreate", "(Landroid/os/Bundle;)V", "GetZeusSuperOnCreate_Landroid_os_Bundle_Handler")]
-        public virtual unsafe void ZeusSuperOnCreate(Android.OS.Bundle p0)
+        public virtual unsafe void ZeusSuperOnCreate(global::Android.OS.Bundle p0)
         {
             try
             {
@@ -158,13 +158,13 @@ namespace Com.Fenvadex.Pangle.Activity
         static void n_ZeusSuperOnCreate_Landroid_os_Bundle_Landroid_os_PersistableBundle_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
-            var p1 = Object.GetObject<Android.OS.PersistableBundle>(native_p1, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p1 = Object.GetObject<global::Android.OS.PersistableBundle>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.ZeusSuperOnCreate(p0, p1);
         }
         
         [Register("zeusSuperOnCreate", "(Landroid/os/Bundle;Landroid/os/PersistableBundle;)V", "GetZeusSuperOnCreate_Landroid_os_Bundle_Landroid_os_PersistableBundle_Handler")]
-        public virtual unsafe void ZeusSuperOnCreate(Android.OS.Bundle p0, Android.OS.PersistableBundle p1)
+        public virtual unsafe void ZeusSuperOnCreate(global::Android.OS.Bundle p0, global::Android.OS.PersistableBundle p1)
         {
             try
             {
@@ -194,14 +194,14 @@ namespace Com.Fenvadex.Pangle.Activity
         static void n_ZeusSuperOnCreateContextMenu_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.Views.IContextMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
-            var p1 = Object.GetObject<Android.Views.View>(native_p1, JniHandleOwnership.DoNotTransfer);
-            var p2 = Object.GetObject<Android.Views.IContextMenuContextMenuInfo>(native_p2, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.Views.IContextMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p1 = Object.GetObject<global::Android.Views.View>(native_p1, JniHandleOwnership.DoNotTransfer);
+            var p2 = Object.GetObject<global::Android.Views.IContextMenuContextMenuInfo>(native_p2, JniHandleOwnership.DoNotTransfer);
             __this.ZeusSuperOnCreateContextMenu(p0, p1, p2);
         }
         
         [Register("zeusSuperOnCreateContextMenu", "(Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)V", "GetZeusSuperOnCreateContextMenu_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_Handler")]
-        public virtual unsafe void ZeusSuperOnCreateContextMenu(Android.Views.IContextMenu p0, Android.Views.View p1, Android.Views.IContextMenuContextMenuInfo p2)
+        public virtual unsafe void ZeusSuperOnCreateContextMenu(global::Android.Views.IContextMenu p0, global::Android.Views.View p1, global::Android.Views.IContextMenuContextMenuInfo p2)
         {
             try
             {
@@ -236,7 +236,7 @@ namespace Com.Fenvadex.Pangle.Activity
         static IntPtr n_ZeusSuperOnCreateDescription(IntPtr jnienv, IntPtr native__this)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return Android.Runtime.CharSequence.ToLocalJniHandle(__this.ZeusSuperOnCreateDescriptionFormatted());
+            return global::Android.Runtime.CharSequence.ToLocalJniHandle(__this.ZeusSuperOnCreateDescriptionFormatted());
         }
         
         /// <summary>
@@ -277,21 +277,21 @@ namespace Com.Fenvadex.Pangle.Activity
         static IntPtr n_ZeusSuperOnCreateDialog_I(IntPtr jnienv, IntPtr native__this, int p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreateDialog(p0));
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreateDialog(p0));
         }
         
         /// <summary>
         /// Protected rather than public, so only subclasses can call or override it.
         /// </summary>
         [Register("zeusSuperOnCreateDialog", "(I)Landroid/app/Dialog;", "GetZeusSuperOnCreateDialog_IHandler")]
-        protected virtual unsafe Android.App.Dialog ZeusSuperOnCreateDialog(int p0)
+        protected virtual unsafe global::Android.App.Dialog ZeusSuperOnCreateDialog(int p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             // Primitive ints are stored directly in the argument slot; no handle or KeepAlive is
             // needed, so this overload has no try/finally.
             __args[0] = new JniArgumentValue(p0);
             var __result = _members.InstanceMethods.InvokeVirtualObjectMethod("zeusSuperOnCreateDialog.(I)Landroid/app/Dialog;", this, __args);
-            return Object.GetObject<Android.App.Dialog>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+            return Object.GetObject<global::Android.App.Dialog>(__result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate GetZeusSuperOnCreateDialog_ILandroid_os_Bundle_Handler()
@@ -304,12 +304,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static IntPtr n_ZeusSuperOnCreateDialog_ILandroid_os_Bundle_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p1 = Object.GetObject<Android.OS.Bundle>(native_p1, JniHandleOwnership.DoNotTransfer);
-            return Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreateDialog(p0, p1));
+            var p1 = Object.GetObject<global::Android.OS.Bundle>(native_p1, JniHandleOwnership.DoNotTransfer);
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreateDialog(p0, p1));
         }
         
         [Register("zeusSuperOnCreateDialog", "(ILandroid/os/Bundle;)Landroid/app/Dialog;", "GetZeusSuperOnCreateDialog_ILandroid_os_Bundle_Handler")]
-        protected virtual unsafe Android.App.Dialog ZeusSuperOnCreateDialog(int p0, Android.OS.Bundle p1)
+        protected virtual unsafe global::Android.App.Dialog ZeusSuperOnCreateDialog(int p0, global::Android.OS.Bundle p1)
         {
             // Only p1 needs KeepAlive, because p0 is an int.
             try
@@ -318,7 +318,7 @@ namespace Com.Fenvadex.Pangle.Activity
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : p1.Handle);
                 var __result = _members.InstanceMethods.InvokeVirtualObjectMethod("zeusSuperOnCreateDialog.(ILandroid/os/Bundle;)Landroid/app/Dialog;", this, __args);
-                return Object.GetObject<Android.App.Dialog>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+                return Object.GetObject<global::Android.App.Dialog>(__result.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -336,12 +336,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static void n_ZeusSuperOnCreateNavigateUpTaskStack_Landroid_app_TaskStackBuilder_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.App.TaskStackBuilder>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.App.TaskStackBuilder>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ZeusSuperOnCreateNavigateUpTaskStack(p0);
         }
         
         [Register("zeusSuperOnCreateNavigateUpTaskStack", "(Landroid/app/TaskStackBuilder;)V", "GetZeusSuperOnCreateNavigateUpTaskStack_Landroid_app_TaskStackBuilder_Handler")]
-        public virtual unsafe void ZeusSuperOnCreateNavigateUpTaskStack(Android.App.TaskStackBuilder p0)
+        public virtual unsafe void ZeusSuperOnCreateNavigateUpTaskStack(global::Android.App.TaskStackBuilder p0)
         {
             try
             {
@@ -368,12 +368,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static bool n_ZeusSuperOnCreateOptionsMenu_Landroid_view_Menu_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.Views.IMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.Views.IMenu>(native_p0, JniHandleOwnership.DoNotTransfer);
             return __this.ZeusSuperOnCreateOptionsMenu(p0);
         }
         
         [Register("zeusSuperOnCreateOptionsMenu", "(Landroid/view/Menu;)Z", "GetZeusSuperOnCreateOptionsMenu_Landroid_view_Menu_Handler")]
-        public virtual unsafe bool ZeusSuperOnCreateOptionsMenu(Android.Views.IMenu p0)
+        public virtual unsafe bool ZeusSuperOnCreateOptionsMenu(global::Android.Views.IMenu p0)
         {
             try
             {
@@ -397,12 +397,12 @@ namespace Com.Fenvadex.Pangle.Activity
         static bool n_ZeusSuperOnCreatePanelMenu_ILandroid_view_Menu_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p1 = Object.GetObject<Android.Views.IMenu>(native_p1, JniHandleOwnership.DoNotTransfer);
+            var p1 = Object.GetObject<global::Android.Views.IMenu>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ZeusSuperOnCreatePanelMenu(p0, p1);
         }
         
         [Register("zeusSuperOnCreatePanelMenu", "(ILandroid/view/Menu;)Z", "GetZeusSuperOnCreatePanelMenu_ILandroid_view_Menu_Handler")]
-        public virtual unsafe bool ZeusSuperOnCreatePanelMenu(int p0, Android.Views.IMenu p1)
+        public virtual unsafe bool ZeusSuperOnCreatePanelMenu(int p0, global::Android.Views.IMenu p1)
         {
             try
             {
@@ -429,18 +429,18 @@ namespace Com.Fenvadex.Pangle.Activity
         static IntPtr n_ZeusSuperOnCreatePanelView_I(IntPtr jnienv, IntPtr native__this, int p0)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreatePanelView(p0));
+            return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ZeusSuperOnCreatePanelView(p0));
         }
         
         [Register("zeusSuperOnCreatePanelView", "(I)Landroid/view/View;", "GetZeusSuperOnCreatePanelView_IHandler")]
-        public virtual unsafe Android.Views.View ZeusSuperOnCreatePanelView(int p0)
+        public virtual unsafe global::Android.Views.View ZeusSuperOnCreatePanelView(int p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(p0);
             var __result = _members.InstanceMethods.InvokeVirtualObjectMethod("zeusSuperOnCreatePanelView.(I)Landroid/view/View;", this, __args);
             // A null Java View comes back as a null managed View, and ownership of the local
             // reference passes to the wrapper.
-            return Object.GetObject<Android.Views.View>(__result.Handle, JniHandleOwnership.TransferLocalRef);
+            return Object.GetObject<global::Android.Views.View>(__result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate GetZeusSuperOnCreateThumbnail_Landroid_graphics_Bitmap_Landroid_graphics_Canvas_Handler()
@@ -457,13 +457,13 @@ namespace Com.Fenvadex.Pangle.Activity
         static bool n_ZeusSuperOnCreateThumbnail_Landroid_graphics_Bitmap_Landroid_graphics_Canvas_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = Object.GetObject<GenerateProxyActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Object.GetObject<Android.Graphics.Bitmap>(native_p0, JniHandleOwnership.DoNotTransfer);
-            var p1 = Object.GetObject<Android.Graphics.Canvas>(native_p1, JniHandleOwnership.DoNotTransfer);
+            var p0 = Object.GetObject<global::Android.Graphics.Bitmap>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p1 = Object.GetObject<global::Android.Graphics.Canvas>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ZeusSuperOnCreateThumbnail(p0, p1);
         }
         
         [Register("zeusSuperOnCreateThumbnail", "(Landroid/graphics/Bitmap;Landroid/graphics/Canvas;)Z", "GetZeusSuperOnCreateThumbnail_Landroid_graphics_Bitmap_Landroid_graphics_Canvas_Handler")]
-        public virtual unsafe bool ZeusSuperOnCreateThumbnail(Android.Graphics.Bitmap p0, Android.Graphics.Canvas p1)
+        public virtual unsafe bool ZeusSuperOnCreateThumbnail(global::Android.Graphics.Bitmap p0, global::Android.Graphics.Canvas p1)
         {
             try
             {

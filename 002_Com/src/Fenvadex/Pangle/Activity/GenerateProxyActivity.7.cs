@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Fenvadex.Pangle.Activity {
 	/// <java-name>com/fenvadex/pangle/activity/GenerateProxyActivity</java-name>
-	[global::Android.Runtime.RegisterAttribute ("com/fenvadex/pangle/activity/GenerateProxyActivity", DoNotGenerateAcw=true)]
 	public abstract partial class GenerateProxyActivity : global::Android.App.Activity {
 #pragma warning disable 0169
 		/// <summary>

@@ -117,7 +117,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnSearchRequested", "()Z", "GetZeusSuperOnSearchRequestedHandler")]
-		public virtual bool ZeusSuperOnSearchRequested ()
+		public unsafe virtual bool ZeusSuperOnSearchRequested ()
 		{
 			const string __id = "zeusSuperOnSearchRequested.()Z";
 			// With no arguments, null is passed in place of an argument array, so there is no
@@ -173,7 +173,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnStart", "()V", "GetZeusSuperOnStartHandler")]
-		protected virtual void ZeusSuperOnStart ()
+		protected unsafe virtual void ZeusSuperOnStart ()
 		{
 			const string __id = "zeusSuperOnStart.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -195,7 +195,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnStateNotSaved", "()V", "GetZeusSuperOnStateNotSavedHandler")]
-		public virtual void ZeusSuperOnStateNotSaved ()
+		public unsafe virtual void ZeusSuperOnStateNotSaved ()
 		{
 			const string __id = "zeusSuperOnStateNotSaved.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -217,7 +217,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnStop", "()V", "GetZeusSuperOnStopHandler")]
-		protected virtual void ZeusSuperOnStop ()
+		protected unsafe virtual void ZeusSuperOnStop ()
 		{
 			const string __id = "zeusSuperOnStop.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -408,7 +408,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnUserInteraction", "()V", "GetZeusSuperOnUserInteractionHandler")]
-		public virtual void ZeusSuperOnUserInteraction ()
+		public unsafe virtual void ZeusSuperOnUserInteraction ()
 		{
 			const string __id = "zeusSuperOnUserInteraction.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -430,7 +430,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnUserLeaveHint", "()V", "GetZeusSuperOnUserLeaveHintHandler")]
-		protected virtual void ZeusSuperOnUserLeaveHint ()
+		protected unsafe virtual void ZeusSuperOnUserLeaveHint ()
 		{
 			const string __id = "zeusSuperOnUserLeaveHint.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -452,7 +452,7 @@ namespace Com.Fenvadex.Pangle.Activity
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("zeusSuperOnVisibleBehindCanceled", "()V", "GetZeusSuperOnVisibleBehindCanceledHandler")]
-		public virtual void ZeusSuperOnVisibleBehindCanceled ()
+		public unsafe virtual void ZeusSuperOnVisibleBehindCanceled ()
 		{
 			const string __id = "zeusSuperOnVisibleBehindCanceled.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);

@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Fenvadex.Pangle.Activity
 {
 	public abstract partial class GenerateProxyActivity : global::Android.App.Activity {
-		static Delegate cb_zeusSuperSetExitSharedElementCallback_Landroid_app_SharedElementCallback_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetExitSharedElementCallback_Landroid_app_SharedElementCallback_Handler ()
 		{
@@ -58,7 +57,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperSetFinishOnTouchOutside_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetFinishOnTouchOutside_ZHandler ()
 		{
@@ -84,7 +82,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetFinishOnTouchOutside.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetImmersive_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetImmersive_ZHandler ()
 		{
@@ -108,7 +105,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetImmersive.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetInheritShowWhenLocked_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetInheritShowWhenLocked_ZHandler ()
 		{
@@ -132,7 +128,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetInheritShowWhenLocked.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetIntent_Landroid_content_Intent_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetIntent_Landroid_content_Intent_Handler ()
 		{
@@ -164,7 +159,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperSetLocusContext_Landroid_content_LocusId_Landroid_os_Bundle_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetLocusContext_Landroid_content_LocusId_Landroid_os_Bundle_Handler ()
 		{
@@ -202,7 +196,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperSetPictureInPictureParams_Landroid_app_PictureInPictureParams_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetPictureInPictureParams_Landroid_app_PictureInPictureParams_Handler ()
 		{
@@ -231,7 +224,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperSetRequestedOrientation_I;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetRequestedOrientation_IHandler ()
 		{
@@ -257,7 +249,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetRequestedOrientation.(I)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetShowWhenLocked_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetShowWhenLocked_ZHandler ()
 		{
@@ -281,7 +272,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetShowWhenLocked.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetTaskDescription_Landroid_app_ActivityManager_TaskDescription_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTaskDescription_Landroid_app_ActivityManager_TaskDescription_Handler ()
 		{
@@ -314,7 +304,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperSetTheme_I;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTheme_IHandler ()
 		{
@@ -340,7 +329,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetTheme.(I)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetTitle_I;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTitle_IHandler ()
 		{
@@ -366,7 +354,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetTitle.(I)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetTitle_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTitle_Ljava_lang_CharSequence_Handler ()
 		{
@@ -420,7 +407,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			jls_p0?.Dispose ();
 		}
 
-		static Delegate cb_zeusSuperSetTitleColor_I;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTitleColor_IHandler ()
 		{
@@ -444,7 +430,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetTitleColor.(I)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetTranslucent_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTranslucent_ZHandler ()
 		{
@@ -474,7 +459,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("zeusSuperSetTranslucent.(Z)Z", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetTurnScreenOn_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetTurnScreenOn_ZHandler ()
 		{
@@ -498,7 +482,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetTurnScreenOn.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetVisible_Z;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetVisible_ZHandler ()
 		{
@@ -522,7 +505,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("zeusSuperSetVisible.(Z)V", this, __args);
 		}
 
-		static Delegate cb_zeusSuperSetVrModeEnabled_ZLandroid_content_ComponentName_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperSetVrModeEnabled_ZLandroid_content_ComponentName_Handler ()
 		{
@@ -559,7 +541,6 @@ namespace Com.Fenvadex.Pangle.Activity
 			}
 		}
 
-		static Delegate cb_zeusSuperShouldShowRequestPermissionRationale_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetZeusSuperShouldShowRequestPermissionRationale_Ljava_lang_String_Handler ()
 		{
@@ -578,5 +559,18 @@ namespace Com.Fenvadex.Pangle.Activity
 			return __this.ZeusSuperShouldShowRequestPermissionRationale (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("zeusSuperShouldShowRequestPermissionRationale", "(Ljava/lang/String;)Z", "GetZeusSuperShouldShowRequestPermissionRationale_Ljava_lang_String_Handler")]
+		public virtual unsafe bool ZeusSuperShouldShowRequestPermissionRationale (string? p0)
+		{
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("zeusSuperShouldShowRequestPermissionRationale.(Ljava/lang/String;)Z", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

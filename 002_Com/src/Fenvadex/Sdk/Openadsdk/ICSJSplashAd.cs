@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Android.Views;
 using Android.App;
+using Java.Interop;
 
 namespace Com.Fenvadex.Sdk.Openadsdk
 {

@@ -42,7 +42,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 		/// transfer tells the runtime whether this wrapper now owns the handle. An existing managed
 		/// peer is returned if there is one.
 		/// </summary>
-		public static global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd? GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (handle, transfer);
 		}
@@ -107,7 +107,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 		/// </summary>
 		static int n_GetInteractionType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.InteractionType;
 		}
 #pragma warning restore 0169
@@ -139,7 +139,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static IntPtr n_GetMediaExtraInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The returned local reference becomes the Java method's return value, and Java takes
 			// ownership of it.
 			return JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (__this.MediaExtraInfo);
@@ -168,7 +168,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static IntPtr n_GetSplashCardView (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SplashCardView);
 		}
 #pragma warning restore 0169
@@ -195,7 +195,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static IntPtr n_GetSplashClickEyeView (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SplashClickEyeView);
 		}
 #pragma warning restore 0169
@@ -220,7 +220,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static IntPtr n_GetSplashView (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SplashView);
 		}
 #pragma warning restore 0169
@@ -245,7 +245,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static IntPtr n_GetSplashClickEyeSizeToDp (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The managed array is copied into a new Java int[]. Changes Java makes to the copy do
 			// not reach the managed array.
 			return JNIEnv.NewArray (__this.GetSplashClickEyeSizeToDp ());
@@ -276,7 +276,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_HideSkipButton (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.HideSkipButton ();
 		}
 #pragma warning restore 0169
@@ -300,10 +300,10 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_SetDownloadListener_Lcom_fenvadex_sdk_openadsdk_TTAppDownloadListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// A Java listener with no managed peer is wrapped here. Ownership of native_p0 stays
 			// with the Java caller.
-			global::Com.Fenvadex.Sdk.Openadsdk.ITTAppDownloadListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ITTAppDownloadListener> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ITTAppDownloadListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ITTAppDownloadListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.SetDownloadListener (p0);
 		}
 #pragma warning restore 0169
@@ -333,8 +333,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_SetSplashAdListener_Lcom_fenvadex_sdk_openadsdk_ELNELORSplashAd_SplashAdListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashAdListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashAdListener> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashAdListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashAdListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.SetSplashAdListener (p0);
 		}
 #pragma warning restore 0169
@@ -360,8 +360,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_SetSplashCardListener_Lcom_fenvadex_sdk_openadsdk_ELNELORSplashAd_SplashCardListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashCardListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashCardListener> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashCardListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashCardListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.SetSplashCardListener (p0);
 		}
 #pragma warning restore 0169
@@ -387,8 +387,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_SetSplashClickEyeListener_Lcom_fenvadex_sdk_openadsdk_ELNELORSplashAd_SplashClickEyeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashClickEyeListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashClickEyeListener> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashClickEyeListener p0 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAdSplashClickEyeListener> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.SetSplashClickEyeListener (p0);
 		}
 #pragma warning restore 0169
@@ -414,11 +414,11 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_ShowSplashCardView_Landroid_view_ViewGroup_Landroid_app_Activity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The arguments arrive in the Java signature's order, container first and then
 			// activity.
-			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.ShowSplashCardView (p0, p1);
 		}
 #pragma warning restore 0169
@@ -446,8 +446,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_ShowSplashClickEyeView_Landroid_view_ViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.ShowSplashClickEyeView (p0);
 		}
 #pragma warning restore 0169
@@ -473,8 +473,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_ShowSplashView_Landroid_view_ViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.ViewGroup p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.ShowSplashView (p0);
 		}
 #pragma warning restore 0169
@@ -500,7 +500,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_StartClickEye (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.StartClickEye ();
 		}
 #pragma warning restore 0169
@@ -524,13 +524,13 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_Loss_Ljava_lang_Double_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The boxed price is wrapped without taking ownership of its reference.
-			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Both strings are copied into managed strings. The JNI references remain owned by the
 			// Java caller.
-			string p1 = JNIEnv.GetString (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string p2 = JNIEnv.GetString (native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string p1 = JNIEnv.GetString (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string p2 = JNIEnv.GetString (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Loss (p0, p1, p2);
 		}
 #pragma warning restore 0169
@@ -566,8 +566,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_SetPrice_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.SetPrice (p0);
 		}
 #pragma warning restore 0169
@@ -596,8 +596,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 		static void n_Win_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICSJSplashAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<Java.Lang.Double> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Win (p0);
 		}
 #pragma warning restore 0169

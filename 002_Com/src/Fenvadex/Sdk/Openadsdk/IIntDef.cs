@@ -1,6 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Lang.Annotation;
+using Java.Interop;
 
 namespace Com.Fenvadex.Sdk.Openadsdk
 {

@@ -334,7 +334,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			global::Com.Fenvadex.Sdk.Openadsdk.TTAdConstant.RitScenes p1 = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.TTAdConstant.RitScenes> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The Java string is copied into a managed string. With DoNotTransfer, the reference
 			// stays owned by the Java caller.
-			string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			string p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.ShowFullScreenVideoAd (p0, p1, p2);
 		}
 #pragma warning restore 0169
@@ -377,8 +377,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 		{
 			global::Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAd __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			((global::Com.Fenvadex.Sdk.Openadsdk.ITTClientBidding) __this).Loss (p0, p1, p2);
 		}
 #pragma warning restore 0169

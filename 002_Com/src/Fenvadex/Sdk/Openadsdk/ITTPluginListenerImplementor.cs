@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Fenvadex.Sdk.Openadsdk {
 	public class PluginListenerEventArgs : EventArgs {
-		public PluginListenerEventArgs (int p0, Java.Lang.ClassLoader p1, Android.Content.Res.Resources p2, Android.OS.Bundle p3)
+		public PluginListenerEventArgs (int p0, Java.Lang.ClassLoader p1, global::Android.Content.Res.Resources p2, global::Android.OS.Bundle p3)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
@@ -18,12 +18,12 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 		public Java.Lang.ClassLoader P1 {
 			get { return p1; }
 		}
-		Android.Content.Res.Resources p2;
-		public Android.Content.Res.Resources P2 {
+		global::Android.Content.Res.Resources p2;
+		public global::Android.Content.Res.Resources P2 {
 			get { return p2; }
 		}
-		Android.OS.Bundle p3;
-		public Android.OS.Bundle P3 {
+		global::Android.OS.Bundle p3;
+		public global::Android.OS.Bundle P3 {
 			get { return p3; }
 		}
 	}

@@ -5,23 +5,6 @@ using Java.Interop;
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTAdNative.BannerAdListener']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTAdNative$BannerAdListener", "", "Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeBannerAdListenerInvoker")]
-	public partial interface ITTAdNativeBannerAdListener : IJavaObject, Common.ICommonListener {
-
-		/// <summary>
-		/// The third Register argument names the static handler getter below and its assembly.
-		/// Native registration looks it up by that string, so renaming the getter or the assembly
-		/// breaks the callback.
-		/// </summary>
-		[Register ("onBannerAdLoad", "(Lcom/fenvadex/sdk/openadsdk/TTBannerAd;)V", "GetOnBannerAdLoad_Lcom_fenvadex_sdk_openadsdk_TTBannerAd_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeBannerAdListenerInvoker, tallanix.Elnelor")]
-		void OnBannerAdLoad (ITTBannerAd p0);
-
-		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeBannerAdListenerInvoker, tallanix.Elnelor")]
-		void OnError (int p0, string p1);
-
-	}
-
 	/// <summary>
 	/// DoNotGenerateAcw means no Java class is emitted for this type. It only wraps listener
 	/// objects that already exist on the Java side.

@@ -6,22 +6,6 @@ using Java.Interop;
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTAdNative.DrawFeedAdListener']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTAdNative$DrawFeedAdListener", "", "Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeDrawFeedAdListenerInvoker")]
-	public partial interface ITTAdNativeDrawFeedAdListener : IJavaObject, Common.ICommonListener {
-
-		/// <summary>
-		/// The JNI signature carries only java/util/List. The element type ITTDrawFeedAd is not
-		/// checked at the boundary.
-		/// </summary>
-		[Register ("onDrawFeedAdLoad", "(Ljava/util/List;)V", "GetOnDrawFeedAdLoad_Ljava_util_List_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeDrawFeedAdListenerInvoker, tallanix.Elnelor")]
-		void OnDrawFeedAdLoad (IList<Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAd> p0);
-
-		[Register ("onError", "(ILjava/lang/String;)V", "GetOnError_ILjava_lang_String_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeDrawFeedAdListenerInvoker, tallanix.Elnelor")]
-		void OnError (int p0, string p1);
-
-	}
-
 	/// <summary>
 	/// This uses the same wrapper pattern as the banner listener. Its delegate caches are separate
 	/// statics of this class.

@@ -5,36 +5,6 @@ using Java.Interop;
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTAdNative.ELNELORSplashAdListener']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTAdNative$ELNELORSplashAdListener", "", "Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeELNELORSplashAdListenerInvoker")]
-	public partial interface ITTAdNativeELNELORSplashAdListener : IJavaObject {
-
-		/// <summary>
-		/// Each JNI signature string must match the Java method exactly, or binding the callback
-		/// fails.
-		/// </summary>
-		[Register ("onSplashLoadFail", "(Lcom/fenvadex/sdk/openadsdk/ELNELORAdError;)V", "GetOnSplashLoadFail_Lcom_fenvadex_sdk_openadsdk_ELNELORAdError_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeELNELORSplashAdListenerInvoker, tallanix.Elnelor")]
-		void OnSplashLoadFail (ELNELORAdError p0);
-
-		/// <summary>
-		/// This callback takes no arguments, so its signature is ()V and the invoker passes no
-		/// argument array.
-		/// </summary>
-		[Register ("onSplashLoadSuccess", "()V", "GetOnSplashLoadSuccessHandler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeELNELORSplashAdListenerInvoker, tallanix.Elnelor")]
-		void OnSplashLoadSuccess ();
-
-		/// <summary>
-		/// Render failure carries the ad first and the error second, matching the two-reference
-		/// signature.
-		/// </summary>
-		[Register ("onSplashRenderFail", "(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;Lcom/fenvadex/sdk/openadsdk/ELNELORAdError;)V", "GetOnSplashRenderFail_Lcom_fenvadex_sdk_openadsdk_ELNELORSplashAd_Lcom_fenvadex_sdk_openadsdk_ELNELORAdError_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeELNELORSplashAdListenerInvoker, tallanix.Elnelor")]
-		void OnSplashRenderFail (ICSJSplashAd p0, ELNELORAdError p1);
-
-		[Register ("onSplashRenderSuccess", "(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;)V", "GetOnSplashRenderSuccess_Lcom_fenvadex_sdk_openadsdk_ELNELORSplashAd_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTAdNativeELNELORSplashAdListenerInvoker, tallanix.Elnelor")]
-		void OnSplashRenderSuccess (ICSJSplashAd p0);
-
-	}
-
 	/// <summary>
 	/// This class wraps Java objects that implement the listener. DoNotGenerateAcw keeps a Java
 	/// class from being emitted for it.

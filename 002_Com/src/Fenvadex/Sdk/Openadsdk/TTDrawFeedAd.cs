@@ -4,24 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Fenvadex.Sdk.Openadsdk {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTDrawFeedAd']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTDrawFeedAd", "", "Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAdInvoker")]
-	public partial interface ITTDrawFeedAd : global::Com.Fenvadex.Sdk.Openadsdk.ITTFeedAd {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTDrawFeedAd']/method[@name='setCanInterruptVideoPlay' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setCanInterruptVideoPlay", "(Z)V", "GetSetCanInterruptVideoPlay_ZHandler:Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAdInvoker, tallanix.Elnelor")]
-		void SetCanInterruptVideoPlay (bool p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTDrawFeedAd']/method[@name='setDrawVideoListener' and count(parameter)=1 and parameter[1][@type='com.fenvadex.sdk.openadsdk.TTDrawFeedAd.DrawVideoListener']]"
-		[Register ("setDrawVideoListener", "(Lcom/fenvadex/sdk/openadsdk/TTDrawFeedAd$DrawVideoListener;)V", "GetSetDrawVideoListener_Lcom_fenvadex_sdk_openadsdk_TTDrawFeedAd_DrawVideoListener_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAdInvoker, tallanix.Elnelor")]
-		void SetDrawVideoListener (global::Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAdDrawVideoListener p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTDrawFeedAd']/method[@name='setPauseIcon' and count(parameter)=2 and parameter[1][@type='android.graphics.Bitmap'] and parameter[2][@type='int']]"
-		[Register ("setPauseIcon", "(Landroid/graphics/Bitmap;I)V", "GetSetPauseIcon_Landroid_graphics_Bitmap_IHandler:Com.Fenvadex.Sdk.Openadsdk.ITTDrawFeedAdInvoker, tallanix.Elnelor")]
-		void SetPauseIcon (global::Android.Graphics.Bitmap p0, int p1);
-
-	}
-
 	/// <summary>
 	/// DoNotGenerateAcw means no Java-side class is produced for this type. It only wraps Java
 	/// objects that already implement the interface, so it cannot be handed to Java as a new

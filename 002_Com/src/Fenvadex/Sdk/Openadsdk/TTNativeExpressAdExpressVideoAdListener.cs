@@ -4,41 +4,6 @@ using Com.Fenvadex.Sdk.Openadsdk;
 
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTNativeExpressAd.ExpressVideoAdListener']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTNativeExpressAd$ExpressVideoAdListener", "", "Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker")]
-	internal partial interface ITTNativeExpressAdExpressVideoAdListener : IJavaObject {
-		
-		/// <summary>
-		/// The second argument must match the Java method's JNI signature. The third names the
-		/// handler getter and the invoker type with its assembly. Changing any of them breaks
-		/// native method registration.
-		/// </summary>
-		[Register ("onClickRetry", "()V", "GetOnClickRetryHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnClickRetry ();
-
-		[Register ("onProgressUpdate", "(JJ)V", "GetOnProgressUpdate_JJHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnProgressUpdate (long p0, long p1);
-
-		[Register ("onVideoAdComplete", "()V", "GetOnVideoAdCompleteHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoAdComplete ();
-
-		[Register ("onVideoAdContinuePlay", "()V", "GetOnVideoAdContinuePlayHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoAdContinuePlay ();
-
-		[Register ("onVideoAdPaused", "()V", "GetOnVideoAdPausedHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoAdPaused ();
-
-		[Register ("onVideoAdStartPlay", "()V", "GetOnVideoAdStartPlayHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoAdStartPlay ();
-
-		[Register ("onVideoError", "(II)V", "GetOnVideoError_IIHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoError (int p0, int p1);
-
-		[Register ("onVideoLoad", "()V", "GetOnVideoLoadHandler:Com.Fenvadex.Sdk.Openadsdk.ITTNativeExpressAdExpressVideoAdListenerInvoker, tallanix.Elnelor")]
-		void OnVideoLoad ();
-
-	}
-
 	/// <summary>
 	/// No Java wrapper class is emitted for this type. It only wraps Java objects that already
 	/// implement the listener.

@@ -13,6 +13,7 @@ namespace System.Runtime.CompilerServices
                     Inherited = false)]
     internal sealed partial class NullableAttribute : Attribute
     {
+        public readonly byte[] NullableFlags;
         /// <summary>
         /// Single-byte form sets one flag for the whole type, stored as a one-element array so
         /// readers always see NullableFlags as an array.

@@ -11,6 +11,7 @@ namespace System.Runtime.CompilerServices
                     Inherited = false)]
     internal sealed partial class NullableContextAttribute : Attribute
     {
+        public readonly byte Flag;
         /// <summary>
         /// One flag sets the default nullability for everything inside the annotated type or
         /// method, unless a member carries its own NullableAttribute.

@@ -431,6 +431,6 @@ namespace Com.Fenvadex.Android.Live.Base.Api
 		/// The JNI type name must match the Register attribute on the class, because java_class_ref
 		/// and ThresholdType are read from here.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/android/live/base/api/ILiveHostWebViewParam", typeof (ILiveHostWebViewParamInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/android/live/base/api/ILiveHostWebViewParam", typeof (ILiveHostWebViewParamInvoker));
 	}
 }

@@ -98,6 +98,6 @@ namespace Com.Fenvadex.Android.Live.Base.Api
 		}
 #pragma warning restore 0169
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/android/live/base/api/ILiveInitCallback", typeof (ILiveInitCallbackInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/android/live/base/api/ILiveInitCallback", typeof (ILiveInitCallbackInvoker));
 	}
 }

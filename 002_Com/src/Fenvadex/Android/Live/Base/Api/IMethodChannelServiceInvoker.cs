@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Fenvadex.Android.Live.Base.Api {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.android.live.base.api']/interface[@name='MethodChannelService']"
 	[global::Android.Runtime.Register ("com/fenvadex/android/live/base/api/MethodChannelService", "", "Com.Fenvadex.Android.Live.Base.Api.IMethodChannelServiceInvoker")]
-	public interface IMethodChannelService : global::Com.Fenvadex.Android.Live.Base.Api.IService {
+	public interface IMethodChannelService : global::Com.Fenvadex.Android.Live.Base.IService {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.android.live.base.api']/interface[@name='MethodChannelService']/method[@name='identity' and count(parameter)=0]"

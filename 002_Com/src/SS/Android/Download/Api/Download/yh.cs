@@ -581,7 +581,7 @@ namespace Com.SS.Android.Download.Api.Download {
 		/// replaces the Java answer for callers on both sides.
 		/// </summary>
 		[global::Android.Runtime.Register ("enableAH", "()Z", "GetEnableAHHandler")]
-		public virtual bool EnableAH ()
+		public unsafe virtual bool EnableAH ()
 		{
 			const string __id = "enableAH.()Z";
 
@@ -590,7 +590,7 @@ namespace Com.SS.Android.Download.Api.Download {
 		}
 
 		[global::Android.Runtime.Register ("enableAM", "()Z", "GetEnableAMHandler")]
-		public virtual bool EnableAM ()
+		public unsafe virtual bool EnableAM ()
 		{
 			const string __id = "enableAM.()Z";
 
@@ -599,7 +599,7 @@ namespace Com.SS.Android.Download.Api.Download {
 		}
 
 		[global::Android.Runtime.Register ("enableNewActivity", "()Z", "GetEnableNewActivityHandler")]
-		public virtual bool EnableNewActivity ()
+		public unsafe virtual bool EnableNewActivity ()
 		{
 			const string __id = "enableNewActivity.()Z";
 
@@ -608,7 +608,7 @@ namespace Com.SS.Android.Download.Api.Download {
 		}
 
 		[global::Android.Runtime.Register ("enableShowComplianceDialog", "()Z", "GetEnableShowComplianceDialogHandler")]
-		public virtual bool EnableShowComplianceDialog ()
+		public unsafe virtual bool EnableShowComplianceDialog ()
 		{
 			const string __id = "enableShowComplianceDialog.()Z";
 
@@ -639,7 +639,7 @@ namespace Com.SS.Android.Download.Api.Download {
 		}
 
 		[global::Android.Runtime.Register ("shouldUseNewWebView", "()Z", "GetShouldUseNewWebViewHandler")]
-		public virtual bool ShouldUseNewWebView ()
+		public unsafe virtual bool ShouldUseNewWebView ()
 		{
 			const string __id = "shouldUseNewWebView.()Z";
 

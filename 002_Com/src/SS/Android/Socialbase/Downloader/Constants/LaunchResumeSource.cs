@@ -43,7 +43,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Constants {
 
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LaunchResumeSource () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LaunchResumeSource () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A Handle already set here means the Java object exists. Returning early avoids
 			// creating a second Java instance for this peer.

@@ -18,7 +18,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// getAllDownloadInfo
 		/// </java-name>
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo> AllDownloadInfo {
-			[Android.Runtime.Register ("getAllDownloadInfo", "()Ljava/util/List;", "GetGetAllDownloadInfoHandler")]
+			[global::Android.Runtime.Register ("getAllDownloadInfo", "()Ljava/util/List;", "GetGetAllDownloadInfoHandler")]
 			get {
 				// Each __id is the Java method name followed by its JNI signature, and it must
 				// match the Java declaration exactly. Here "()Ljava/util/List;" means no arguments
@@ -77,7 +77,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// isDownloadCacheSyncSuccess
 		/// </java-name>
 		public virtual unsafe bool IsDownloadCacheSyncSuccess {
-			[Android.Runtime.Register ("isDownloadCacheSyncSuccess", "()Z", "GetIsDownloadCacheSyncSuccessHandler")]
+			[global::Android.Runtime.Register ("isDownloadCacheSyncSuccess", "()Z", "GetIsDownloadCacheSyncSuccessHandler")]
 			get {
 				// "()Z" means no arguments and a Java boolean result.
 				const string __id = "isDownloadCacheSyncSuccess.()Z";
@@ -113,7 +113,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskCancel
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskCancel", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskCancel_IJHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskCancel", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskCancel_IJHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskCancel (int p0, long p1)
 		{
 			// "(IJ)" means p0 is a Java int and p1 a Java long (64-bit). Changing either C#
@@ -159,7 +159,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskCompleted
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskCompleted", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskCompleted_IJHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskCompleted", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskCompleted_IJHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskCompleted (int p0, long p1)
 		{
 			const string __id = "OnDownloadTaskCompleted.(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -192,7 +192,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskConnected
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskConnected", "(IJLjava/lang/String;Ljava/lang/String;)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskConnected_IJLjava_lang_String_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskConnected", "(IJLjava/lang/String;Ljava/lang/String;)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskConnected_IJLjava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskConnected (int p0, long p1, string p2, string p3)
 		{
 			// The signature takes two java.lang.String arguments after the int and the long, in
@@ -242,7 +242,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskError
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskError", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskError_IJHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskError", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskError_IJHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskError (int p0, long p1)
 		{
 			// Same "(IJ)" shape as the cancel and completed methods: an int, then a long.
@@ -276,7 +276,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskIntercept
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskIntercept", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskIntercept_IHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskIntercept", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskIntercept_IHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskIntercept (int p0)
 		{
 			// "(I)" means a single Java int argument.
@@ -309,7 +309,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskPause
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskPause", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskPause_IJHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskPause", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskPause_IJHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskPause (int p0, long p1)
 		{
 			const string __id = "OnDownloadTaskPause.(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -342,7 +342,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskPrepare
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskPrepare", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskPrepare_IHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskPrepare", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskPrepare_IHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskPrepare (int p0)
 		{
 			const string __id = "OnDownloadTaskPrepare.(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -374,7 +374,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskProgress
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskProgress", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskProgress_IJHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskProgress", "(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskProgress_IJHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskProgress (int p0, long p1)
 		{
 			const string __id = "OnDownloadTaskProgress.(IJ)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -407,7 +407,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// OnDownloadTaskRetry
 		/// </java-name>
-		[Android.Runtime.Register ("OnDownloadTaskRetry", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskRetry_IHandler")]
+		[global::Android.Runtime.Register ("OnDownloadTaskRetry", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskRetry_IHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskRetry (int p0)
 		{
 			const string __id = "OnDownloadTaskRetry.(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -439,7 +439,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// addDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("addDownloadChunk", "(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V", "GetAddDownloadChunk_Lcom_ss_android_socialbase_downloader_model_DownloadChunk_Handler")]
+		[global::Android.Runtime.Register ("addDownloadChunk", "(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V", "GetAddDownloadChunk_Lcom_ss_android_socialbase_downloader_model_DownloadChunk_Handler")]
 		public virtual unsafe void AddDownloadChunk (global::Com.SS.Android.Socialbase.Downloader.Model.DownloadChunk p0)
 		{
 			const string __id = "addDownloadChunk.(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V";
@@ -478,7 +478,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// addSubDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("addSubDownloadChunk", "(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V", "GetAddSubDownloadChunk_Lcom_ss_android_socialbase_downloader_model_DownloadChunk_Handler")]
+		[global::Android.Runtime.Register ("addSubDownloadChunk", "(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V", "GetAddSubDownloadChunk_Lcom_ss_android_socialbase_downloader_model_DownloadChunk_Handler")]
 		public virtual unsafe void AddSubDownloadChunk (global::Com.SS.Android.Socialbase.Downloader.Model.DownloadChunk p0)
 		{
 			const string __id = "addSubDownloadChunk.(Lcom/ss/android/socialbase/downloader/model/DownloadChunk;)V";
@@ -512,7 +512,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// asBinder
 		/// </java-name>
-		[Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
 		public virtual unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			const string __id = "asBinder.()Landroid/os/IBinder;";
@@ -543,7 +543,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// cacheExist
 		/// </java-name>
-		[Android.Runtime.Register ("cacheExist", "(I)Z", "GetCacheExist_IHandler")]
+		[global::Android.Runtime.Register ("cacheExist", "(I)Z", "GetCacheExist_IHandler")]
 		public virtual unsafe bool CacheExist (int p0)
 		{
 			// "(I)Z" means one int in and a boolean out.
@@ -576,7 +576,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// clearData
 		/// </java-name>
-		[Android.Runtime.Register ("clearData", "()V", "GetClearDataHandler")]
+		[global::Android.Runtime.Register ("clearData", "()V", "GetClearDataHandler")]
 		public virtual unsafe void ClearData ()
 		{
 			const string __id = "clearData.()V";
@@ -607,7 +607,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// ensureDownloadCacheSyncSuccess
 		/// </java-name>
-		[Android.Runtime.Register ("ensureDownloadCacheSyncSuccess", "()Z", "GetEnsureDownloadCacheSyncSuccessHandler")]
+		[global::Android.Runtime.Register ("ensureDownloadCacheSyncSuccess", "()Z", "GetEnsureDownloadCacheSyncSuccessHandler")]
 		public virtual unsafe bool EnsureDownloadCacheSyncSuccess ()
 		{
 			const string __id = "ensureDownloadCacheSyncSuccess.()Z";
@@ -637,7 +637,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("getDownloadChunk", "(I)Ljava/util/List;", "GetGetDownloadChunk_IHandler")]
+		[global::Android.Runtime.Register ("getDownloadChunk", "(I)Ljava/util/List;", "GetGetDownloadChunk_IHandler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadChunk> GetDownloadChunk (int p0)
 		{
 			const string __id = "getDownloadChunk.(I)Ljava/util/List;";
@@ -671,7 +671,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getDownloadInfo
 		/// </java-name>
-		[Android.Runtime.Register ("getDownloadInfo", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetGetDownloadInfo_IHandler")]
+		[global::Android.Runtime.Register ("getDownloadInfo", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetGetDownloadInfo_IHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo GetDownloadInfo (int p0)
 		{
 			const string __id = "getDownloadInfo.(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;";
@@ -703,7 +703,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getDownloadInfoList
 		/// </java-name>
-		[Android.Runtime.Register ("getDownloadInfoList", "(Ljava/lang/String;)Ljava/util/List;", "GetGetDownloadInfoList_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getDownloadInfoList", "(Ljava/lang/String;)Ljava/util/List;", "GetGetDownloadInfoList_Ljava_lang_String_Handler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo> GetDownloadInfoList (string p0)
 		{
 			const string __id = "getDownloadInfoList.(Ljava/lang/String;)Ljava/util/List;";
@@ -742,7 +742,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getFailedDownloadInfosWithMimeType
 		/// </java-name>
-		[Android.Runtime.Register ("getFailedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetFailedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getFailedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetFailedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo> GetFailedDownloadInfosWithMimeType (string p0)
 		{
 			const string __id = "getFailedDownloadInfosWithMimeType.(Ljava/lang/String;)Ljava/util/List;";
@@ -779,7 +779,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getSuccessedDownloadInfosWithMimeType
 		/// </java-name>
-		[Android.Runtime.Register ("getSuccessedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetSuccessedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getSuccessedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetSuccessedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo> GetSuccessedDownloadInfosWithMimeType (string p0)
 		{
 			const string __id = "getSuccessedDownloadInfosWithMimeType.(Ljava/lang/String;)Ljava/util/List;";
@@ -815,7 +815,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// getUnCompletedDownloadInfosWithMimeType
 		/// </java-name>
-		[Android.Runtime.Register ("getUnCompletedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetUnCompletedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getUnCompletedDownloadInfosWithMimeType", "(Ljava/lang/String;)Ljava/util/List;", "GetGetUnCompletedDownloadInfosWithMimeType_Ljava_lang_String_Handler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo> GetUnCompletedDownloadInfosWithMimeType (string p0)
 		{
 			const string __id = "getUnCompletedDownloadInfosWithMimeType.(Ljava/lang/String;)Ljava/util/List;";
@@ -851,7 +851,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// init
 		/// </java-name>
-		[Android.Runtime.Register ("init", "()V", "GetInitHandler")]
+		[global::Android.Runtime.Register ("init", "()V", "GetInitHandler")]
 		public virtual unsafe void Init ()
 		{
 			const string __id = "init.()V";
@@ -882,7 +882,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// onDownloadTaskStart
 		/// </java-name>
-		[Android.Runtime.Register ("onDownloadTaskStart", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskStart_IHandler")]
+		[global::Android.Runtime.Register ("onDownloadTaskStart", "(I)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetOnDownloadTaskStart_IHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo OnDownloadTaskStart (int p0)
 		{
 			// The Java name starts with a lower-case "on", unlike the other OnDownloadTask
@@ -916,7 +916,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// removeAllDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("removeAllDownloadChunk", "(I)V", "GetRemoveAllDownloadChunk_IHandler")]
+		[global::Android.Runtime.Register ("removeAllDownloadChunk", "(I)V", "GetRemoveAllDownloadChunk_IHandler")]
 		public virtual unsafe void RemoveAllDownloadChunk (int p0)
 		{
 			const string __id = "removeAllDownloadChunk.(I)V";
@@ -949,7 +949,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// removeDownloadInfo
 		/// </java-name>
-		[Android.Runtime.Register ("removeDownloadInfo", "(I)Z", "GetRemoveDownloadInfo_IHandler")]
+		[global::Android.Runtime.Register ("removeDownloadInfo", "(I)Z", "GetRemoveDownloadInfo_IHandler")]
 		public virtual unsafe bool RemoveDownloadInfo (int p0)
 		{
 			const string __id = "removeDownloadInfo.(I)Z";
@@ -982,7 +982,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// removeDownloadTaskData
 		/// </java-name>
-		[Android.Runtime.Register ("removeDownloadTaskData", "(I)Z", "GetRemoveDownloadTaskData_IHandler")]
+		[global::Android.Runtime.Register ("removeDownloadTaskData", "(I)Z", "GetRemoveDownloadTaskData_IHandler")]
 		public virtual unsafe bool RemoveDownloadTaskData (int p0)
 		{
 			const string __id = "removeDownloadTaskData.(I)Z";
@@ -1014,7 +1014,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// setInitCallback
 		/// </java-name>
-		[Android.Runtime.Register ("setInitCallback", "(Lcom/ss/android/socialbase/downloader/db/ISqlCacheLoadCompleteCallbackAidl;)V", "GetSetInitCallback_Lcom_ss_android_socialbase_downloader_db_ISqlCacheLoadCompleteCallbackAidl_Handler")]
+		[global::Android.Runtime.Register ("setInitCallback", "(Lcom/ss/android/socialbase/downloader/db/ISqlCacheLoadCompleteCallbackAidl;)V", "GetSetInitCallback_Lcom_ss_android_socialbase_downloader_db_ISqlCacheLoadCompleteCallbackAidl_Handler")]
 		public virtual unsafe void SetInitCallback (global::Com.SS.Android.Socialbase.Downloader.DB.ISqlCacheLoadCompleteCallbackAidl p0)
 		{
 			const string __id = "setInitCallback.(Lcom/ss/android/socialbase/downloader/db/ISqlCacheLoadCompleteCallbackAidl;)V";
@@ -1054,7 +1054,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// syncDownloadChunks
 		/// </java-name>
-		[Android.Runtime.Register ("syncDownloadChunks", "(ILjava/util/List;)V", "GetSyncDownloadChunks_ILjava_util_List_Handler")]
+		[global::Android.Runtime.Register ("syncDownloadChunks", "(ILjava/util/List;)V", "GetSyncDownloadChunks_ILjava_util_List_Handler")]
 		public virtual unsafe void SyncDownloadChunks (int p0, global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadChunk> p1)
 		{
 			const string __id = "syncDownloadChunks.(ILjava/util/List;)V";
@@ -1098,7 +1098,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// syncDownloadInfo
 		/// </java-name>
-		[Android.Runtime.Register ("syncDownloadInfo", "(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)V", "GetSyncDownloadInfo_Lcom_ss_android_socialbase_downloader_model_DownloadInfo_Handler")]
+		[global::Android.Runtime.Register ("syncDownloadInfo", "(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)V", "GetSyncDownloadInfo_Lcom_ss_android_socialbase_downloader_model_DownloadInfo_Handler")]
 		public virtual unsafe void SyncDownloadInfo (global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo p0)
 		{
 			const string __id = "syncDownloadInfo.(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)V";
@@ -1132,7 +1132,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// syncDownloadInfoFromOtherCache
 		/// </java-name>
-		[Android.Runtime.Register ("syncDownloadInfoFromOtherCache", "(ILjava/util/List;)V", "GetSyncDownloadInfoFromOtherCache_ILjava_util_List_Handler")]
+		[global::Android.Runtime.Register ("syncDownloadInfoFromOtherCache", "(ILjava/util/List;)V", "GetSyncDownloadInfoFromOtherCache_ILjava_util_List_Handler")]
 		public virtual unsafe void SyncDownloadInfoFromOtherCache (int p0, global::System.Collections.Generic.IList<global::Com.SS.Android.Socialbase.Downloader.Model.DownloadChunk> p1)
 		{
 			const string __id = "syncDownloadInfoFromOtherCache.(ILjava/util/List;)V";
@@ -1171,7 +1171,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// updateChunkCount
 		/// </java-name>
-		[Android.Runtime.Register ("updateChunkCount", "(II)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetUpdateChunkCount_IIHandler")]
+		[global::Android.Runtime.Register ("updateChunkCount", "(II)Lcom/ss/android/socialbase/downloader/model/DownloadInfo;", "GetUpdateChunkCount_IIHandler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo UpdateChunkCount (int p0, int p1)
 		{
 			// "(II)" means two Java ints, in the order p0 then p1.
@@ -1205,7 +1205,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// updateDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("updateDownloadChunk", "(IIJ)V", "GetUpdateDownloadChunk_IIJHandler")]
+		[global::Android.Runtime.Register ("updateDownloadChunk", "(IIJ)V", "GetUpdateDownloadChunk_IIJHandler")]
 		public virtual unsafe void UpdateDownloadChunk (int p0, int p1, long p2)
 		{
 			// "(IIJ)" means two Java ints followed by a long. The argument slots below must follow
@@ -1240,7 +1240,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// updateDownloadInfo
 		/// </java-name>
-		[Android.Runtime.Register ("updateDownloadInfo", "(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)Z", "GetUpdateDownloadInfo_Lcom_ss_android_socialbase_downloader_model_DownloadInfo_Handler")]
+		[global::Android.Runtime.Register ("updateDownloadInfo", "(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)Z", "GetUpdateDownloadInfo_Lcom_ss_android_socialbase_downloader_model_DownloadInfo_Handler")]
 		public virtual unsafe bool UpdateDownloadInfo (global::Com.SS.Android.Socialbase.Downloader.Model.DownloadInfo p0)
 		{
 			const string __id = "updateDownloadInfo.(Lcom/ss/android/socialbase/downloader/model/DownloadInfo;)Z";
@@ -1276,7 +1276,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// updateSubDownloadChunk
 		/// </java-name>
-		[Android.Runtime.Register ("updateSubDownloadChunk", "(IIIJ)V", "GetUpdateSubDownloadChunk_IIIJHandler")]
+		[global::Android.Runtime.Register ("updateSubDownloadChunk", "(IIIJ)V", "GetUpdateSubDownloadChunk_IIIJHandler")]
 		public virtual unsafe void UpdateSubDownloadChunk (int p0, int p1, int p2, long p3)
 		{
 			// "(IIIJ)" means three Java ints followed by a long. Changing the number or order of
@@ -1312,7 +1312,7 @@ namespace Com.SS.Android.Socialbase.Downloader.DB
 		/// <java-name>
 		/// updateSubDownloadChunkIndex
 		/// </java-name>
-		[Android.Runtime.Register ("updateSubDownloadChunkIndex", "(IIII)V", "GetUpdateSubDownloadChunkIndex_IIIIHandler")]
+		[global::Android.Runtime.Register ("updateSubDownloadChunkIndex", "(IIII)V", "GetUpdateSubDownloadChunkIndex_IIIIHandler")]
 		public virtual unsafe void UpdateSubDownloadChunkIndex (int p0, int p1, int p2, int p3)
 		{
 			// "(IIII)" means four Java ints. Since all four have the same type, a swapped slot

@@ -9,7 +9,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Depend {
 		/// Binding for the Java class AbsDownloadListener, used when a Java instance reaches
 		/// managed code with no managed subclass to wrap it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/depend/AbsDownloadListener", typeof (AbsDownloadListenerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/depend/AbsDownloadListener", typeof (AbsDownloadListenerInvoker));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -251,8 +251,8 @@ namespace Com.SS.Android.Socialbase.Downloader.Downloader {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ss.android.socialbase.downloader.downloader']/class[@name='BaseDownloader']/method[@name='getReserveWifiStatusListener' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ss.android.socialbase.downloader.downloader']/class[@name='BaseDownloader']/method[@name='setReserveWifiStatusListener' and count(parameter)=1 and parameter[1][@type='com.ss.android.socialbase.downloader.downloader.IReserveWifiStatusListener']]"
-		[Register ("getReserveWifiStatusListener", "()Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;", "GetGetReserveWifiStatusListenerHandler"), Register ("setReserveWifiStatusListener", "(Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;)V", "GetSetReserveWifiStatusListener_Lcom_ss_android_socialbase_downloader_downloader_IReserveWifiStatusListener_Handler")]
 		public virtual unsafe global::Com.SS.Android.Socialbase.Downloader.Downloader.IReserveWifiStatusListener ReserveWifiStatusListener {
+			[Register ("getReserveWifiStatusListener", "()Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;", "GetGetReserveWifiStatusListenerHandler")]
 			get {
 				// The getter calls Java on every read. Nothing is cached on the managed side.
 				const string __id = "getReserveWifiStatusListener.()Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;";
@@ -263,6 +263,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Downloader {
 			// consumed here.
 			return global::Java.Lang.Object.GetObject<Com.SS.Android.Socialbase.Downloader.Downloader.IReserveWifiStatusListener> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setReserveWifiStatusListener", "(Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;)V", "GetSetReserveWifiStatusListener_Lcom_ss_android_socialbase_downloader_downloader_IReserveWifiStatusListener_Handler")]
 			set {
 				// "(L…IReserveWifiStatusListener;)V" means one object argument and no result.
 				const string __id = "setReserveWifiStatusListener.(Lcom/ss/android/socialbase/downloader/downloader/IReserveWifiStatusListener;)V";

@@ -2196,6 +2196,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Downloader {
 		/// attribute. java_class_ref reads it, and as a static initializer it runs before any
 		/// static member of this class is first used.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/downloader/IDownloadProxy", typeof (IDownloadProxyInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/downloader/IDownloadProxy", typeof (IDownloadProxyInvoker));
 	}
 }

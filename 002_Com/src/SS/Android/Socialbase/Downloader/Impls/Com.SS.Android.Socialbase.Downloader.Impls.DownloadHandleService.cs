@@ -40,7 +40,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Impls {
 			}
 		}
 
-		[Android.Runtime.Register (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe DownloadHandleService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this peer was activated
@@ -73,7 +73,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Impls {
 		}
 #pragma warning restore 0169
 
-		[Android.Runtime.Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+		[global::Android.Runtime.Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
 		public override unsafe global::Android.OS.IBinder OnBind (global::Android.Content.Intent p0)
 		{
 			const string __id = "onBind.(Landroid/content/Intent;)Landroid/os/IBinder;";

@@ -40,7 +40,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Impls {
 			}
 		}
 
-		[Android.Runtime.Register (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe DownloadProxy () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means Java already created the object and this peer wraps it, so no
@@ -58,7 +58,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Impls {
 		/// <summary>
 		/// Static Java factory, so no instance is needed to call it.
 		/// </summary>
-		[Android.Runtime.Register ("get", "(Z)Lcom/ss/android/socialbase/downloader/downloader/IDownloadProxy;", "")]
+		[global::Android.Runtime.Register ("get", "(Z)Lcom/ss/android/socialbase/downloader/downloader/IDownloadProxy;", "")]
 		public static unsafe global::Com.SS.Android.Socialbase.Downloader.Downloader.IDownloadProxy Get (bool p0)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];

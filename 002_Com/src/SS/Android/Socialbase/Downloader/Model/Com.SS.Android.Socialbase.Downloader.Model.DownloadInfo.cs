@@ -44,7 +44,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		/// referenced for as long as native code may call it, otherwise the garbage collector could
 		/// collect it while Java still holds its function pointer.
 		/// </summary>
-		static Delegate? cb_isIgnoreDataVerify;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is called by name from the Register attribute when a managed subclass registers its
@@ -87,7 +86,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedChunkDowngradeRetry;
 #pragma warning disable 0169
 		static Delegate GetIsNeedChunkDowngradeRetryHandler ()
 		{
@@ -114,7 +112,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedDefaultHttpServiceBackUp;
 #pragma warning disable 0169
 		static Delegate GetIsNeedDefaultHttpServiceBackUpHandler ()
 		{
@@ -141,7 +138,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedHttpsToHttpRetry;
 #pragma warning disable 0169
 		static Delegate GetIsNeedHttpsToHttpRetryHandler ()
 		{
@@ -168,7 +164,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedIndependentProcess;
 #pragma warning disable 0169
 		static Delegate GetIsNeedIndependentProcessHandler ()
 		{
@@ -197,7 +192,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedPostProgress;
 #pragma warning disable 0169
 		static Delegate GetIsNeedPostProgressHandler ()
 		{
@@ -224,7 +218,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedRetryDelay;
 #pragma warning disable 0169
 		static Delegate GetIsNeedRetryDelayHandler ()
 		{
@@ -253,7 +246,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedReuseChunkRunnable;
 #pragma warning disable 0169
 		static Delegate GetIsNeedReuseChunkRunnableHandler ()
 		{
@@ -280,7 +272,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedReuseFirstConnection;
 #pragma warning disable 0169
 		static Delegate GetIsNeedReuseFirstConnectionHandler ()
 		{
@@ -307,7 +298,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNeedSDKMonitor;
 #pragma warning disable 0169
 		static Delegate GetIsNeedSDKMonitorHandler ()
 		{
@@ -334,7 +324,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isNewTask;
 #pragma warning disable 0169
 		static Delegate GetIsNewTaskHandler ()
 		{
@@ -363,7 +352,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isPauseReserveOnWifi;
 #pragma warning disable 0169
 		static Delegate GetIsPauseReserveOnWifiHandler ()
 		{
@@ -390,7 +378,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isPauseReserveWithWifiValid;
 #pragma warning disable 0169
 		static Delegate GetIsPauseReserveWithWifiValidHandler ()
 		{
@@ -417,7 +404,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isRwConcurrent;
 #pragma warning disable 0169
 		static Delegate GetIsRwConcurrentHandler ()
 		{
@@ -439,7 +425,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		/// This setter callback lets Java code calling setIsRwConcurrent reach a managed override
 		/// of the IsRwConcurrent setter.
 		/// </summary>
-		static Delegate? cb_setIsRwConcurrent_Z;
 #pragma warning disable 0169
 		static Delegate GetSetIsRwConcurrent_ZHandler ()
 		{
@@ -486,7 +471,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isSaveTempFile;
 #pragma warning disable 0169
 		static Delegate GetIsSaveTempFileHandler ()
 		{
@@ -502,7 +486,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setIsSaveTempFile_Z;
 #pragma warning disable 0169
 		static Delegate GetSetIsSaveTempFile_ZHandler ()
 		{
@@ -538,7 +521,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_isWaitingWifiStatus;
 #pragma warning disable 0169
 		static Delegate GetIsWaitingWifiStatusHandler ()
 		{
@@ -566,7 +548,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getLastDownloadTime;
 #pragma warning disable 0169
 		static Delegate GetGetLastDownloadTimeHandler ()
 		{
@@ -600,7 +581,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getLastFailedResumeTime;
 #pragma warning disable 0169
 		static Delegate GetGetLastFailedResumeTimeHandler ()
 		{
@@ -616,7 +596,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setLastFailedResumeTime_J;
 #pragma warning disable 0169
 		static Delegate GetSetLastFailedResumeTime_JHandler ()
 		{
@@ -658,7 +637,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getLastModified;
 #pragma warning disable 0169
 		static Delegate GetGetLastModifiedHandler ()
 		{
@@ -680,7 +658,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setLastModified_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLastModified_Ljava_lang_String_Handler ()
 		{
@@ -736,7 +713,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getLastUninstallResumeTime;
 #pragma warning disable 0169
 		static Delegate GetGetLastUninstallResumeTimeHandler ()
 		{
@@ -752,7 +728,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setLastUninstallResumeTime_J;
 #pragma warning disable 0169
 		static Delegate GetSetLastUninstallResumeTime_JHandler ()
 		{
@@ -789,7 +764,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getLinkMode;
 #pragma warning disable 0169
 		static Delegate GetGetLinkModeHandler ()
 		{
@@ -809,7 +783,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setLinkMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetLinkMode_IHandler ()
 		{
@@ -848,7 +821,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getMaxBytes;
 #pragma warning disable 0169
 		static Delegate GetGetMaxBytesHandler ()
 		{
@@ -881,7 +853,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 			}
 		}
 
-		static Delegate? cb_getMaxProgressCount;
 #pragma warning disable 0169
 		static Delegate GetGetMaxProgressCountHandler ()
 		{

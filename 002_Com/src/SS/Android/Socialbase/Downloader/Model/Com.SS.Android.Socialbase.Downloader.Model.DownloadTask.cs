@@ -60,7 +60,6 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		static Delegate cb_expectFileLength_J;
 		static Delegate cb_expiredRedownload_Z;
 		static Delegate cb_extra_Ljava_lang_String_;
-		static Delegate cb_extraHeaders_Ljava_util_List_;
 		static Delegate cb_extraMonitorStatus_arrayI;
 		static Delegate cb_fileUriProvider_Lcom_ss_android_socialbase_downloader_depend_IDownloadFileUriProvider_;
 		static Delegate cb_forbiddenHandler_Lcom_ss_android_socialbase_downloader_depend_IDownloadForbiddenHandler_;
@@ -121,6 +120,8 @@ namespace Com.SS.Android.Socialbase.Downloader.Model {
 		static Delegate cb_title_Ljava_lang_String_;
 		static Delegate cb_ttnetProtectTimeout_J;
 		static Delegate cb_url_Ljava_lang_String_;
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/model/DownloadTask", typeof (DownloadTask));
 
 		/// <summary>
 		/// This is the JNI class handle for

@@ -1,7 +1,7 @@
 namespace Com.SS.Android.Socialbase.Downloader.Model
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using Java.Interop;
 
 	public partial class DownloadInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.SS.Android.Socialbase.Downloader.Model;
 
-[global::Android.Runtime.Register ("com/ss/android/socialbase/downloader/model/DownloadInfo", DoNotGenerateAcw=true)]
 public partial class DownloadInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 #pragma warning disable 0169

@@ -4,10 +4,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.SS.Android.Socialbase.Downloader.Model {
-	[global::Android.Runtime.Register ("com/ss/android/socialbase/downloader/model/DownloadInfo", DoNotGenerateAcw=true)]
 	public partial class DownloadInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
-		[global::Android.Runtime.Register ("com/ss/android/socialbase/downloader/model/DownloadInfo$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 #pragma warning disable 0169
 			/// <summary>

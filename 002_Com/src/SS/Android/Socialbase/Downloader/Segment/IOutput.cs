@@ -4,17 +4,6 @@ using Java.Interop;
 
 namespace Com.SS.Android.Socialbase.Downloader.Segment
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ss.android.socialbase.downloader.segment']/interface[@name='IOutput']"
-	[Register ("com/ss/android/socialbase/downloader/segment/IOutput", "", "Com.SS.Android.Socialbase.Downloader.Segment.IOutputInvoker")]
-	public partial interface IOutput : IJavaObject, IJavaPeerable
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ss.android.socialbase.downloader.segment']/interface[@name='IOutput']/method[@name='write' and count(parameter)=1 and parameter[1][@type='com.ss.android.socialbase.downloader.segment.Buffer']]"
-		[Register ("write", "(Lcom/ss/android/socialbase/downloader/segment/Buffer;)V", "GetWrite_Lcom_ss_android_socialbase_downloader_segment_Buffer_Handler:Com.SS.Android.Socialbase.Downloader.Segment.IOutputInvoker, Tallanix.Elnelor")]
-		void Write (Buffer? p0);
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements IOutput when no managed class stands for it. Every call
 	/// goes through JNI to the Java implementation.

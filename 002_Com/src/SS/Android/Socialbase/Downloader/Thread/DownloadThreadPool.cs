@@ -97,7 +97,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Thread
             return global::Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(__this.AllAliveDownloadIds);
         }
 
-        public virtual global::System.Collections.Generic.IList<Java.Lang.Integer> AllAliveDownloadIds
+        public unsafe virtual global::System.Collections.Generic.IList<Java.Lang.Integer> AllAliveDownloadIds
         {
             [Register("getAllAliveDownloadIds", "()Ljava/util/List;", "GetGetAllAliveDownloadIdsHandler")]
             get

@@ -60,7 +60,7 @@ namespace Com.SS.Android.Socialbase.Downloader.Thread
         {
         }
 
-        public static global::Android.OS.Looper ThreadLooper
+        public unsafe static global::Android.OS.Looper ThreadLooper
         {
             [Register("getThreadLooper", "()Landroid/os/Looper;", "")]
             get

@@ -1,0 +1,37 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.SS.Android.Socialbase.Downloader.Exception {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ss.android.socialbase.downloader.exception']/class[@name='BaseException']"
+	[global::Android.Runtime.Register ("com/ss/android/socialbase/downloader/exception/BaseException", DoNotGenerateAcw=true)]
+	public partial class BaseException : global::Java.Lang.Exception {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/exception/BaseException", typeof (BaseException));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BaseException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

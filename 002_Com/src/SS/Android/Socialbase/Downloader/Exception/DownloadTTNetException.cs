@@ -1,0 +1,37 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.SS.Android.Socialbase.Downloader.Exception {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ss.android.socialbase.downloader.exception']/class[@name='DownloadTTNetException']"
+	[global::Android.Runtime.Register ("com/ss/android/socialbase/downloader/exception/DownloadTTNetException", DoNotGenerateAcw=true)]
+	public partial class DownloadTTNetException : global::Com.SS.Android.Socialbase.Downloader.Exception.BaseException {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ss/android/socialbase/downloader/exception/DownloadTTNetException", typeof (DownloadTTNetException));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DownloadTTNetException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
