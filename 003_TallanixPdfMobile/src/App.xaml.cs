@@ -9,11 +9,12 @@ namespace Tallanix.Pdf.Mobile
     public partial class App : Application
     {
         /// <summary>
-        /// Constructor sets nothing up, so this App loads no XAML resources and assigns no
-        /// MainPage.
+        /// Loads the application resources of App.xaml and shows the Shell (MainPage).
         /// </summary>
         public App()
         {
+            InitializeComponent();
+            MainPage = new MainPage();
         }
 
     }

@@ -1,7 +1,4 @@
-using Tallanix.Pdf.Mobile.Dependencies;
 using Tallanix.Pdf.Mobile.ViewModels;
-using Tallanix.Pdf.Mobile.Views;
-using Tallanix.Pdf.Mobile.Util;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;

@@ -37,7 +37,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             TextView contenttextView = (TextView)FindViewById(Resource.Id.tv_content);
             // Any value other than the UserAgreement name falls through to the privacy policy
             // text.
-            string html = lookFile.ToString() == LookFile.UserAgreement.ToString() ? Res.用户协议内容 : Res.隐私政策内容;
+            string html = lookFile.ToString() == LookFile.用户协议.ToString() ? Res.用户协议内容 : Res.隐私政策内容;
 
             // Legacy mode keeps the HTML paragraph spacing the way the older FromHtml overload
             // rendered it.

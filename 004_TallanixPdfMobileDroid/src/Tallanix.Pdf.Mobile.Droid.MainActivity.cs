@@ -12,17 +12,12 @@ using Com.Tencent.Bugly.Crashreport;
 using FFImageLoading.Forms.Platform;
 using Plugin.MaterialDesignControls.Android;
 using Rg.Plugins.Popup;
-using Tallanix.Pdf.Common;
-using Tallanix.Pdf.Data;
-using Tallanix.Pdf.Master.Common;
 using Tallanix.Pdf.Mobile.Common;
-using Tallanix.Pdf.Mobile.Common.View;
 using Tallanix.Pdf.Mobile.Droid;
 using Tallanix.Pdf.Mobile.Droid.Ad;
 using Tallanix.Pdf.Mobile.Droid.AutoUpdate;
 using Tallanix.Pdf.Mobile.Droid.Services;
 using Tallanix.Pdf.Mobile.Droid.Util;
-using Tallanix.Pdf.Mobile.View;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -141,6 +136,9 @@ namespace Tallanix.Pdf.Mobile.Droid
             // A file request takes priority over the advert, and then the stop time is not reset.
             if (IsRequestOpenFile(Intent))
             {
+                // The request is handled once: without this the launch file reopened on every
+                // return from the background.
+                Intent.RemoveExtra("filePath");
                 OpenFile();
             }
             else if (NeedShowSplash)
@@ -220,7 +218,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             if (AppSettings.IsInstallWeChat)
             {
                 //Android/data
-                if (MyAppContext.PermissionService.IsGrantData(FileFindOption.WeChat))
+                if (MyAppContext.PermissionService.IsGrantData(FileFindOption.微信))
                 {
                     MyAppContext.FileService.UpdateWeChatFiles();
                 }
@@ -229,7 +227,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             if (AppSettings.IsInstallDingDing)
             {
                 //Android/data
-                if (MyAppContext.PermissionService.IsGrantData(FileFindOption.DingTalk))
+                if (MyAppContext.PermissionService.IsGrantData(FileFindOption.钉钉))
                 {
                     MyAppContext.FileService.UpdateDingTalkFiles();
                 }
@@ -288,7 +286,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             MessagingCenter.Subscribe<object>(this, "ShowPricacy", _ =>
             {
                 Intent local = new Intent(this, typeof(PrivacyActivity));
-                local.PutExtra("LookFile", LookFile.Privacy.ToString());
+                local.PutExtra("LookFile", LookFile.隐私政策.ToString());
                 StartActivityForResult(local, 222);
             });
             MessagingCenter.Subscribe<object, string>(this, "TencentFileView",
@@ -303,7 +301,7 @@ namespace Tallanix.Pdf.Mobile.Droid
                 (_) =>
                 {
                     Intent local = new Intent(this, typeof(PrivacyActivity));
-                    local.PutExtra("LookFile", LookFile.UserProtocol.ToString());
+                    local.PutExtra("LookFile", LookFile.用户协议.ToString());
                     this.StartActivity(local);
                 });
             MessagingCenter.Subscribe<object>(this, "UserRefuse", (_) =>

@@ -34,9 +34,6 @@ namespace Android.App
 		public ConfigChanges ConfigurationChanges { get; set; }
 		public LaunchMode LaunchMode { get; set; }
 		public ScreenOrientation ScreenOrientation { get; set; }
-		public bool AlwaysRetainTaskState { get; set; }
-		public bool HardwareAccelerated { get; set; }
-		public Android.Views.SoftInput WindowSoftInputMode { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -46,14 +43,9 @@ namespace Android.App
 		public string[] Actions { get; }
 		public string[] Categories { get; set; }
 		public string DataMimeType { get; set; }
-		public string[] DataMimeTypes { get; set; }
-		public string DataScheme { get; set; }
 		public string[] DataSchemes { get; set; }
-		public string DataHost { get; set; }
-		public string DataPathPattern { get; set; }
 		public string Label { get; set; }
 		public string Icon { get; set; }
-		public int Priority { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false, Inherited = false)]
@@ -62,12 +54,6 @@ namespace Android.App
 		public string Label { get; set; }
 		public string Icon { get; set; }
 		public string Theme { get; set; }
-		public bool AllowBackup { get; set; }
-		public bool Debuggable { get; set; }
-		public bool LargeHeap { get; set; }
-		public bool UsesCleartextTraffic { get; set; }
-		public bool RequestLegacyExternalStorage { get; set; }
-		public string NetworkSecurityConfig { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
@@ -93,7 +79,6 @@ namespace Android.App
 		public UsesPermissionAttribute () { }
 		public UsesPermissionAttribute (string name) { Name = name; }
 		public string Name { get; set; }
-		public int MaxSdkVersion { get; set; }
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
@@ -137,9 +122,6 @@ namespace Android.App
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
 		public virtual void OnWindowFocusChanged (bool hasFocus) { }
 		public virtual void OnBackPressed () => Finish ();
-		public virtual void OnAttachedToWindow () { }
-		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
-		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) => false;
 
 		internal void PerformCreate (Bundle b) { OnCreate (b); OnPostCreate (b); }
 		internal void PerformStart () { Started = true; OnStart (); }
@@ -160,10 +142,6 @@ namespace Android.App
 		public virtual void SetContentView (int layoutResID) => ContentView = Android.Views.LayoutInflater.InflateLayout (this, layoutResID);
 		public virtual void SetContentView (View view) => ContentView = view;
 		public virtual void SetContentView (View view, ViewGroup.LayoutParams @params) { view.LayoutParameters = @params; ContentView = view; }
-		public virtual void AddContentView (View view, ViewGroup.LayoutParams @params)
-		{
-			if (ContentView is ViewGroup g) g.AddView (view, @params); else ContentView = view;
-		}
 		public View FindViewById (int id) => ContentView?.FindViewById (id) ?? (window?.DecorViewIfAny?.FindViewById (id));
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
@@ -176,7 +154,6 @@ namespace Android.App
 		public void SetResult (Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
 
 		public virtual void Finish () => ActivityThread.Finish (this);
-		public virtual void FinishAffinity () => ActivityThread.FinishAll ();
 		public bool MoveTaskToBack (bool nonRoot) { ActivityThread.MoveTaskToBack (); return true; }
 
 		public void RunOnUiThread (Action action)
@@ -212,11 +189,9 @@ namespace Android.App
 		}
 
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 		public override Context ApplicationContext => Context;
 
 		public partial interface IActivityLifecycleCallbacks : IJavaObject, IJavaPeerable { }
-		public void RegisterActivityLifecycleCallbacks (IActivityLifecycleCallbacks callback) { }
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
@@ -229,7 +204,6 @@ namespace Android.App
 		public virtual void OnDestroy () { }
 		public void StartForeground (int id, Notification notification) { }
 		public void StopForeground (bool removeNotification) { }
-		public void StopSelf () { }
 	}
 
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
@@ -627,11 +601,6 @@ namespace Android.App
 			});
 		}
 
-		internal static void FinishAll ()
-		{
-			foreach (var a in Activities.AsEnumerable ().Reverse ())
-				Finish (a);
-		}
 
 		internal static void MoveTaskToBack ()
 		{

@@ -18,8 +18,6 @@ namespace Android.Content
 		ClearTask = 0x8000, ReorderToFront = 0x20000,
 	}
 
-	[Flags]
-	public enum FileCreationMode { Private = 0, Append = 0x8000 }
 
 	public partial interface IServiceConnection : IJavaObject, IJavaPeerable { }
 	public partial interface IDialogInterface : IJavaObject, IJavaPeerable { }
@@ -33,11 +31,6 @@ namespace Android.Content
 		public const string TelephonyService = "phone";
 		public const string WindowService = "window";
 		public const string StorageService = "storage";
-		public const string ConnectivityService = "connectivity";
-		public const string ClipboardService = "clipboard";
-		public const string InputMethodService = "input_method";
-		public const string NotificationService = "notification";
-		public const string AudioService = "audio";
 
 		public Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -50,7 +43,6 @@ namespace Android.Content
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
 		public virtual Java.Lang.ClassLoader ClassLoader => Java.Lang.ClassLoader.SystemClassLoader;
 		public virtual string PackageResourcePath => Path.Combine (Android.OS.Environment.Dir ("data", "app", PackageName), "base.apk");
-		public virtual string PackageCodePath => PackageResourcePath;
 		static string AppDir (params string[] parts) => Android.OS.Environment.Dir (new[] { "data", "data", DeviceConfig.PackageName }.Concat (parts).ToArray ());
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AppDir ("files"));
 		public virtual Java.IO.File CacheDir => new Java.IO.File (AppDir ("cache"));
@@ -58,8 +50,6 @@ namespace Android.Content
 		public virtual Java.IO.File ExternalCacheDir => new Java.IO.File (Android.OS.Environment.Dir ("sdcard", "Android", "data", PackageName, "cache"));
 		public virtual Java.IO.File GetExternalFilesDir (string type) =>
 			new Java.IO.File (Android.OS.Environment.Dir ("sdcard", "Android", "data", PackageName, "files", type ?? ""));
-		public virtual Java.IO.File GetDir (string name, FileCreationMode mode) => new Java.IO.File (AppDir ("app_" + name));
-		public virtual Java.IO.File GetDatabasePath (string name) => new Java.IO.File (Path.Combine (AppDir ("databases"), name));
 		public virtual Android.Content.Res.Resources.Theme Theme => null;
 
 		public virtual Java.Lang.Object GetSystemService (string name)
@@ -76,7 +66,6 @@ namespace Android.Content
 		public virtual void StartActivity (Intent intent) => Android.App.ActivityThread.StartActivity (this, intent, -1, null);
 		public virtual void SendBroadcast (Intent intent) { }
 		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) { }
-		public virtual void RevokeUriPermission (Android.Net.Uri uri, ActivityFlags modeFlags) { }
 
 		public virtual Context CreateConfigurationContext (Android.Content.Res.Configuration overrideConfiguration) =>
 			new ContextWrapper (this) { Resources = new Android.Content.Res.Resources (overrideConfiguration) };
@@ -91,7 +80,6 @@ namespace Android.Content
 		public ContextWrapper () { }
 		public ContextWrapper (Context @base) { baseContext = @base; }
 		protected ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Context BaseContext => baseContext;
 		protected virtual void AttachBaseContext (Context @base)
 		{
 			baseContext = @base;
@@ -118,16 +106,10 @@ namespace Android.Content
 	{
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionMain = "android.intent.action.MAIN";
-		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
-		public const string ActionOpenDocument = "android.intent.action.OPEN_DOCUMENT";
 		public const string ActionOpenDocumentTree = "android.intent.action.OPEN_DOCUMENT_TREE";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-		public const string CategoryOpenable = "android.intent.category.OPENABLE";
-		public const string ExtraStream = "android.intent.extra.STREAM";
-		public const string ExtraText = "android.intent.extra.TEXT";
 
 		Bundle extras;
 
@@ -150,7 +132,6 @@ namespace Android.Content
 		public ComponentName Component { get; set; }
 		public ISet<string> Categories { get; } = new HashSet<string> ();
 		public Bundle Extras => extras;
-		public string DataString => Data?.ToString ();
 
 		Bundle E => extras ??= new Bundle ();
 		public Intent PutExtra (string name, string value) { E.Map [name] = value; return this; }
@@ -163,28 +144,19 @@ namespace Android.Content
 		public Intent PutExtra (string name, Bundle value) { E.Map [name] = value; return this; }
 		public Intent PutExtras (Bundle extras) { E.PutAll (extras); return this; }
 		public Intent PutExtras (Intent src) { if (src?.extras != null) E.PutAll (src.extras); return this; }
-		public bool HasExtra (string name) => extras != null && extras.Map.ContainsKey (name);
 		public string GetStringExtra (string name) => extras?.GetString (name);
 		public int GetIntExtra (string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong (name, defaultValue);
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
-		public float GetFloatExtra (string name, float defaultValue) => extras == null ? defaultValue : extras.GetFloat (name, defaultValue);
 		public Java.Lang.Object GetParcelableExtra (string name) => extras?.GetParcelable (name);
-		public Bundle GetBundleExtra (string name) => extras?.Map.TryGetValue (name, out var v) == true ? v as Bundle : null;
 
-		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; Type = null; return this; }
-		public Intent SetType (string type) { Type = type; Data = null; return this; }
 		public Intent SetDataAndType (Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent AddCategory (string category) { Categories.Add (category); return this; }
 		public Intent SetComponent (ComponentName component) { Component = component; return this; }
-		public Intent SetClass (Context packageContext, Type type) { Component = new ComponentName (packageContext, type); return this; }
-		public Intent SetPackage (string packageName) { Package = packageName; return this; }
 		public string Package { get; set; }
 
-		public static Intent CreateChooser (Intent target, string title) => new Intent ("android.intent.action.CHOOSER").PutExtra ("android.intent.extra.INTENT", target).PutExtra ("android.intent.extra.TITLE", title);
 
 		public override string ToString () =>
 			"Intent { " + (Action != null ? "act=" + Action + " " : "") + (Data != null ? "dat=" + Data + " " : "") + (Type != null ? "typ=" + Type + " " : "") +
@@ -249,7 +221,6 @@ namespace Android.Content
 	public static partial class ContentUris
 	{
 		public static Android.Net.Uri WithAppendedId (Android.Net.Uri contentUri, long id) => Android.Net.Uri.Parse (contentUri.ToString ().TrimEnd ('/') + "/" + id);
-		public static long ParseId (Android.Net.Uri contentUri) => long.TryParse (contentUri.LastPathSegment, out var id) ? id : -1;
 	}
 
 	/// <summary>Resolves file: URIs and the content: URIs the device hands out (FileProvider, document trees,
@@ -259,7 +230,6 @@ namespace Android.Content
 	{
 		public const string SchemeContent = "content";
 		public const string SchemeFile = "file";
-		public const string SchemeAndroidResource = "android.resource";
 
 		internal static readonly ContentResolver Instance = new ContentResolver ();
 		static readonly Dictionary<string, string> contentFiles = new Dictionary<string, string> ();
@@ -431,7 +401,6 @@ namespace Android.Content.PM
 		public string PackageName { get; set; }
 		public string VersionName { get; set; }
 		public int VersionCode { get; set; }
-		public long LongVersionCode => VersionCode;
 		public ApplicationInfo ApplicationInfo { get; set; }
 	}
 
@@ -461,7 +430,6 @@ namespace Android.Content.PM
 			new PackageInfo { PackageName = packageName, ApplicationInfo = AppInfo (packageName), VersionName = DeviceConfig.VersionName, VersionCode = DeviceConfig.VersionCode };
 		public IList<ResolveInfo> QueryIntentActivities (Intent intent, PackageInfoFlags flags) => Android.App.ActivityThread.ResolveActivities (intent);
 		public bool HasSystemFeature (string name) => false;
-		public Intent GetLaunchIntentForPackage (string packageName) => packageName == DeviceConfig.PackageName ? new Intent (Intent.ActionMain) : null;
 
 		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
 		public partial class NameNotFoundException : Android.Util.AndroidException

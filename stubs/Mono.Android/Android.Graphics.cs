@@ -18,17 +18,9 @@ namespace Android.Graphics
 		public byte R => (byte) (argb >> 16);
 		public byte G => (byte) (argb >> 8);
 		public byte B => (byte) argb;
-		public int ToArgb () => argb;
 		public static Color Transparent => new Color (0);
 		public static Color White => new Color (255, 255, 255);
 		public static Color Black => new Color (0, 0, 0);
-		public static Color ParseColor (string colorString)
-		{
-			var s = colorString.TrimStart ('#');
-			uint v = Convert.ToUInt32 (s, 16);
-			if (s.Length == 6) v |= 0xff000000;
-			return new Color (unchecked((int) v));
-		}
 		public static implicit operator int (Color c) => c.argb;
 		public override string ToString () => "#" + ((uint) argb).ToString ("X8");
 	}
@@ -57,8 +49,6 @@ namespace Android.Graphics
 		public Matrix () { }
 		public Matrix (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool PostScale (float sx, float sy) { M = M.PostConcat (SKMatrix.CreateScale (sx, sy)); return true; }
-		public bool PostRotate (float degrees) { M = M.PostConcat (SKMatrix.CreateRotationDegrees (degrees)); return true; }
-		public bool PostTranslate (float dx, float dy) { M = M.PostConcat (SKMatrix.CreateTranslation (dx, dy)); return true; }
 	}
 
 	/// <summary>A bitmap held as a Skia bitmap.</summary>
@@ -71,7 +61,6 @@ namespace Android.Graphics
 
 		public int Width => Live.Width;
 		public int Height => Live.Height;
-		public bool IsRecycled => Sk == null;
 		SKBitmap Live => Sk ?? throw new Java.Lang.IllegalStateException ("Can't call on a recycled bitmap");
 
 		public static Bitmap CreateBitmap (int width, int height, Config config)
@@ -101,12 +90,6 @@ namespace Android.Graphics
 			return new Bitmap (dst);
 		}
 
-		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter)
-		{
-			var m = new Matrix ();
-			m.PostScale ((float) dstWidth / src.Width, (float) dstHeight / src.Height);
-			return CreateBitmap (src, 0, 0, src.Width, src.Height, m, filter);
-		}
 
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
@@ -159,7 +142,6 @@ namespace Android.Graphics
 		}
 		public static Bitmap DecodeFile (string pathName) => File.Exists (pathName) ? Wrap (SKBitmap.Decode (pathName)) : null;
 		public static Bitmap DecodeFile (string pathName, Options opts) => DecodeFile (pathName);
-		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => Wrap (SKBitmap.Decode (new ReadOnlySpan<byte> (data, offset, length)));
 
 		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
 		public partial class Options : Java.Lang.Object
@@ -169,8 +151,6 @@ namespace Android.Graphics
 			public Bitmap.Config InPreferredConfig { get; set; }
 			public bool InPurgeable { get; set; }
 			public bool InInputShareable { get; set; }
-			public bool InJustDecodeBounds { get; set; }
-			public int InSampleSize { get; set; }
 		}
 	}
 
@@ -185,7 +165,6 @@ namespace Android.Graphics
 			c.DrawBitmap (bitmap.Sk, left, top);
 			c.Flush ();
 		}
-		public void DrawColor (Color color) { c.Clear (new SKColor ((uint) color.ToArgb ())); c.Flush (); }
 		protected override void Dispose (bool disposing) { if (disposing) c?.Dispose (); base.Dispose (disposing); }
 	}
 }

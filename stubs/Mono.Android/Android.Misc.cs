@@ -11,7 +11,6 @@ using Java.Interop;
 
 namespace Android.Util
 {
-	public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3 }
 
 	public static partial class Log
 	{
@@ -76,8 +75,6 @@ namespace Android.Net
 
 		public static Uri Parse (string uriString) => new Uri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new Uri ("file://" + Encode (file.AbsolutePath, "/"));
-		public static Uri FromParts (string scheme, string ssp, string fragment) => new Uri (scheme + ":" + Encode (ssp, "/") + (fragment != null ? "#" + Encode (fragment) : ""));
-		public static Uri WithAppendedPath (Uri baseUri, string pathSegment) => new Uri (baseUri.uri.TrimEnd ('/') + "/" + Encode (pathSegment));
 
 		public static string Encode (string s) => Encode (s, null);
 		public static string Encode (string s, string allow)
@@ -104,7 +101,6 @@ namespace Android.Net
 			}
 		}
 		public string Scheme => SchemeEnd < 0 ? null : uri.Substring (0, SchemeEnd);
-		public string SchemeSpecificPart => Decode (EncodedSchemeSpecificPart);
 		string EncodedSchemeSpecificPart { get { var r = uri.Substring (SchemeEnd + 1); int h = r.IndexOf ('#'); return h < 0 ? r : r.Substring (0, h); } }
 		bool Hierarchical => EncodedSchemeSpecificPart.StartsWith ("/", StringComparison.Ordinal);
 		public string EncodedAuthority {
@@ -137,15 +133,6 @@ namespace Android.Net
 		public IList<string> PathSegments => (EncodedPath ?? "").Split ('/', StringSplitOptions.RemoveEmptyEntries).Select (Decode).ToList ();
 		public string LastPathSegment => PathSegments.LastOrDefault ();
 		public bool IsAbsolute => Scheme != null;
-		public bool IsRelative => Scheme == null;
-		public string GetQueryParameter (string key)
-		{
-			foreach (var kv in (EncodedQuery ?? "").Split ('&')) {
-				int eq = kv.IndexOf ('=');
-				if ((eq < 0 ? kv : kv.Substring (0, eq)) == key) return eq < 0 ? "" : Decode (kv.Substring (eq + 1).Replace ('+', ' '));
-			}
-			return null;
-		}
 		public override string ToString () => uri;
 		public override bool Equals (object obj) => obj is Uri u && u.uri == uri;
 		public override int GetHashCode () => uri.GetHashCode ();
@@ -184,7 +171,6 @@ namespace Android.Database
 		public MatrixCursor (string[] columnNames) : this (columnNames, new List<object[]> ()) { }
 		internal MatrixCursor (string[] columnNames, List<object[]> rows) { columns = columnNames; this.rows = rows; }
 		public MatrixCursor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void AddRow (object[] columnValues) => rows.Add (columnValues);
 		public int Count => rows.Count;
 		public int ColumnCount => columns.Length;
 		public bool MoveToFirst () => MoveToPosition (0);
@@ -221,7 +207,6 @@ namespace Android.Database
 		protected DataSetObserver () { }
 		protected DataSetObserver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void OnChanged () { }
-		public virtual void OnInvalidated () { }
 	}
 }
 
@@ -245,8 +230,6 @@ namespace Android.Provider
 			public static string GetString (ContentResolver resolver, string name) => name == AndroidId ? Android.OS.DeviceConfig.AndroidId : null;
 		}
 
-		public const string ActionManageAppAllFilesAccessPermission = "android.settings.MANAGE_APP_ALL_FILES_ACCESS_PERMISSION";
-		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 	}
 
 	public partial interface IOpenableColumns
@@ -518,9 +501,6 @@ namespace Android
 		{
 			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
 			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-			public const string ManageExternalStorage = "android.permission.MANAGE_EXTERNAL_STORAGE";
-			public const string Internet = "android.permission.INTERNET";
-			public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
 		}
 	}
 }

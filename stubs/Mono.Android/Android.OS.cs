@@ -29,7 +29,6 @@ namespace Android.OS
 	{
 		public static string Manufacturer => DeviceConfig.Manufacturer;
 		public static string Model => DeviceConfig.Model;
-		public static string Brand => DeviceConfig.Manufacturer;
 
 		public static partial class VERSION
 		{
@@ -64,11 +63,7 @@ namespace Android.OS
 		T Get<T> (string key, T dflt) => key != null && Map.TryGetValue (key, out var v) && v is T t ? t : dflt;
 		public void PutString (string key, string value) => Map [key] = value;
 		public void PutInt (string key, int value) => Map [key] = value;
-		public void PutLong (string key, long value) => Map [key] = value;
 		public void PutBoolean (string key, bool value) => Map [key] = value;
-		public void PutFloat (string key, float value) => Map [key] = value;
-		public void PutDouble (string key, double value) => Map [key] = value;
-		public void PutParcelable (string key, IParcelable value) => Map [key] = value;
 		public void PutAll (Bundle b) { if (b != null) foreach (var kv in b.Map) Map [kv.Key] = kv.Value; }
 		public string GetString (string key) => Get<string> (key, null);
 		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
@@ -84,7 +79,6 @@ namespace Android.OS
 		public Java.Lang.Object GetParcelable (string key) => Get<object> (key, null) as Java.Lang.Object;
 		public bool ContainsKey (string key) => Map.ContainsKey (key);
 		public void Remove (string key) => Map.Remove (key);
-		public ICollection<string> KeySet () => new List<string> (Map.Keys);
 		public int Size () => Map.Count;
 		public bool IsEmpty => Map.Count == 0;
 		public Java.Lang.Object Get (string key) => Java.Interop.JavaVm.FromJava (Java.Interop.JavaVm.ToJava (Get<object> (key, null)), typeof (Java.Lang.Object)) as Java.Lang.Object;
@@ -125,13 +119,9 @@ namespace Android.OS
 		public Message () { }
 		public Message (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int What { get; set; }
-		public int Arg1 { get; set; }
-		public int Arg2 { get; set; }
-		public Java.Lang.Object Obj { get; set; }
 		public Handler Target { get; set; }
 		public static Message Obtain () => new Message ();
 		public static Message Obtain (Handler h, int what) => new Message { Target = h, What = what };
-		public void SendToTarget () => Target?.SendMessage (this);
 	}
 
 	/// <summary>A message loop on its own thread. The main looper is the stand-in's single UI thread.</summary>
@@ -237,8 +227,6 @@ namespace Android.OS
 			return false;
 		}
 
-		/// <summary>Delayed posts not yet due.</summary>
-		public int PendingDelayed => Volatile.Read (ref pending);
 	}
 
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
@@ -259,11 +247,6 @@ namespace Android.OS
 		public bool Post (Java.Lang.IRunnable r) { looper.Enqueue (r.Run); return true; }
 		public bool PostDelayed (Action action, long delayMillis) { looper.EnqueueDelayed (action, delayMillis); return true; }
 		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) { looper.EnqueueDelayed (r.Run, delayMillis); return true; }
-		public bool SendMessage (Message msg) { msg.Target = this; looper.Enqueue (() => DispatchMessage (msg)); return true; }
-		public bool SendEmptyMessage (int what) => SendMessage (new Message { What = what });
-		public bool SendEmptyMessageDelayed (int what, long delayMillis) { var m = new Message { What = what, Target = this }; looper.EnqueueDelayed (() => DispatchMessage (m), delayMillis); return true; }
-		public bool SendMessageDelayed (Message msg, long delayMillis) { msg.Target = this; looper.EnqueueDelayed (() => DispatchMessage (msg), delayMillis); return true; }
-		public Message ObtainMessage (int what) => new Message { What = what, Target = this };
 
 		public virtual void DispatchMessage (Message msg)
 		{
@@ -298,7 +281,6 @@ namespace Android.OS
 		public const string DirectoryMusic = "Music";
 		public const string DirectoryMovies = "Movies";
 		public const string DirectoryDcim = "DCIM";
-		public const string MediaMounted = "mounted";
 
 		static string root;
 
@@ -323,9 +305,6 @@ namespace Android.OS
 
 		/// <summary>The shared storage ("/sdcard").</summary>
 		public static Java.IO.File ExternalStorageDirectory => new Java.IO.File (Dir ("sdcard"));
-		public static Java.IO.File DataDirectory => new Java.IO.File (Dir ("data"));
-		public static Java.IO.File RootDirectory => new Java.IO.File (StorageRoot);
-		public static string ExternalStorageState => MediaMounted;
 		public static bool IsExternalStorageManager => true;
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (Dir ("sdcard", type ?? ""));
 	}

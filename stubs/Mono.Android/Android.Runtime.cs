@@ -121,8 +121,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Id (name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Id (name, signature);
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => Id (name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => Id (name, signature);
 
 		static string ClassName (IntPtr kls) => (JavaVm.Target (kls) as JavaVm.JavaClass)?.Name;
@@ -157,8 +155,6 @@ namespace Android.Runtime
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVm.To<float> (Call (jobject, jmethod, parms));
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => JavaVm.To<double> (Call (jobject, jmethod, null));
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVm.To<double> (Call (jobject, jmethod, parms));
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVm.ToHandle (CallStatic (jclass, jmethod, parms));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
 		{
@@ -191,8 +187,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaVm.NewHandle (text);
 		public static IntPtr NewString (Java.Lang.ICharSequence text) => text == null ? IntPtr.Zero : JavaVm.NewHandle (text.ToString ());
@@ -204,7 +198,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters)
 		{
@@ -276,7 +269,6 @@ namespace Android.Runtime
 		public static void CopyArray (Java.Lang.Object[] src, IntPtr dest) => CopyIn (src, dest);
 		public static void CopyArray<T> (T[] src, IntPtr dest) => CopyIn (src, dest);
 
-		public static int GetArrayLength (IntPtr array_ptr) => (JavaVm.Target (array_ptr) as Array)?.Length ?? 0;
 	}
 
 	// ---- java.util collections: a Java list/map/set is a live C# collection of Java-level values ----
@@ -493,11 +485,6 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (Stream value) => value == null ? IntPtr.Zero : JavaVm.ToHandle (value);
 	}
 
-	public partial class OutputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			handle == IntPtr.Zero ? null : JavaVm.Target (handle) as Stream;
-	}
 
 	public static partial class CharSequence
 	{

@@ -30,14 +30,10 @@ namespace Android.Views
 		TranslucentNavigation = 0x8000000, DrawsSystemBarBackgrounds = unchecked((int) 0x80000000), Secure = 0x2000,
 	}
 
-	[Flags]
-	public enum SoftInput { AdjustUnspecified = 0, AdjustResize = 0x10, AdjustPan = 0x20, StateHidden = 2 }
 
 	public enum DragAction { Started = 1, Location = 2, Drop = 3, Ended = 4, Entered = 5, Exited = 6 }
 
-	public enum Keycode { Back = 4, Menu = 82, Enter = 66 }
 
-	public enum GravityFlags { NoGravity = 0, Center = 17, Top = 48, Bottom = 80, Left = 3, Right = 5 }
 
 	public partial interface IViewParent : IJavaObject, IJavaPeerable { }
 	public partial interface IMenu : IJavaObject, IJavaPeerable { }
@@ -97,19 +93,14 @@ namespace Android.Views
 		public bool Enabled { get; set; } = true;
 		public bool Clickable { get; set; }
 		public float TranslationY { get; set; }
-		public float TranslationX { get; set; }
 		public float Alpha { get; set; } = 1f;
 		public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : 0;
 		public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : 0;
-		public int MeasuredHeight => Height;
-		public int MeasuredWidth => Width;
 		public StatusBarVisibility SystemUiVisibility { get; set; }
 		public bool ForceDarkAllowed { get; set; }
 		public WindowInsets RootWindowInsets => new WindowInsets ();
 		public Android.Graphics.Color? BackgroundColor { get; private set; }
 		public virtual void SetBackgroundColor (Android.Graphics.Color color) => BackgroundColor = color;
-		public void SetBackgroundResource (int resid) { }
-		public void SetPadding (int left, int top, int right, int bottom) { }
 		public void RequestLayout () { }
 		public void Invalidate () { }
 		public bool Post (Action action) { Android.OS.Looper.MainLooper.Enqueue (action); return true; }
@@ -118,7 +109,6 @@ namespace Android.Views
 		public void SetOnDragListener (IOnDragListener l) => DragListener = l;
 		public bool StartDragAndDrop (ClipData data, DragShadowBuilder shadowBuilder, Java.Lang.Object myLocalState, int flags) => true;
 		public IOnClickListener ClickListener { get; private set; }
-		public void SetOnClickListener (IOnClickListener l) { ClickListener = l; Clickable = true; }
 
 		public event EventHandler Click;
 
@@ -136,13 +126,6 @@ namespace Android.Views
 		public virtual View FindViewById (int id) => Id == id ? this : null;
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
-		internal bool IsShown {
-			get {
-				for (View v = this; v != null; v = v.Parent as View)
-					if (v.Visibility != ViewStates.Visible) return false;
-				return true;
-			}
-		}
 
 		/// <summary>The id's name in the app's Resource.Id, or null.</summary>
 		public string IdName => Id == -1 ? null : Android.App.ActivityThread.ResourceName ("Id", Id);
@@ -243,7 +226,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			public LayoutParams (LayoutParams source) { Width = source.Width; Height = source.Height; }
@@ -288,14 +270,9 @@ namespace Android.Views
 		}
 		public WindowManagerFlags Flags { get; private set; }
 		public Android.Graphics.Color StatusBarColor { get; private set; }
-		public Android.Graphics.Color NavigationBarColor { get; private set; }
 		public void SetStatusBarColor (Android.Graphics.Color color) => StatusBarColor = color;
-		public void SetNavigationBarColor (Android.Graphics.Color color) => NavigationBarColor = color;
 		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
-		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-		public void SetSoftInputMode (SoftInput mode) { }
-		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]

@@ -71,8 +71,6 @@ namespace Android.Webkit
 			LayoutAlgorithm (string name) { this.name = name; }
 			public LayoutAlgorithm (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 			public static LayoutAlgorithm Normal { get; } = new LayoutAlgorithm ("NORMAL");
-			public static LayoutAlgorithm SingleColumn { get; } = new LayoutAlgorithm ("SINGLE_COLUMN");
-			public static LayoutAlgorithm NarrowColumns { get; } = new LayoutAlgorithm ("NARROW_COLUMNS");
 			public static LayoutAlgorithm TextAutosizing { get; } = new LayoutAlgorithm ("TEXT_AUTOSIZING");
 			public override string ToString () => name;
 		}
@@ -91,14 +89,8 @@ namespace Android.Webkit
 		public WebChromeClient WebChromeClient { get; private set; }
 		public WebViewClient WebViewClient { get; private set; }
 		public void SetWebChromeClient (WebChromeClient client) => WebChromeClient = client;
-		public void SetWebViewClient (WebViewClient client) => WebViewClient = client;
 		public void SetRendererPriorityPolicy (RendererPriority rendererRequestedPriority, bool waivedWhenNotVisible) { }
 		public virtual void LoadUrl (string url) => Url = url;
-		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Url = baseUrl;
-		public void Reload () { }
-		public bool CanGoBack () => false;
-		public void GoBack () { }
-		public void EvaluateJavascript (string script, IValueCallback resultCallback) { }
 		public override void Describe (IList<string> lines)
 		{
 			if (Visibility != ViewStates.Visible) return;
@@ -141,8 +133,6 @@ namespace Android.Webkit
 		}
 
 		public string GetMimeTypeFromExtension (string extension) => extension != null && types.TryGetValue (extension.ToLowerInvariant (), out var t) ? t : null;
-		public string GetExtensionFromMimeType (string mimeType) { foreach (var kv in types) if (kv.Value == mimeType) return kv.Key; return null; }
-		public bool HasExtension (string extension) => GetMimeTypeFromExtension (extension) != null;
 	}
 }
 

@@ -23,7 +23,6 @@ namespace Android.Widget
 		public static Toast MakeText (Context context, int resId, ToastLength duration) => MakeText (context, context.Resources.GetString (resId), duration);
 		public void SetText (string s) => text = s;
 		public void SetText (int resId) => text = Android.App.Application.Context.Resources.GetString (resId);
-		public void SetGravity (GravityFlags gravity, int xOffset, int yOffset) { }
 		public virtual void Show ()
 		{
 			Android.App.ActivityThread.LastToast = text;
@@ -43,11 +42,8 @@ namespace Android.Widget
 		public virtual string Text { get => text; set => text = value ?? ""; }
 		public Java.Lang.ICharSequence TextFormatted { get => new Java.Lang.String (text); set => text = value?.ToString () ?? ""; }
 		public string Hint { get; set; }
-		public float TextSize { get; set; }
 		public void SetText (string s) => Text = s;
 		public void SetText (int resId) => Text = Context.Resources.GetString (resId);
-		public void SetTextColor (Android.Graphics.Color color) { }
-		public void SetTextSize (Android.Util.ComplexUnitType unit, float size) => TextSize = size;
 
 		public override void Describe (IList<string> lines)
 		{
@@ -89,8 +85,6 @@ namespace Android.Widget
 	{
 		public ImageView (Context context) : base (context) { }
 		protected ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void SetImageResource (int resId) { }
-		public void SetImageBitmap (Android.Graphics.Bitmap bm) { }
 	}
 
 	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
@@ -166,7 +160,6 @@ namespace Android.Widget
 			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (ViewGroup.LayoutParams source) : base (source) { }
 			public LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-			public GravityFlags Gravity { get; set; }
 		}
 	}
 

@@ -144,15 +144,6 @@ namespace AndroidX.DocumentFile.Provider
 
 		public DocumentFile FindFile (string displayName) => ListFiles ().FirstOrDefault (f => f.Name == displayName);
 
-		public DocumentFile CreateFile (string mimeType, string displayName)
-		{
-			if (!IsDirectory) return null;
-			var ext = Android.Webkit.MimeTypeMap.Singleton.GetExtensionFromMimeType (mimeType);
-			var name = ext != null && !displayName.EndsWith ("." + ext, StringComparison.OrdinalIgnoreCase) ? displayName + "." + ext : displayName;
-			var p = Path.Combine (path, name);
-			using (File.Create (p)) { }
-			return new DocumentFile (p, treeId);
-		}
 
 		public DocumentFile CreateDirectory (string displayName)
 		{

@@ -32,8 +32,6 @@ namespace Java.IO
 	public partial class File : Java.Lang.Object, ISerializable, IComparable
 	{
 		public const string Separator = "/";
-		public const char SeparatorChar = '/';
-		public const string PathSeparator = ":";
 		readonly string path;
 
 		public File (string pathname) { path = Normalize (pathname ?? throw new Java.Lang.NullPointerException ()); }
@@ -51,9 +49,6 @@ namespace Java.IO
 		public string Path => path;
 		public string Name { get { int s = path.LastIndexOf ('/'); return s < 0 ? path : path.Substring (s + 1); } }
 		public string AbsolutePath => System.IO.Path.GetFullPath (path);
-		public File AbsoluteFile => new File (AbsolutePath);
-		public string CanonicalPath => System.IO.Path.GetFullPath (path);
-		public File CanonicalFile => new File (CanonicalPath);
 		public string Parent { get { int s = path.LastIndexOf ('/'); return s < 0 ? null : s == 0 ? "/" : path.Substring (0, s); } }
 		public File ParentFile => Parent == null ? null : new File (Parent);
 		public bool IsDirectory => Directory.Exists (path);
@@ -66,20 +61,11 @@ namespace Java.IO
 		public bool CanWrite () => Exists ();
 		public long Length () => System.IO.File.Exists (path) ? new FileInfo (path).Length : 0;
 		public long LastModified () => Exists () ? new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (path)).ToUnixTimeMilliseconds () : 0;
-		public bool SetLastModified (long time) { if (!Exists ()) return false; System.IO.File.SetLastWriteTimeUtc (path, DateTimeOffset.FromUnixTimeMilliseconds (time).UtcDateTime); return true; }
 
 		public bool Mkdir ()
 		{
 			if (Exists () || ParentFile != null && !ParentFile.IsDirectory) return false;
 			Directory.CreateDirectory (path);
-			return true;
-		}
-		public bool Mkdirs () { if (Exists ()) return false; Directory.CreateDirectory (path); return true; }
-		public bool CreateNewFile ()
-		{
-			if (Exists ()) return false;
-			if (ParentFile != null && !ParentFile.IsDirectory) throw new IOException ("No such file or directory");
-			using (System.IO.File.Create (path)) { }
 			return true;
 		}
 		public bool Delete ()
@@ -190,7 +176,6 @@ namespace Java.IO
 		public RandomAccessFile (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public void Seek (long pos) => fs.Seek (pos, SeekOrigin.Begin);
 		public long Length () => fs.Length;
-		public long FilePointer => fs.Position;
 		public int Read (byte[] b, int off, int len) { int n = fs.Read (b, off, len); return n == 0 && len > 0 ? -1 : n; }
 		public int Read (byte[] b) => Read (b, 0, b.Length);
 		public void Write (byte[] b, int off, int len) => fs.Write (b, off, len);
@@ -223,7 +208,6 @@ namespace Java.Nio
 		internal string Name { get; }
 		public static ByteOrder BigEndian { get; } = new ByteOrder ("BIG_ENDIAN");
 		public static ByteOrder LittleEndian { get; } = new ByteOrder ("LITTLE_ENDIAN");
-		public static ByteOrder NativeOrder () => LittleEndian;
 		public override string ToString () => Name;
 	}
 
@@ -235,11 +219,7 @@ namespace Java.Nio
 		protected Buffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int Position () => position;
 		public int Limit () => limit;
-		public int Capacity () => capacity;
-		public int Remaining () => limit - position;
-		public bool HasRemaining => position < limit;
 		public Buffer Flip () { limit = position; position = 0; return this; }
-		public Buffer Rewind () { position = 0; return this; }
 		public Buffer Clear () { position = 0; limit = capacity; return this; }
 	}
 
@@ -272,12 +252,6 @@ namespace Java.Nio
 		{
 			int p = Next (4);
 			for (int i = 0; i < 4; i++) hb [p + i] = (byte) (value >> (little ? 8 * i : 8 * (3 - i)));
-			return this;
-		}
-		public ByteBuffer PutShort (short value)
-		{
-			int p = Next (2);
-			for (int i = 0; i < 2; i++) hb [p + i] = (byte) (value >> (little ? 8 * i : 8 * (1 - i)));
 			return this;
 		}
 		public int Int {
@@ -361,8 +335,6 @@ namespace Java.Lang
 		/// <summary>Methods of Java classes are reached through the JNI stand-in only; reflection finds none.</summary>
 		public Java.Lang.Reflect.Method GetMethod (string name, params Class[] parameterTypes) =>
 			throw new NoSuchMethodException (Name + "." + name + " []");
-		public Java.Lang.Reflect.Method GetDeclaredMethod (string name, params Class[] parameterTypes) => GetMethod (name, parameterTypes);
-		public string SimpleName => Name?.Substring (Name.LastIndexOf ('.') + 1);
 	}
 
 	public partial class Object

@@ -105,9 +105,6 @@ namespace Java.Interop
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.Ref (Call (encodedMember, self, parameters));
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<bool> (Call (encodedMember, self, parameters));
-			public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<sbyte> (Call (encodedMember, self, parameters));
-			public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<char> (Call (encodedMember, self, parameters));
-			public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<short> (Call (encodedMember, self, parameters));
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<int> (Call (encodedMember, self, parameters));
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<long> (Call (encodedMember, self, parameters));
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<float> (Call (encodedMember, self, parameters));
@@ -118,14 +115,11 @@ namespace Java.Interop
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<bool> (Call (encodedMember, self, parameters));
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<int> (Call (encodedMember, self, parameters));
 			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<long> (Call (encodedMember, self, parameters));
-			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<float> (Call (encodedMember, self, parameters));
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<double> (Call (encodedMember, self, parameters));
 
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.Ref (Call (encodedMember, self, parameters));
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<bool> (Call (encodedMember, self, parameters));
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<int> (Call (encodedMember, self, parameters));
-			public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVm.To<long> (Call (encodedMember, self, parameters));
 		}
 
 		public sealed unsafe partial class JniStaticMethods
@@ -139,8 +133,6 @@ namespace Java.Interop
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JavaVm.To<bool> (Call (encodedMember, parameters));
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JavaVm.To<int> (Call (encodedMember, parameters));
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => JavaVm.To<long> (Call (encodedMember, parameters));
-			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => JavaVm.To<float> (Call (encodedMember, parameters));
-			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => JavaVm.To<double> (Call (encodedMember, parameters));
 		}
 
 		public sealed partial class JniInstanceFields
@@ -154,8 +146,6 @@ namespace Java.Interop
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => JavaVm.To<bool> (Get (encodedMember, self));
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => JavaVm.To<int> (Get (encodedMember, self));
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => JavaVm.To<long> (Get (encodedMember, self));
-			public float GetSingleValue (string encodedMember, IJavaPeerable self) => JavaVm.To<float> (Get (encodedMember, self));
-			public double GetDoubleValue (string encodedMember, IJavaPeerable self) => JavaVm.To<double> (Get (encodedMember, self));
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaVm.Target (value.Handle));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);

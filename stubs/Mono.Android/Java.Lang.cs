@@ -94,7 +94,6 @@ namespace Java.Lang
 		public static explicit operator double (Object value) => JavaVm.To<double> (value);
 	}
 
-	public partial interface IObject : IJavaObject, IJavaPeerable { }
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public partial class Throwable : System.Exception, IJavaObject, IJavaPeerable
@@ -125,14 +124,11 @@ namespace Java.Lang
 				JavaVm.RegisterPeer (value, this);
 		}
 
-		public virtual Throwable Cause => InnerException as Throwable;
-		public virtual string LocalizedMessage => Message;
 		public virtual void PrintStackTrace () => Console.Error.WriteLine (ToString ());
 
 		public static explicit operator Object (Throwable value) => value == null ? null : (Object) JavaVm.GetObject (value.Handle, typeof (Object));
 		public static explicit operator Throwable (Object value) => value == null ? null : (Throwable) JavaVm.GetObject (value.Handle, typeof (Throwable));
 
-		public static Throwable FromException (System.Exception e) => e == null ? null : e as Throwable ?? new Throwable (e.Message, (Throwable) null);
 
 		public void Dispose ()
 		{
@@ -224,7 +220,6 @@ namespace Java.Lang
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name => JavaVm.Target (Handle)?.ToString ();
-		public static Class FromType (Type type) => new Class (JavaVm.ClassHandle (JavaVm.JavaClassNameOf (type)), JniHandleOwnership.DoNotTransfer);
 		/// <summary>A class this device has: a Java-side stand-in or a bound/framework type; others are not found.</summary>
 		public static Class ForName (string className)
 		{

@@ -20,14 +20,10 @@ namespace Java.Util
 		public string ToLanguageTag () => Country.Length > 0 ? Language + "-" + Country : Language;
 
 		public static Locale Chinese { get; } = new Locale ("zh");
-		public static Locale SimplifiedChinese { get; } = new Locale ("zh", "CN");
-		public static Locale China { get; } = new Locale ("zh", "CN");
 		public static Locale English { get; } = new Locale ("en");
-		public static Locale Us { get; } = new Locale ("en", "US");
 
 		/// <summary>The device's language (Android.OS.DeviceConfig.Language / Country).</summary>
 		public static Locale Default => new Locale (Android.OS.DeviceConfig.Language, Android.OS.DeviceConfig.Country);
-		public static Locale ForLanguageTag (string tag) { var p = (tag ?? "").Split ('-', '_'); return new Locale (p [0], p.Length > 1 ? p [1] : ""); }
 		public override string ToString () => Country.Length > 0 ? Language + "_" + Country : Language;
 		public override bool Equals (object obj) => obj is Locale l && l.Language == Language && l.Country == Country;
 		public override int GetHashCode () => ToString ().GetHashCode ();
@@ -139,15 +135,12 @@ namespace Org.Json
 			if (bool.TryParse (GetString (name), out b)) return b;
 			throw new JSONException ("Value at " + name + " is not a boolean");
 		}
-		public JSONObject GetJSONObject (string name) => Need (name) is JsonObject o ? new JSONObject (o.ToJsonString ()) : throw new JSONException ("Value at " + name + " is not a JSONObject");
 		public string OptString (string name) => OptString (name, "");
 		public string OptString (string name, string fallback) => Has (name) && !IsNull (name) ? GetString (name) : fallback;
 		public int OptInt (string name) => OptInt (name, 0);
 		public int OptInt (string name, int fallback) { try { return Has (name) ? GetInt (name) : fallback; } catch (JSONException) { return fallback; } }
-		public long OptLong (string name, long fallback) { try { return Has (name) ? GetLong (name) : fallback; } catch (JSONException) { return fallback; } }
 		public bool OptBoolean (string name) => OptBoolean (name, false);
 		public bool OptBoolean (string name, bool fallback) { try { return Has (name) ? GetBoolean (name) : fallback; } catch (JSONException) { return fallback; } }
-		public JSONObject OptJSONObject (string name) => Node.TryGetPropertyValue (name, out var v) && v is JsonObject o ? new JSONObject (o.ToJsonString ()) : null;
 		public Java.Lang.Object Remove (string name) { var had = Has (name) ? GetString (name) : null; Node.Remove (name); return had; }
 		public int Length () => Node.Count;
 		public IEnumerable<string> Keys () { foreach (var kv in Node) yield return kv.Key; }

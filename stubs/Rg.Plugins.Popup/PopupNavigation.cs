@@ -45,9 +45,11 @@ namespace Rg.Plugins.Popup.Services
                 _popupStack.Add(page);
             }
             // As on the device, the popup belongs to the application (so resources and alerts reach it) and appears.
-            page.Parent = Application.Current;
-            page.SendAppearing();
-            return Task.CompletedTask;
+            return OnMainThread(() =>
+            {
+                page.Parent = Application.Current;
+                page.SendAppearing();
+            });
         }
 
         public Task PopAsync(bool animate = true)
@@ -82,9 +84,35 @@ namespace Rg.Plugins.Popup.Services
                 if (!_popupStack.Remove(page))
                     throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
             }
-            page.SendDisappearing();
-            page.Parent = null;
-            return Task.CompletedTask;
+            return OnMainThread(() =>
+            {
+                page.SendDisappearing();
+                page.Parent = null;
+            });
+        }
+
+        /// <summary>A page's own lifecycle runs on the UI thread, as the plug-in does it.</summary>
+        static Task OnMainThread(Action action)
+        {
+            if (!Device.IsInvokeRequired)
+            {
+                action();
+                return Task.CompletedTask;
+            }
+            var done = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                try
+                {
+                    action();
+                    done.SetResult(true);
+                }
+                catch (Exception e)
+                {
+                    done.SetException(e);
+                }
+            });
+            return done.Task;
         }
     }
 }

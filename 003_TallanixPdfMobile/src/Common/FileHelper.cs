@@ -235,7 +235,7 @@ namespace Tallanix.Pdf.Mobile.Common
         /// Picks the submit button caption for a function. Any function without a case here keeps
         /// the generic submit text.
         /// </summary>
-        public static string GetBtnText(FunctionType type)
+        public static string GetBtnText(this FunctionType type)
         {
             string btnText = Res.提交;
             switch (type)
@@ -575,7 +575,7 @@ namespace Tallanix.Pdf.Mobile.Common
         }
 
 
-        public static FileType GetFileType(FunctionType functionType)
+        public static FileType GetFileType(this FunctionType functionType)
         {
             switch (functionType)
             {
@@ -642,7 +642,7 @@ namespace Tallanix.Pdf.Mobile.Common
             };
         }
 
-        public static FileItemExtension GetFileItemExtension(string extension)
+        public static FileItemExtension GetFileItemExtension(this string extension)
         {
             // Matching is exact and case-sensitive, and the extension must include the dot. An
             // unknown extension returns null.

@@ -15,6 +15,16 @@ namespace Tallanix.Pdf.Mobile.Common
 
         public static ILocalize Localize { get; private set; }
 
+        public static MyAppContext Current { get; } = new MyAppContext();
+
+        /// <summary>
+        /// Records a usage event (the debug build's analytics hook) in the debug output.
+        /// </summary>
+        public void LogEvent(string eventName)
+        {
+            System.Diagnostics.Debug.WriteLine(eventName);
+        }
+
         public static async Task FolderInit()
         {
             if (AppSettings.IsAppFirstStart)

@@ -4,7 +4,6 @@ using Rg.Plugins.Popup.Pages;
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Models;
 using Tallanix.Pdf.Mobile.ViewModels;
-using Tallanix.Pdf.Mobile.Widgets;
 using Xamarin.Forms.Xaml;
 
 namespace Tallanix.Pdf.Mobile.Pages;

@@ -1,6 +1,5 @@
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Models;
-using Tallanix.Pdf.Mobile.Resources.StaticResource;
 using Tallanix.Pdf.Mobile.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

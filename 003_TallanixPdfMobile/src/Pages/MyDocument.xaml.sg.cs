@@ -4,6 +4,10 @@ namespace Tallanix.Pdf.Mobile.Pages
 {
 	public partial class MyDocument : ContentPage
 	{
+		private Plugin.MaterialDesignControls.MaterialSegmented Segmented;
+		private ScrollView scrollView;
+		private MyDocument DocumentPage;
+
 		/// <summary>
 		/// Builds the page tree in code; resource lookups fall back from page to application
 		/// resources.
@@ -26,7 +30,7 @@ namespace Tallanix.Pdf.Mobile.Pages
 			scrollView = new ScrollView();
 			var functionHintLabel = new Plugin.MaterialDesignControls.MaterialLabel();
 			var itemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Vertical);
-			var fileItemTemplate = new DataTemplate();
+			var fileItemTemplate = CreateDocumentItemTemplate();
 			var fileItemCollection = new CollectionView();
 			var contentGrid = new Grid();
 			var renameButton = new Button();
@@ -81,7 +85,7 @@ namespace Tallanix.Pdf.Mobile.Pages
 			frame.BackgroundColor = (Color)FindResource("TabbarColor");
 			frame.HeightRequest = 30;
 
-			Segmented.SetValue(Layout.PaddingProperty, new Thickness(10, 0));
+			Segmented.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(10, 0));
 			Segmented.BackgroundColor = (Color)FindResource("TabbarColor");
 			Segmented.SetValue(Plugin.MaterialDesignControls.MaterialSegmented.CornerRadiusProperty, 20d);
 			Segmented.FontSize = (double)FindResource("Subtitle2FontSize");
@@ -123,10 +127,6 @@ namespace Tallanix.Pdf.Mobile.Pages
 			fileItemCollection.VerticalScrollBarVisibility = ScrollBarVisibility.Never;
 			itemsLayout.ItemSpacing = 10;
 			fileItemCollection.ItemsLayout = itemsLayout;
-			var templateLoader = new dy();
-			templateLoader.parentValues = new object[] { fileItemTemplate, fileItemCollection, contentGrid, bodyLayout, rootLayout, this };
-			templateLoader.root = this;
-			((Xamarin.Forms.Internals.IDataTemplate)fileItemTemplate).LoadTemplate = templateLoader.LoadDataTemplate;
 			fileItemCollection.ItemTemplate = fileItemTemplate;
 			contentGrid.Children.Add(fileItemCollection);
 			bodyLayout.Children.Add(contentGrid);

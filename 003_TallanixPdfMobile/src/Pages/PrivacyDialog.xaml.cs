@@ -2,6 +2,7 @@ using Tallanix.Pdf.Mobile.ViewModels;
 
 namespace Tallanix.Pdf.Mobile.Pages
 {
+    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class PrivacyDialog 
     {
         public PrivacyDialog() 

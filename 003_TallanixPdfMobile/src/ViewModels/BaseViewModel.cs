@@ -1,4 +1,3 @@
-using Tallanix.Mobile;
 using Tallanix.Pdf.Mobile.AutoUpdate;
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Models;

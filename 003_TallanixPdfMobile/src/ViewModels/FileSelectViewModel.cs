@@ -649,8 +649,9 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                 IsBusy = true;
                 var savePath = string.Empty;
 
-                // A true result means the run must stop. The alert has already been shown.
-                if (IsPasswordProtected(SelectItem.FilePath))
+                // A true result means the run must stop. The alert has already been shown. Only a
+                // single-file run has a SelectItem to check; merge and image-to-PDF work on the list.
+                if (_isSingleSelect && IsPasswordProtected(SelectItem.FilePath))
                     return;
 
                 // Merge and image-to-PDF get no target path here. Merge builds its own in

@@ -4,7 +4,6 @@ using Rg.Plugins.Popup.Services;
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Models;
 using Tallanix.Pdf.Mobile.UserControl.ColorPicker;
-using Tallanix.Pdf.Mobile.Views;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

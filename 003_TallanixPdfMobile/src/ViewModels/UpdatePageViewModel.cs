@@ -3,8 +3,6 @@ using CommunityToolkit.Mvvm.Input;
 using Plugin.MaterialDesignControls;
 using Rg.Plugins.Popup.Services;
 using Tallanix.Pdf.Mobile.Common;
-using Tallanix.Pdf.Mobile.Resources;
-using Tallanix.Pdf.Mobile.Views.SettingList;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;

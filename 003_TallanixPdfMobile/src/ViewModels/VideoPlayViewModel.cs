@@ -6,7 +6,6 @@ using Tallanix.Pdf.Mobile.Models;
 using System;
 using System.IO;
 using System.Threading.Tasks;
-using Tallanix.Pdf.Mobile.Dependencys;
 using System.Net.NetworkInformation;
 using Xamarin.CommunityToolkit.Core;
 

@@ -9,7 +9,6 @@ using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Droid;
 using Tallanix.Pdf.Mobile.Droid.Ad;
 using Java.Interop;
-using Tallanix.Pdf.Droid;
 
 namespace Tallanix.Pdf.Mobile.Droid.Ad
 {
@@ -101,7 +100,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             // An empty or null codeId falls back to the default slot id.
             var codeIdString = string.IsNullOrEmpty(codeId) ? "YOUR_INTERSTITIAL_CODE_ID" : codeId;
 
-            InsertScreen.Instance.Init(context, codeIdString, TTAdConstant.VerticalInt);
+            InsertScreen.Instance.Init(context, codeIdString, TTAdConstant.Vertical);
         }
 
         /// <summary>
@@ -115,7 +114,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
 
             var bundle = new Bundle();
             bundle.PutString("codeId", codeIdString);
-            bundle.PutInt("orientation", TTAdConstant.VerticalInt);
+            bundle.PutInt("orientation", TTAdConstant.Vertical);
             bundle.PutString("userId", userId);
             var intent1 = new Intent(context, typeof(RewardVideoActivity));
             intent1.PutExtras(bundle);
@@ -136,7 +135,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
                     .AppName("PDF办公助手")
                     .TitleBarTheme(1)
                     .AllowShowNotify(true)
-                    .DirectDownloadNetworkType(new int[] { TTAdConstant.NetworkStateWifi, TTAdConstant.NetworkState3G, TTAdConstant.NetworkState4G, TTAdConstant.NetworkState5G })
+                    .DirectDownloadNetworkType(new int[] { TTAdConstant.NetworkStateWifi, TTAdConstant.NetworkState3g, TTAdConstant.NetworkState4g, TTAdConstant.NetworkState5g })
                     .SupportMultiProcess(true)
                     .AsyncInit(true)
                     .Build();

@@ -2,7 +2,6 @@ using Android.Graphics.Pdf;
 using Com.Fenvadex.Sdk.Openadsdk;
 using Java.Lang;
 using Tallanix.Pdf.Mobile.Droid.Ad;
-using Tallanix.Pdf.Mobile.Droid.Ad.SplashClickeyelib;
 using Java.Interop;
 using System;
 

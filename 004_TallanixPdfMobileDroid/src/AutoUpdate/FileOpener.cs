@@ -4,6 +4,7 @@ using Java.IO;
 using Android.Net;
 using Xamarin.Essentials;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.AutoUpdate.FileOpener))]
 namespace  Tallanix.Pdf.Mobile.Droid.AutoUpdate
 {
     public static class AutoUpdate

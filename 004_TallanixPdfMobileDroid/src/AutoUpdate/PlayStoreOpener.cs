@@ -4,7 +4,6 @@ using Tallanix.Pdf.Mobile.AutoUpdate.Services;
 using Tallanix.Pdf.Mobile.Common;
 using Android.Net;
 using Xamarin.Essentials;
-using Tallanix.Pdf.Mobile.COMM;
 
 namespace Tallanix.Pdf.Mobile.Droid.AutoUpdate
 {

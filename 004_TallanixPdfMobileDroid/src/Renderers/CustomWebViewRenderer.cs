@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Tallanix.Pdf.Mobile.Common;
-using Tallanix.Pdf.Mobile.COMM;
 using Tallanix.Pdf.Mobile.Controls;
 using Tallanix.Pdf.Mobile.Droid.Renderers;
 using Android.Runtime;
@@ -11,12 +10,10 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Tallanix.Pdf.Mobile.Droid.Util;
-using Tallanix.Pdf.Mobile.Common.String;
 using Android.Graphics;
 using Tallanix.Word;
 using AndroidWebView = Android.Webkit.WebView;
 using Java.Interop;
-using Tallanix.Pdf.Mobile.Controls.Pdf;
 
 [assembly: ExportRenderer(typeof(Tallanix.Pdf.Mobile.Controls.CustomWebView), typeof(CustomWebViewRenderer))]
 namespace Tallanix.Pdf.Mobile.Droid.Renderers
@@ -71,7 +68,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
                 Control.Settings.UseWideViewPort = true;
                 Control.SetRendererPriorityPolicy(RendererPriority.Important, true);
 
-                if (customWebView.WebViewItemInfo.FileItem.FileType == FileType.Text)
+                if (customWebView.WebViewItemInfo.FileItem.FileType == FileType.TXT)
                 {
                     Control.Settings.DefaultFontSize = 20;
                     Control.Settings.SetLayoutAlgorithm(WebSettings.LayoutAlgorithm.TextAutosizing);
@@ -88,7 +85,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
                 Control.Settings.AllowFileAccess = true;
                 // Only the PDF path needs file-URL access, because the bundled viewer page has to
                 // read the local PDF file.
-                Control.Settings.AllowFileAccessFromFileURLs = customWebView.WebViewItemInfo.FileItem.FileType == FileType.Pdf;
+                Control.Settings.AllowFileAccessFromFileURLs = customWebView.WebViewItemInfo.FileItem.FileType == FileType.PDF;
                 Control.Settings.AllowUniversalAccessFromFileURLs = false;
                 Control.HorizontalScrollBarEnabled = false;
                 Control.VerticalScrollBarEnabled = false;
@@ -97,7 +94,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
 
                 Control.SetWebChromeClient(new PdfWebChromeClient());
 
-                if (customWebView.WebViewItemInfo.FileItem.FileType == FileType.Pdf)
+                if (customWebView.WebViewItemInfo.FileItem.FileType == FileType.PDF)
                 {
                     // The path is URL-encoded because it is passed as the viewer's file query
                     // parameter. Unencoded slashes or spaces would break the query.
@@ -107,7 +104,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
 
                     // The Pro and Home functions get the viewer with a header. Every other
                     // function uses the header-less page.
-                    if (customWebView.WebViewItemInfo.FunctionType == FunctionType.Pro || customWebView.WebViewItemInfo.FunctionType == FunctionType.Home)
+                    if (customWebView.WebViewItemInfo.FunctionType == FunctionType.PDF编辑 || customWebView.WebViewItemInfo.FunctionType == FunctionType.None)
                     {
                         url = "file:///android_asset/pdfjs/web/viewer.html?file=" + tempVar;
                     }

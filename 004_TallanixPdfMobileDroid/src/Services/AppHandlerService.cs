@@ -12,7 +12,6 @@ using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Controls;
 using Tallanix.Pdf.Mobile.Droid.Util;
 using Tallanix.Pdf.Mobile.Services;
-using Tallanix.Pdf.Mobile.View.HomePages;
 using System;
 
 using Xamarin.Forms;
@@ -22,6 +21,7 @@ using Exception = Java.Lang.Exception;
 
 
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Services.AppHandlerService))]
 namespace Tallanix.Pdf.Mobile.Droid.Services
 {
     /// <summary>

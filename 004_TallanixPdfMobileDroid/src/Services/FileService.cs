@@ -19,6 +19,7 @@ using Android.Provider;
 using File = Java.IO.File;
 using Uri = Android.Net.Uri;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Services.FileService))]
 namespace Tallanix.Pdf.Mobile.Droid.Services
 {
     /// <summary>
@@ -112,7 +113,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             return item;
         }
 
-        private static List<FileItem> GetFiles(string rootPath, FileType fileType= FileType.文档)
+        private static List<FileItem> GetFiles(string rootPath, FileType fileType= FileType.PDF)
         {
             // A missing folder gives an empty list, never null.
             if (!Directory.Exists(rootPath))
@@ -125,7 +126,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
             List<FileItem> needFileList = fileList.OrderByDescending(x => x.LastModified).ToList();
 
-            needFileList = fileType == FileType.全部文件
+            needFileList = fileType == FileType.All
                 ? needFileList
                 : needFileList.FindAll(x => x.FileType == fileType);
             return needFileList;
@@ -147,7 +148,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         /// 获取个人文档文件夹，不包括其他文件
         /// </summary>
         /// <returns></returns>
-        public List<FileItem> GetPersonalFiles(FileType fileType=FileType.文档)
+        public List<FileItem> GetPersonalFiles(FileType fileType=FileType.PDF)
         {
             // An empty cache is rebuilt on every call, so a folder with no documents is rescanned
             // each time.
@@ -160,7 +161,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         /// 获取下载的文件，不包括其他文件
         /// </summary>
         /// <returns></returns>
-        public List<FileItem> GetDownloadFiles(FileType fileType=FileType.文档)
+        public List<FileItem> GetDownloadFiles(FileType fileType=FileType.PDF)
         {
             if (AppSettings.MobileDownloadFile.Count == 0)
                 UpdateDownloadFiles();
@@ -169,7 +170,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
         public void UpdateDownloadFiles()
         {
-            AppSettings.MobileDownloadFile = GetFiles(PathConst.AndroidDownloadFileDir, FileType.全部文件);
+            AppSettings.MobileDownloadFile = GetFiles(PathConst.AndroidDownloadFileDir, FileType.All);
         }
 
         private List<FileItem> GetFiles(string androidDir, string appDir)
@@ -177,7 +178,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             // On Android 11 and above this can return null when the tree URI fails, and the Get
             // methods then throw on Count.
             var list = AppConst.IsUpAndroidR
-                ? OtherAppFileSetup(androidDir: androidDir, appDir: appDir):GetFiles(androidDir, FileType.全部文件);
+                ? OtherAppFileSetup(androidDir: androidDir, appDir: appDir):GetFiles(androidDir, FileType.All);
             return list;
         }
 
@@ -185,7 +186,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         /// 获取微信的文件夹
         /// </summary>
         /// <returns></returns>
-        public List<FileItem> GetWeChatFiles(FileType fileType = FileType.文档)
+        public List<FileItem> GetWeChatFiles(FileType fileType = FileType.PDF)
         {
             if (AppSettings.WeChatFile.Count == 0)
                 UpdateWeChatFiles();
@@ -201,7 +202,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         /// 获取QQ的文件夹
         /// </summary>
         /// <returns></returns>
-        public List<FileItem> GetQQFiles(FileType fileType = FileType.文档)
+        public List<FileItem> GetQQFiles(FileType fileType = FileType.PDF)
         {
             if (AppSettings.QQFile.Count == 0)
                 UpdateQQFiles();
@@ -213,7 +214,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             AppSettings.QQFile = GetFiles(PathConst.AndroidQQFileDir,PathConst.APPQQFileDir);
         }
 
-        public List<FileItem> GetDingTalkFiles(FileType fileType = FileType.文档)
+        public List<FileItem> GetDingTalkFiles(FileType fileType = FileType.PDF)
         {
             if (AppSettings.DingTalkFile.Count == 0)
                 UpdateDingTalkFiles();
@@ -251,7 +252,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         /// </summary>
         public void InitPersonalFiles()
         {
-             var list= GetFiles(PathConst.AppMyDocumentDir, FileType.全部文件);
+             var list= GetFiles(PathConst.AppMyDocumentDir, FileType.All);
              if (!list.Any())
              {
                  AppSettings.MyDocumentFile = new List<FileItem>();
@@ -260,7 +261,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
              list.ForEach(x =>
              {
-                 if (x.FileType == FileType.文档)
+                 if (x.FileType == FileType.PDF)
                  {
                     // The expiry check is skipped for password-protected PDFs, so IsExpire stays
                     // at its default for them.

@@ -6,6 +6,7 @@ using System.Threading;
 using Locale = Java.Util.Locale;
 using Resources = Android.Content.Res.Resources;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Services.Localize))]
 namespace Tallanix.Pdf.Mobile.Droid.Services
 {
     public class Localize : ILocalize

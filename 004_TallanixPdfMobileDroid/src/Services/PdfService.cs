@@ -8,7 +8,6 @@ using Tallanix.Pdf.General;
 using Tallanix.Pdf.Graphics;
 using Tallanix.Pdf.Interactive;
 using Tallanix.Pdf.Mobile.Common;
-using Tallanix.Pdf.Mobile.Extra;
 using Tallanix.Pdf.Mobile.Models;
 using Tallanix.Pdf.Mobile.Services;
 using Tallanix.Pdf.Mobile.Share.Util;
@@ -32,6 +31,7 @@ using Rectangle = System.Drawing.Rectangle;
 using RectangleF = System.Drawing.RectangleF;
 using SizeF = System.Drawing.SizeF;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Services.PdfService))]
 namespace Tallanix.Pdf.Mobile.Droid.Services
 {
     /// <summary>
@@ -250,7 +250,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var pdfDocument = new Tallanix.Pdf.PdfDocument();
             try
             {
-                var savePath = FileHelper.FileSavePath(FunctionType.AddTextWaterMarkPDF);
+                var savePath = FileHelper.FileSavePath(FunctionType.添加水印);
                 var pdf = new PdfDocument();
                 pdf.PageSettings.SetMargins(20);
                 pdfDocument.Sections.Add();

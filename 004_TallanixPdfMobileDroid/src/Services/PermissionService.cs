@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Tallanix.Pdf.Mobile.COMM;
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Droid.Util;
 using Tallanix.Pdf.Mobile.Services;
@@ -8,6 +7,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using static Android.Provider.Settings;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Services.PermissionService))]
 namespace Tallanix.Pdf.Mobile.Droid.Services
 {
     /// <summary>
@@ -97,16 +97,16 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var uri = string.Empty;
             switch (option)
             {
-                case FileFindOption.AndroidQQ:
+                case FileFindOption.QQ:
                     uri = AppSettings.RequestQQUriStr;
                     break;
-                case FileFindOption.AndroidWeChat:
+                case FileFindOption.微信:
                     uri = AppSettings.RequestWeChatUriStr;
                     break;
-                case FileFindOption.AndroidDingTalk:
+                case FileFindOption.钉钉:
                     uri = AppSettings.RequestDingTalkUriStr;
                     break;
-                case FileFindOption.Direct://U盘等
+                case FileFindOption.我的手机://U盘等
                     uri = AppSettings.RequestAndroidRootUriStr;
                     break;
                 default:
@@ -128,15 +128,15 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             int result = -1;
             switch (option)
             {
-                case FileFindOption.AndroidQQ:
+                case FileFindOption.QQ:
                     path = PathConst.AndroidQQFileDir;
                     result = 998;
                     break;
-                case FileFindOption.AndroidWeChat:
+                case FileFindOption.微信:
                     path = PathConst.AndroidWeChatDir;
                     result = 999;
                     break;
-                case FileFindOption.AndroidDingTalk:
+                case FileFindOption.钉钉:
                     path = PathConst.AndroidDingTalkFileDir;
                     result = 997;
                     break;

@@ -5,7 +5,6 @@ using System.IO;
 using Tallanix.Pdf.Mobile.Common;
 using static Android.Speech.Tts.TextToSpeech;
 using Java.Util;
-using Tallanix.Pdf.Mobile.COMM;
 using Android.OS;
 using Android.Widget;
 using Android.Runtime;

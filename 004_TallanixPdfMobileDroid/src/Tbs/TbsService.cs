@@ -7,6 +7,7 @@ using Tallanix.Pdf.Mobile.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Tallanix.Pdf.Mobile.Droid.Tbs.TbsService))]
 namespace Tallanix.Pdf.Mobile.Droid.Tbs
 {
     public class TbsService : ITbsService

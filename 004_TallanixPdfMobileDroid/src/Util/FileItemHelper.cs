@@ -32,7 +32,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
 
         /// <summary>
         /// Builds an item for a SAF document without copying it; FilePath points to where a copy
-        /// would go in tempFileDir, and OriginalEncodePath keeps the source URI path.
+        /// would go in tempFileDir, and OriginalEncodePath keeps the source content URI (CopyOtherAppFile parses it).
         /// </summary>
         public static FileItem SetUpFileItem(string tempFileDir, AndroidX.DocumentFile.Provider.DocumentFile file)
         {
@@ -64,7 +64,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             fileItem.IsEncrypt = false;
             fileItem.LastModified = file.LastModified();
             fileItem.IsOtherApp = true;
-            fileItem.OriginalEncodePath = file.Uri.EncodedPath;
+            fileItem.OriginalEncodePath = file.Uri.ToString();
             return fileItem;
         }
 

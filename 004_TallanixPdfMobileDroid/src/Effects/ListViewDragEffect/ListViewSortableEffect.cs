@@ -15,6 +15,8 @@ using AView = Android.Views.View;
 using ListView = Android.Widget.ListView;
 using System.Collections;
 
+[assembly: ResolutionGroupName("Tallanix")]
+[assembly: ExportEffect(typeof(Tallanix.Pdf.Mobile.Droid.Effects.ListViewDragEffect.ListViewSortableEffect), "ListViewSortableEffect")]
 namespace Tallanix.Pdf.Mobile.Droid.Effects.ListViewDragEffect
 {
     /// <summary>
