@@ -14,7 +14,7 @@ namespace AndroidHost
 {
     public class FormsScreen
     {
-        // One visible thing: its kind (tab, text, button, entry, check), its text and what a tap on it does.
+        // One visible thing: its kind (tab, text, button, entry, check, slider), its text and what a tap on it does.
         public class Spot
         {
             public string Kind;
@@ -147,6 +147,12 @@ namespace AndroidHost
                 case Switch sw:
                     spots.Add(new Spot { Kind = "check", Text = sw.IsToggled ? "(on)" : "(off)", Element = sw, Tap = () => sw.IsToggled = !sw.IsToggled });
                     return;
+                case Slider slider:
+                    spots.Add(new Spot { Kind = "slider", Text = Caption(spots) + Number(slider.Value) + " (" + Number(slider.Minimum) + ".." + Number(slider.Maximum) + ")", Element = slider, Tap = () => _focused = slider });
+                    return;
+                case Stepper stepper:
+                    spots.Add(new Spot { Kind = "slider", Text = Caption(spots) + Number(stepper.Value) + " (" + Number(stepper.Minimum) + ".." + Number(stepper.Maximum) + ")", Element = stepper, Tap = () => _focused = stepper });
+                    return;
                 case ItemsView items:
                     WalkItems(items, items.ItemsSource, items.ItemTemplate, spots, item => Select(items, item));
                     return;
@@ -166,6 +172,15 @@ namespace AndroidHost
                 Walk(child, spots);
             }
         }
+
+        // A slider has no text of its own: it is named by the text shown just before it (its caption).
+        static string Caption(List<Spot> spots)
+        {
+            var last = spots.LastOrDefault();
+            return last != null && last.Kind == "text" ? last.Text + " = " : "";
+        }
+
+        static string Number(double value) => value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 
         static string Field(string placeholder, string text) => string.IsNullOrEmpty(text) ? "<" + placeholder + ">" : text;
 
@@ -281,9 +296,35 @@ namespace AndroidHost
             return true;
         }
 
+        // A long press on a view runs the touch effect's long-press command of the view or of the nearest parent.
+        public bool Hold(string text)
+        {
+            var spots = TopSpots().Where(s => s.Text != null && s.Element != null).ToList();
+            foreach (var spot in spots.Where(s => s.Text == text).Concat(spots.Where(s => s.Text.Contains(text))))
+            {
+                for (var e = spot.Element; e != null && !(e is Page); e = e.Parent)
+                {
+                    var command = Xamarin.CommunityToolkit.Effects.TouchEffect.GetLongPressCommand(e);
+                    if (command == null) continue;
+                    var parameter = Xamarin.CommunityToolkit.Effects.TouchEffect.GetLongPressCommandParameter(e);
+                    if (command.CanExecute(parameter)) command.Execute(parameter);
+                    return true;
+                }
+            }
+            return false;
+        }
+
         public bool Type(string text)
         {
             if (PlatformDialogs.Current != null) return PlatformDialogs.Type(text);
+            // Typing a number into a slider that was tapped sets it there (as a drag of the thumb would).
+            if ((_focused is Slider || _focused is Stepper) && TopSpots().Any(s => s.Element == _focused))
+            {
+                if (!double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var number)) return false;
+                if (_focused is Slider slider) slider.Value = Math.Max(slider.Minimum, Math.Min(slider.Maximum, number));
+                if (_focused is Stepper stepper) stepper.Value = Math.Max(stepper.Minimum, Math.Min(stepper.Maximum, number));
+                return true;
+            }
             var fields = TopSpots().Select(s => s.Element).Where(e => e is Entry || e is Editor).ToList();
             var target = fields.FirstOrDefault(e => e == _focused)
                          ?? fields.FirstOrDefault(e => string.IsNullOrEmpty(((InputView)e).Text))

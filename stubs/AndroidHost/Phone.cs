@@ -95,7 +95,7 @@ namespace AndroidHost
                 System.Environment.Exit(0);
             };
 
-            ActivityThread.ScreenContributors.Add(activity => activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity ? _forms.Lines() : null);
+            ActivityThread.ScreenContributors.Add(activity => ShowsForms(activity) ? _forms.Lines() : null);
         }
 
         void Launch(string viewFile)
@@ -115,7 +115,7 @@ namespace AndroidHost
 
         /// <summary>Waits until the UI thread has nothing left to do and the screen stays the same for quietMs
         /// (work that a background task posts shortly after is included), at most maxMs.</summary>
-        public void Settle(int quietMs = 300, int maxMs = 3000)
+        public void Settle(int quietMs = 400, int maxMs = 3000)
         {
             Looper.MainLooper.WaitIdle();
             var end = DateTime.UtcNow.AddMilliseconds(maxMs);
@@ -164,11 +164,12 @@ namespace AndroidHost
         public IList<string> Screen()
         {
             var lines = ActivityThread.Screen().Where(l => !l.StartsWith("[toast] ", StringComparison.Ordinal)).ToList();
-            if (_picker != null) lines.Add("[system] file picker, " + _pickerTitle);
+            // The system picker covers the app until a file is picked or back is pressed.
+            if (_picker != null) lines = new List<string> { lines[0], "[system] file picker, " + _pickerTitle };
             return lines;
         }
 
-        /// <summary>Runs one typed line (tap TEXT, type TEXT, pick PATH, back, screen, wait MS, quit) and prints what
+        /// <summary>Runs one typed line (tap TEXT, hold TEXT (long press), type TEXT, pick PATH, back, screen, wait MS, quit) and prints what
         /// happened and the screen. False once the line was quit.</summary>
         public bool Run(string line)
         {
@@ -194,8 +195,16 @@ namespace AndroidHost
                     case "back":
                         Back();
                         break;
+                    case "tap" when _picker != null:
+                    case "hold" when _picker != null:
+                    case "type" when _picker != null:
+                        problem = "the file picker is open: pick PATH, or back";
+                        break;
                     case "tap":
                         if (!Soon(() => OnUi(() => Tap(arg)))) problem = "nothing to tap shows \"" + arg + "\"";
+                        break;
+                    case "hold":
+                        if (!Soon(() => OnUi(() => ShowsForms(ActivityThread.CurrentActivity) && _forms.Hold(arg)))) problem = "nothing to hold shows \"" + arg + "\"";
                         break;
                     case "type":
                         if (!OnUi(() => Type(arg))) problem = "no entry to type into";
@@ -204,7 +213,7 @@ namespace AndroidHost
                         problem = Pick(arg);
                         break;
                     default:
-                        problem = "unknown command (tap TEXT, type TEXT, pick PATH, back, screen, wait MS, quit)";
+                        problem = "unknown command (tap TEXT, hold TEXT, type TEXT, pick PATH, back, screen, wait MS, quit)";
                         break;
                 }
             }
@@ -241,6 +250,12 @@ namespace AndroidHost
                 picker.TrySetResult(null);
                 return;
             }
+            // A system screen the app started for a result (e.g. a folder grant) is left without an answer.
+            if (ActivityThread.PendingRequest != null)
+            {
+                ActivityThread.AnswerPendingRequest(Result.Canceled, null);
+                return;
+            }
             ActivityThread.PressBack();
         }
 
@@ -248,7 +263,7 @@ namespace AndroidHost
         {
             var activity = ActivityThread.CurrentActivity;
             if (activity == null) return false;
-            if (activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity) return _forms.Tap(text);
+            if (ShowsForms(activity)) return _forms.Tap(text);
             var view = activity.ContentView?.FindByText(text);
             if (view == null) return false;
             if (view is EditText edit)
@@ -263,12 +278,22 @@ namespace AndroidHost
         {
             var activity = ActivityThread.CurrentActivity;
             if (activity == null) return false;
-            if (activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity) return _forms.Type(text);
+            if (ShowsForms(activity)) return _forms.Type(text);
             var edits = Views(activity.ContentView).OfType<EditText>().Where(e => e.Visibility == ViewStates.Visible).ToList();
             var target = edits.Contains(_focusedEdit) ? _focusedEdit : edits.FirstOrDefault(e => e.Text.Length == 0) ?? edits.FirstOrDefault();
             if (target == null) return false;
             target.Text = text;
             return true;
+        }
+
+        // An activity shows the Forms application when it loaded it (LoadApplication) and has no views of its own.
+        static readonly FieldInfo LoadedApplication = typeof(Xamarin.Forms.Platform.Android.FormsAppCompatActivity)
+            .GetField("_application", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        static bool ShowsForms(Activity activity)
+        {
+            if (!(activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity) || activity.ContentView != null) return false;
+            return LoadedApplication == null ? Xamarin.Forms.Application.Current != null : LoadedApplication.GetValue(activity) != null;
         }
 
         static IEnumerable<View> Views(View view)
@@ -292,8 +317,8 @@ namespace AndroidHost
             if (paths.Count == 0) return "pick takes a path";
             var missing = paths.FirstOrDefault(p => !File.Exists(p));
             if (missing != null) return "no such file: " + missing;
+            if (!Soon(() => _picker != null)) return "no file picker is open";
             var picker = _picker;
-            if (picker == null) return "no file picker is open";
             if (paths.Count > 1 && !_pickerMultiple) return "this picker takes one file";
             _picker = null;
             picker.TrySetResult(paths);

@@ -192,6 +192,11 @@ namespace Tallanix.Pdf
             {
                 return true;
             }
+            catch (Exception)
+            {
+                // Not a PDF (the app asks this of every chosen file, a Word file too): nothing to open with a password.
+                return false;
+            }
         }
 
         public static PdfDocumentBase MergeFiles(string[] inputFiles)

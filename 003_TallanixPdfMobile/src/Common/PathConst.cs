@@ -29,9 +29,11 @@ namespace Tallanix.Pdf.Mobile.Common
         public static string AudioTempDir;
         public static string SplitImageTempDir;
 
-        public static string TbsApkUrl => "http://downloads.example:8081/download/tbs_core_046011_arm64-v8a_release.apk";
-        public static string AppUrl => "http://downloads.example:8081/download/" + AppConst.ApkName + "/" + AppConst.ApkName + ".apk";
-        public static string AppVersionUrl => "http://downloads.example:8081/download/" + AppConst.ApkName + "/version.txt";
-        public static string AppDetailUrl => "http://downloads.example:8081/download/" + AppConst.ApkName + "/detail.txt";
+        // The update server's download address; the setting UPDATE_SERVER_URL points the app at another server.
+        public static string AppServerDownloadUrl => System.Environment.GetEnvironmentVariable("UPDATE_SERVER_URL") ?? "http://downloads.example:8081/download";
+        public static string TbsApkUrl => AppServerDownloadUrl + "/tbs_core_046011_arm64-v8a_release.apk";
+        public static string AppUrl => AppServerDownloadUrl + "/" + AppConst.ApkName + "/" + AppConst.ApkName + ".apk";
+        public static string AppVersionUrl => AppServerDownloadUrl + "/" + AppConst.ApkName + "/version.txt";
+        public static string AppDetailUrl => AppServerDownloadUrl + "/" + AppConst.ApkName + "/detail.txt";
     }
 }

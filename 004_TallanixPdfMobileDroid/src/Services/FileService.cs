@@ -46,9 +46,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         public void UpdatePersonalFile(FileItem fileItem)
         {
             var fileList = AppSettings.MyDocumentFile;
-            // Matches on FileName only, so files with the same name in different folders replace
-            // one another.
-            var removeFile = fileList.Find(x => x.FileName == fileItem.FileName);
+            // Matches on Id: a renamed item keeps the Id of the entry it replaces.
+            var removeFile = fileList.Find(x => x.Id == fileItem.Id);
             if (removeFile != null)
                 fileList.Remove(removeFile);
             fileList.Add(fileItem);

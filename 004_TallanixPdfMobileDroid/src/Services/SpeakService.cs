@@ -109,7 +109,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var filePath = FileHelper.GetAudioPartPath(_filePath, partId);
             // Any file left from an earlier run is removed so this part starts empty.
             if (File.Exists(filePath)) File.Delete(filePath);
-            File.Create(filePath);
+            File.Create(filePath).Dispose();
 
             var file = new Java.IO.File(filePath);
 

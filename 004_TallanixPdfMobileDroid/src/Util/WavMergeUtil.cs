@@ -65,10 +65,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             wavHeader.DataInputStream.Close();
             RandomAccessFile rdf = new RandomAccessFile(output, "rw");
             rdf.Seek(4);
-            byte[] buffer1 = IntToByteArray(dataLen + wavHeader.DataOffset - 8);
+            byte[] buffer1 = IntToByteArray(dataLen - 8);
             rdf.Write(buffer1, 0, 4);
             rdf.Seek(wavHeader.DataSizeOffset);
-            byte[] buffer2 = IntToByteArray(dataLen);
+            byte[] buffer2 = IntToByteArray(dataLen - wavHeader.DataOffset);
             rdf.Write(buffer2, 0, 4);
             rdf.Close();
         }
