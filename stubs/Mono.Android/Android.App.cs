@@ -501,6 +501,9 @@ namespace Android.App
 					throw new ActivityNotFoundException ("Unable to find explicit activity class " + intent.Component.FlattenToString () + "; have you declared this activity in your AndroidManifest.xml?");
 				LastExternalIntent = intent;
 				Console.WriteLine ("[intent] " + intent + (intent.Extras?.GetString ("android.intent.extra.TITLE") is string t ? " \"" + t + "\"" : ""));
+				// This phone has no app market installed: nothing handles a market: link.
+				if (intent.Data?.Scheme == "market")
+					throw new ActivityNotFoundException ("No Activity found to handle " + intent);
 				if (requestCode >= 0 && caller != null)
 					PendingRequest = (caller, intent, requestCode);
 				return;

@@ -44,10 +44,12 @@ namespace Rg.Plugins.Popup.Services
                     throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
                 _popupStack.Add(page);
             }
-            // As on the device, the popup belongs to the application (so resources and alerts reach it) and appears.
+            // As on the device, the popup belongs to the application (so resources reach it), gets its renderer
+            // (so Forms sends its alerts) and appears.
             return OnMainThread(() =>
             {
                 page.Parent = Application.Current;
+                Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(page, Xamarin.Forms.Forms.Context);
                 page.SendAppearing();
             });
         }
