@@ -1,0 +1,101 @@
+// J6–J14: conversions from PDF (J15, PDF转音频, is run from the start in AppJobs), each from its tile on 首页 with a two-page PDF: picker page → 我的手机 → submit →
+// FileSelectViewModel → PdfService (004) → the PDF library; the output listed in 文档 carries the PDF's content.
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace TallanixPdfMobile.Tests.PdfJobs
+{
+    [Collection(PdfJobsCollection.Name)]
+    public class ConversionJobTests
+    {
+        readonly PhoneApp _app;
+
+        public ConversionJobTests(PhoneApp app) { _app = app; }
+
+        string[] Convert(string tile, string pdf)
+        {
+            _app.Tile("首页", tile);
+            _app.PickFile(pdf);
+            _app.Submit();
+            return _app.Done().ToArray();
+        }
+
+        static void HasBothPages(string text)
+        {
+            var one = text.IndexOf("Alpha page one");
+            Assert.True(one >= 0 && text.IndexOf("Bravo page two") > one, text);
+        }
+
+        [Fact]
+        public void J6_PdfToWord_docx_holds_the_text()
+        {
+            var docx = Assert.Single(Convert("PDF转Word", Pdf.TwoPages("j6.pdf")));
+            HasBothPages(Files.ZipText(docx, "word/document.xml"));
+        }
+
+        [Fact]
+        public void J7_PdfToImages_one_png_per_page()
+        {
+            var pngs = Convert("PDF转图片", Pdf.TwoPages("j7.pdf"));
+            Assert.Equal(2, pngs.Length);
+            foreach (var png in pngs)
+            {
+                var (w, h) = Files.PngSize(png);
+                Assert.InRange(h * 595.0 / (w * 842.0), 0.98, 1.02);
+            }
+        }
+
+        [Fact]
+        public void J8_PdfToExcel_rows_of_the_table()
+        {
+            var pdf = new Pdf(new[] { "Stock list" }) { Table = new[] { new[] { "Fruit", "Qty" }, new[] { "Apple", "12" }, new[] { "Pear", "7" } } }.Save("j8.pdf");
+            var xlsx = Assert.Single(Convert("PDF转EXCEL", pdf));
+            var xml = string.Concat(Files.ZipEntries(xlsx).Where(e => e.StartsWith("xl/") && e.EndsWith(".xml")).Select(e => Files.ZipText(xlsx, e)));
+            foreach (var cell in new[] { "Fruit", "Qty", "Apple", "12", "Pear" }) Assert.Contains(cell, xml);
+        }
+
+        [Fact]
+        public void J9_PdfToTxt_each_page_text()
+        {
+            HasBothPages(File.ReadAllText(Assert.Single(Convert("PDF转TXT", Pdf.TwoPages("j9.pdf")))));
+        }
+
+        [Fact]
+        public void J10_PdfToPostScript()
+        {
+            var ps = File.ReadAllText(Assert.Single(Convert("PDF转PostScript", Pdf.TwoPages("j10.pdf"))));
+            Assert.StartsWith("%!PS", ps);
+            Assert.Contains("%%Pages: 2", ps);
+        }
+
+        [Fact]
+        public void J11_PdfToPcl()
+        {
+            var pcl = File.ReadAllBytes(Assert.Single(Convert("PDF转PCL", Pdf.TwoPages("j11.pdf"))));
+            Assert.Equal(new byte[] { 0x1B, (byte)'E' }, pcl.Take(2).ToArray());
+            Assert.True(pcl.Length > 1000);
+        }
+
+        [Fact]
+        public void J12_PdfToLongImage_pages_stacked()
+        {
+            var (w, h) = Files.PngSize(Assert.Single(Convert("Pdf转长图", Pdf.TwoPages("j12.pdf"))));
+            Assert.InRange(h * 595.0 / (w * 842.0 * 2), 0.98, 1.02);
+        }
+
+        [Fact]
+        public void J13_PdfToHtml_holds_the_text()
+        {
+            HasBothPages(File.ReadAllText(Assert.Single(Convert("PDF转Html", Pdf.TwoPages("j13.pdf")))));
+        }
+
+        [Fact]
+        public void J14_PdfToXps_a_fixed_page_per_page()
+        {
+            var entries = Files.ZipEntries(Assert.Single(Convert("PDF转Xps", Pdf.TwoPages("j14.pdf"))));
+            Assert.Contains(entries, e => e.EndsWith(".fdseq"));
+            Assert.Equal(2, entries.Count(e => e.EndsWith(".fpage")));
+        }
+    }
+}
