@@ -35,7 +35,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             TextView textView = (TextView)FindViewById(Resource.Id.pname);
             textView.Text = lookFile.ToString();
             TextView contenttextView = (TextView)FindViewById(Resource.Id.tv_content);
-            // Any value other than the UserAgreement name falls through to the privacy policy
+            // Any value other than the 用户协议 name falls through to the privacy policy
             // text.
             string html = lookFile.ToString() == LookFile.用户协议.ToString() ? Res.用户协议内容 : Res.隐私政策内容;
 

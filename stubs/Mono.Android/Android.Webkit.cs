@@ -174,7 +174,9 @@ namespace Android.Speech.Tts
 		public TextToSpeech (Context context, IOnInitListener listener)
 		{
 			var status = Run ("--version", out _) == 0 ? OperationResult.Success : OperationResult.Error;
-			Looper.MainLooper.Enqueue (() => listener?.OnInit (status));
+			// As on a phone, the engine's service connects after the constructor has returned (also when it is
+			// called off the main thread), and OnInit then comes on the main thread.
+			Looper.MainLooper.EnqueueDelayed (() => listener?.OnInit (status), 100);
 		}
 		public TextToSpeech (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

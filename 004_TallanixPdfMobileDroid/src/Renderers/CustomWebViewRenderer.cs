@@ -102,7 +102,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
 
                     var url = "";
 
-                    // The Pro and Home functions get the viewer with a header. Every other
+                    // The PDF编辑 and None functions get the viewer with a header. Every other
                     // function uses the header-less page.
                     if (customWebView.WebViewItemInfo.FunctionType == FunctionType.PDF编辑 || customWebView.WebViewItemInfo.FunctionType == FunctionType.None)
                     {

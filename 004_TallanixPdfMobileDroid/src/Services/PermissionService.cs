@@ -119,7 +119,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
         /// <summary>
         /// Starts the folder-access request for a chat-app folder. The result code tells the
-        /// callers apart: 998 QQ, 999 WeChat, 997 DingTalk. Any other option, including Direct,
+        /// callers apart: 998 QQ, 999 WeChat, 997 DingTalk. Any other option, including 我的手机,
         /// returns without doing anything.
         /// </summary>
         public void StartForRoot(FileFindOption option)
