@@ -228,10 +228,10 @@ namespace AndroidHost
             return true;
         }
 
-        // A finger waits a moment for what it means to touch to appear (up to two seconds).
+        // A finger waits for what it means to touch to appear (up to ten seconds: a slow phone is still working).
         static bool Soon(Func<bool> attempt)
         {
-            var end = DateTime.UtcNow.AddSeconds(2);
+            var end = DateTime.UtcNow.AddSeconds(10);
             while (true)
             {
                 if (attempt()) return true;
