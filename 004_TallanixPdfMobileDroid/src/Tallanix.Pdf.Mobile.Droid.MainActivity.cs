@@ -167,7 +167,9 @@ namespace Tallanix.Pdf.Mobile.Droid
                 _speak = new SpeakService();
                 DeviceId = GetDeviceId(Instance);
                 RunOnUiThread(BuglySetting);
-                Task.Run(() =>  { MyAppContext.TbsService.InitTbsSdk(false);});
+                // On this thread, not a pool thread: OnResume's OpenFile checks TbsIsReady right after
+                // SetUp, and the reader's callback shows a toast, which needs the UI thread.
+                MyAppContext.TbsService.InitTbsSdk(false);
                 Task.Run(() =>
                 {
                     CheckAppInstall();

@@ -46,8 +46,7 @@ namespace TallanixPdfMobile.Tests.AppJobs
         }
 
         // J46 + J4: the reader SDK reports ready at set-up; a later start with a VIEW intent copies the file to the
-        // outside-file folder and shows it in FileDisplayActivity (TbsReaderView.OpenFile). On a cold start OpenFile
-        // races the reader's background init (MainActivity.OnResume), so the app's own "not ready" toast may come instead.
+        // outside-file folder and shows it in FileDisplayActivity (TbsReaderView.OpenFile).
         [Fact]
         public void J46_J4_ReaderSdkReadyAndOpenWithShowsTheCopiedFile()
         {
@@ -57,7 +56,7 @@ namespace TallanixPdfMobile.Tests.AppJobs
             var file = Pdf(phone, "view-me.pdf", "Open with");
             var run = HostRun.Start(phone, "wait 2000\nscreen", viewFile: file);
             Assert.True(File.Exists(Path.Combine(phone, "sdcard", "PDF办公助手", "Cache", "OutsideTempPath", "view-me.pdf")), run.ToString());
-            if (run.Output.Contains("[toast] 文档阅读器还没有准备好")) return;
+            Assert.DoesNotContain("[toast] 文档阅读器还没有准备好", run.Output);
             Assert.True(run.Output.Contains("[reader] view-me.pdf (pdf)"), run.ToString());
             Assert.Contains("[activity] FileDisplayActivity", run.LastScreen);
         }
