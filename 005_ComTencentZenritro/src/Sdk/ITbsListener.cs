@@ -11,15 +11,15 @@ namespace Com.Tencent.Zenritro.Sdk {
 	[Register ("com/tencent/zenritro/sdk/TbsListener", "", "Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker")]
 	public partial interface ITbsListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='TbsListener']/method[@name='onDownloadFinish']"
-		[Register ("onDownloadFinish", "(I)V", "GetOnDownloadFinish_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, Com.Tencent.Zenritro")]
+		[Register ("onDownloadFinish", "(I)V", "GetOnDownloadFinish_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, TBSSdkBinding")]
 		void OnDownloadFinish (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='TbsListener']/method[@name='onDownloadProgress']"
-		[Register ("onDownloadProgress", "(I)V", "GetOnDownloadProgress_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, Com.Tencent.Zenritro")]
+		[Register ("onDownloadProgress", "(I)V", "GetOnDownloadProgress_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, TBSSdkBinding")]
 		void OnDownloadProgress (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='TbsListener']/method[@name='onInstallFinish']"
-		[Register ("onInstallFinish", "(I)V", "GetOnInstallFinish_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, Com.Tencent.Zenritro")]
+		[Register ("onInstallFinish", "(I)V", "GetOnInstallFinish_IHandler:Com.Tencent.Zenritro.Sdk.ITbsListenerInvoker, TBSSdkBinding")]
 		void OnInstallFinish (int p0);
 	}
 

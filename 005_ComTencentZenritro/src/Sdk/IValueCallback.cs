@@ -12,7 +12,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 	public partial interface IValueCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='ValueCallback']/method[@name='onReceiveValue']"
-		[Register ("onReceiveValue", "(Ljava/lang/Object;)V", "GetOnReceiveValue_Ljava_lang_Object_Handler:Com.Tencent.Zenritro.Sdk.IValueCallbackInvoker, Com.Tencent.Zenritro")]
+		[Register ("onReceiveValue", "(Ljava/lang/Object;)V", "GetOnReceiveValue_Ljava_lang_Object_Handler:Com.Tencent.Zenritro.Sdk.IValueCallbackInvoker, TBSSdkBinding")]
 		void OnReceiveValue (global::Java.Lang.Object? p0);
 	}
 

@@ -20,11 +20,11 @@ namespace Com.Tencent.Zenritro.Sdk {
 		[Register ("com/tencent/zenritro/sdk/QbSdk$PreInitCallback", "", "Com.Tencent.Zenritro.Sdk.QbSdk/IPreInitCallbackInvoker")]
 		public partial interface IPreInitCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='QbSdk.PreInitCallback']/method[@name='onCoreInitFinished']"
-			[Register ("onCoreInitFinished", "()V", "GetOnCoreInitFinishedHandler:Com.Tencent.Zenritro.Sdk.QbSdk/IPreInitCallbackInvoker, Com.Tencent.Zenritro")]
+			[Register ("onCoreInitFinished", "()V", "GetOnCoreInitFinishedHandler:Com.Tencent.Zenritro.Sdk.QbSdk/IPreInitCallbackInvoker, TBSSdkBinding")]
 			void OnCoreInitFinished ();
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='QbSdk.PreInitCallback']/method[@name='onViewInitFinished']"
-			[Register ("onViewInitFinished", "(Z)V", "GetOnViewInitFinished_ZHandler:Com.Tencent.Zenritro.Sdk.QbSdk/IPreInitCallbackInvoker, Com.Tencent.Zenritro")]
+			[Register ("onViewInitFinished", "(Z)V", "GetOnViewInitFinished_ZHandler:Com.Tencent.Zenritro.Sdk.QbSdk/IPreInitCallbackInvoker, TBSSdkBinding")]
 			void OnViewInitFinished (bool p0);
 		}
 

@@ -19,7 +19,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 		[Register ("com/tencent/zenritro/sdk/TbsReaderView$ReaderCallback", "", "Com.Tencent.Zenritro.Sdk.TbsReaderView/IReaderCallbackInvoker")]
 		public partial interface IReaderCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='TbsReaderView.ReaderCallback']/method[@name='onCallBackAction']"
-			[Register ("onCallBackAction", "(Ljava/lang/Integer;Ljava/lang/Object;Ljava/lang/Object;)V", "GetOnCallBackAction_Ljava_lang_Integer_Ljava_lang_Object_Ljava_lang_Object_Handler:Com.Tencent.Zenritro.Sdk.TbsReaderView/IReaderCallbackInvoker, Com.Tencent.Zenritro")]
+			[Register ("onCallBackAction", "(Ljava/lang/Integer;Ljava/lang/Object;Ljava/lang/Object;)V", "GetOnCallBackAction_Ljava_lang_Integer_Ljava_lang_Object_Ljava_lang_Object_Handler:Com.Tencent.Zenritro.Sdk.TbsReaderView/IReaderCallbackInvoker, TBSSdkBinding")]
 			void OnCallBackAction (global::Java.Lang.Integer? p0, global::Java.Lang.Object? p1, global::Java.Lang.Object? p2);
 		}
 

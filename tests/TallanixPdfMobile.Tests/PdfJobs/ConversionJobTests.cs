@@ -2,6 +2,7 @@
 // FileSelectViewModel → PdfService (004) → the PDF library; the output listed in 文档 carries the PDF's content.
 using System.IO;
 using System.Linq;
+using System.Text;
 using Xunit;
 
 namespace TallanixPdfMobile.Tests.PdfJobs
@@ -72,9 +73,10 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         [Fact]
         public void J11_PdfToPcl()
         {
-            var pcl = File.ReadAllBytes(Assert.Single(Convert("PDF转PCL", Pdf.TwoPages("j11.pdf"))));
-            Assert.Equal(new byte[] { 0x1B, (byte)'E' }, pcl.Take(2).ToArray());
-            Assert.True(pcl.Length > 1000);
+            var pcl = Encoding.Latin1.GetString(File.ReadAllBytes(Assert.Single(Convert("PDF转PCL", Pdf.TwoPages("j11.pdf")))));
+            Assert.StartsWith("\u001BE", pcl);
+            // Each page ends its raster graphics (ESC*rB) and is ejected with a form feed.
+            Assert.Equal(2, pcl.Split("\u001B*rB\f").Length - 1);
         }
 
         [Fact]

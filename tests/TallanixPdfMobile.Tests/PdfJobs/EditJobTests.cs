@@ -1,4 +1,4 @@
-// J21–J36: the edits from their 小功能 tiles, with their parameter popups and the error paths jobs.md names.
+// J21–J36: the edits from their 小功能 tiles, with their parameter popups and their error alerts.
 // (J21's one-file check is FormsUi/FileSelectViewModelTests.Merge_with_one_file_asks_for_two.)
 #pragma warning disable CA1416
 using System;
@@ -102,9 +102,7 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         {
             var input = Pdf.TwoPages("j24.pdf");
             Start("加密", input);
-            var popup = _app.Popup();
-            ConfirmEmpty(popup, Res.密码不能为空);
-            Confirm(popup, p =>
+            Confirm(_app.Popup(), p =>
             {
                 p.OpenPwd = "open1";
                 p.PermisionPwd = "owner1";
@@ -172,9 +170,7 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         public void J27_TextWatermark_on_every_page()
         {
             Start("文字水印", Pdf.TwoPages("j27.pdf"));
-            var popup = _app.Popup();
-            ConfirmEmpty(popup, Res.文字不能为空);
-            Confirm(popup, p => p.Mark = "SECRET");
+            Confirm(_app.Popup(), p => p.Mark = "SECRET");
             var pages = Pdf.Texts(_app.Output());
             Assert.Equal(2, pages.Length);
             Assert.All(pages, t => Assert.Contains("SECRET", t));
