@@ -353,6 +353,8 @@ namespace Android.App
 		/// with a VIEW intent (as another app opening a file would send). Waits until the UI thread is idle.</summary>
 		public static Activity Launch (Assembly appAssembly, Intent viewIntent = null)
 		{
+			// The phone's runtime has the legacy code pages (GBK and others) that the app's EncodingHelper asks for.
+			System.Text.Encoding.RegisterProvider (System.Text.CodePagesEncodingProvider.Instance);
 			AppAssembly = appAssembly;
 			ReadManifest ();
 			var launcher = appAssembly.GetTypes ().FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)

@@ -47,12 +47,6 @@ namespace Tallanix.Pdf
         internal PdfJavaScriptAction OpenAction;
         internal PdfCompressionLevel? Compression;
 
-        static PdfDocumentBase()
-        {
-            // Code pages (GBK and others) for reading text files in legacy Chinese encodings.
-            System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
-        }
-
         internal PdfDocumentBase()
         {
             FontStore.EnsureInstalled();

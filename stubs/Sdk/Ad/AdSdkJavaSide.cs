@@ -2,39 +2,23 @@
 // Only what 004's ad code reaches: TTAdSdk.init/getAdManager, TTAdConfig.Builder, AdSlot.Builder, TTAdLoadType,
 // TTAdConstant.RitScenes, TTAdManager.createAdNative/requestPermissionIfNecessary and the splash, full-screen and
 // reward-video loads. There is no ad service here: init calls back success, and every load answers "no ad" through
-// the listener's error callback, so the app's own fallbacks run. Only a test's own call (AdStandIn.ServeAds = true)
-// makes a load serve a stand-in ad, whose show calls and whose Close (called by the test) reach the app's listeners.
-// It never grants a reward by itself.
+// the listener's error callback, so the app's own fallbacks run. It never grants a reward by itself.
 using System.Collections.Generic;
 using Java.Interop;
 
 namespace Tallanix.Stubs.Sdk.Ad
 {
-	/// <summary>The switches and records a test uses; off by default (every load answers "no ad").</summary>
+	/// <summary>The records a test uses.</summary>
 	public static class AdStandIn
 	{
 		public const int NoAdCode = 20001;
 		public const string NoAdMessage = "no ad";
-
-		/// <summary>Set by a test to make the next loads serve a stand-in ad instead of "no ad".</summary>
-		public static bool ServeAds;
 
 		/// <summary>The config passed to the last TTAdSdk.init, or null.</summary>
 		public static TTAdConfigJavaSide Config { get; internal set; }
 
 		/// <summary>The ad slots of the loads made, in order ("splash", "fullscreen", "reward" and the slot).</summary>
 		public static List<KeyValuePair<string, AdSlotJavaSide>> Loads { get; } = new List<KeyValuePair<string, AdSlotJavaSide>> ();
-
-		/// <summary>The last stand-in ad served (only when ServeAds is on).</summary>
-		public static object LastAd { get; internal set; }
-
-		public static void Reset ()
-		{
-			ServeAds = false;
-			Config = null;
-			Loads.Clear ();
-			LastAd = null;
-		}
 	}
 
 	[JavaSideClass ("com/fenvadex/sdk/openadsdk/TTAdSdk")]
@@ -208,7 +192,7 @@ namespace Tallanix.Stubs.Sdk.Ad
 		public void RequestPermissionIfNecessary (object context) { }
 	}
 
-	/// <summary>The ad loader: "no ad" through the listener's error callback unless a test set AdStandIn.ServeAds.</summary>
+	/// <summary>The ad loader: "no ad" through the listener's error callback.</summary>
 	[JavaSideClass ("com/fenvadex/sdk/openadsdk/TTAdNative")]
 	public class TTAdNativeJavaSide
 	{
@@ -216,146 +200,22 @@ namespace Tallanix.Stubs.Sdk.Ad
 		public void LoadSplashAd (AdSlotJavaSide slot, object listener, int timeout)
 		{
 			AdStandIn.Loads.Add (new KeyValuePair<string, AdSlotJavaSide> ("splash", slot));
-			if (!AdStandIn.ServeAds) {
-				JavaSide.Call (listener, "onSplashLoadFail.(Lcom/fenvadex/sdk/openadsdk/ELNELORAdError;)V",
-					new ELNELORAdErrorJavaSide (AdStandIn.NoAdCode, AdStandIn.NoAdMessage));
-				return;
-			}
-			var ad = new SplashAdJavaSide ();
-			AdStandIn.LastAd = ad;
-			JavaSide.Call (listener, "onSplashLoadSuccess.()V");
-			JavaSide.Call (listener, "onSplashRenderSuccess.(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;)V", ad);
+			JavaSide.Call (listener, "onSplashLoadFail.(Lcom/fenvadex/sdk/openadsdk/ELNELORAdError;)V",
+				new ELNELORAdErrorJavaSide (AdStandIn.NoAdCode, AdStandIn.NoAdMessage));
 		}
 
 		[JavaSideMember ("loadFullScreenVideoAd.(Lcom/fenvadex/sdk/openadsdk/AdSlot;Lcom/fenvadex/sdk/openadsdk/TTAdNative$FullScreenVideoAdListener;)V")]
 		public void LoadFullScreenVideoAd (AdSlotJavaSide slot, object listener)
 		{
 			AdStandIn.Loads.Add (new KeyValuePair<string, AdSlotJavaSide> ("fullscreen", slot));
-			if (!AdStandIn.ServeAds) {
-				JavaSide.Call (listener, "onError.(ILjava/lang/String;)V", AdStandIn.NoAdCode, AdStandIn.NoAdMessage);
-				return;
-			}
-			var ad = new FullScreenVideoAdJavaSide ();
-			AdStandIn.LastAd = ad;
-			JavaSide.Call (listener, "onFullScreenVideoAdLoad.(Lcom/fenvadex/sdk/openadsdk/TTFullScreenVideoAd;)V", ad);
-			JavaSide.Call (listener, "onFullScreenVideoCached.(Lcom/fenvadex/sdk/openadsdk/TTFullScreenVideoAd;)V", ad);
+			JavaSide.Call (listener, "onError.(ILjava/lang/String;)V", AdStandIn.NoAdCode, AdStandIn.NoAdMessage);
 		}
 
 		[JavaSideMember ("loadRewardVideoAd.(Lcom/fenvadex/sdk/openadsdk/AdSlot;Lcom/fenvadex/sdk/openadsdk/TTAdNative$RewardVideoAdListener;)V")]
 		public void LoadRewardVideoAd (AdSlotJavaSide slot, object listener)
 		{
 			AdStandIn.Loads.Add (new KeyValuePair<string, AdSlotJavaSide> ("reward", slot));
-			if (!AdStandIn.ServeAds) {
-				JavaSide.Call (listener, "onError.(ILjava/lang/String;)V", AdStandIn.NoAdCode, AdStandIn.NoAdMessage);
-				return;
-			}
-			var ad = new RewardVideoAdJavaSide ();
-			AdStandIn.LastAd = ad;
-			JavaSide.Call (listener, "onRewardVideoAdLoad.(Lcom/fenvadex/sdk/openadsdk/TTRewardVideoAd;)V", ad);
-			JavaSide.Call (listener, "onRewardVideoCached.(Lcom/fenvadex/sdk/openadsdk/TTRewardVideoAd;)V", ad);
-		}
-	}
-
-	/// <summary>A served splash ad (only with AdStandIn.ServeAds). The test closes it with Close.</summary>
-	[JavaSideClass ("com/fenvadex/sdk/openadsdk/ELNELORSplashAd")]
-	public class SplashAdJavaSide
-	{
-		object listener;
-
-		/// <summary>The container the app showed the ad in.</summary>
-		public object Container { get; private set; }
-
-		public bool Shown { get; private set; }
-
-		[JavaSideMember ("showSplashView.(Landroid/view/ViewGroup;)V")]
-		public void ShowSplashView (object container)
-		{
-			Container = container;
-			Shown = true;
-			if (listener != null)
-				JavaSide.Call (listener, "onSplashAdShow.(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;)V", this);
-		}
-
-		[JavaSideMember ("setSplashAdListener.(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd$SplashAdListener;)V")]
-		public void SetSplashAdListener (object splashAdListener)
-		{
-			listener = splashAdListener;
-			if (listener != null && Shown)
-				JavaSide.Call (listener, "onSplashAdShow.(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;)V", this);
-		}
-
-		/// <summary>A plain (not download) ad.</summary>
-		[JavaSideMember ("getInteractionType.()I")]
-		public int GetInteractionType () => 2;
-
-		[JavaSideMember ("setDownloadListener.(Lcom/fenvadex/sdk/openadsdk/TTAppDownloadListener;)V")]
-		public void SetDownloadListener (object downloadListener) { }
-
-		/// <summary>Called by a test: the ad closes (1 skip, 2 count-down over, 3 click jump).</summary>
-		public void Close (int closeType)
-		{
-			if (listener != null)
-				JavaSide.Call (listener, "onSplashAdClose.(Lcom/fenvadex/sdk/openadsdk/ELNELORSplashAd;I)V", this, closeType);
-		}
-	}
-
-	/// <summary>A served full-screen (interstitial) video ad (only with AdStandIn.ServeAds). The test closes it.</summary>
-	[JavaSideClass ("com/fenvadex/sdk/openadsdk/TTFullScreenVideoAd")]
-	public class FullScreenVideoAdJavaSide
-	{
-		object listener;
-
-		public bool Shown { get; private set; }
-
-		[JavaSideMember ("setFullScreenVideoAdInteractionListener.(Lcom/fenvadex/sdk/openadsdk/TTFullScreenVideoAd$FullScreenVideoAdInteractionListener;)V")]
-		public void SetFullScreenVideoAdInteractionListener (object interactionListener) { listener = interactionListener; }
-
-		[JavaSideMember ("setDownloadListener.(Lcom/fenvadex/sdk/openadsdk/TTAppDownloadListener;)V")]
-		public void SetDownloadListener (object downloadListener) { }
-
-		[JavaSideMember ("showFullScreenVideoAd.(Landroid/app/Activity;Lcom/fenvadex/sdk/openadsdk/TTAdConstant$RitScenes;Ljava/lang/String;)V")]
-		public void ShowFullScreenVideoAd (object activity, RitScenesJavaSide scenes, string scenesName)
-		{
-			Shown = true;
-			if (listener != null)
-				JavaSide.Call (listener, "onAdShow.()V");
-		}
-
-		/// <summary>Called by a test: the user closes the ad.</summary>
-		public void Close ()
-		{
-			if (listener != null)
-				JavaSide.Call (listener, "onAdClose.()V");
-		}
-	}
-
-	/// <summary>A served reward video ad (only with AdStandIn.ServeAds). The test closes it; no reward callback is made.</summary>
-	[JavaSideClass ("com/fenvadex/sdk/openadsdk/TTRewardVideoAd")]
-	public class RewardVideoAdJavaSide
-	{
-		object listener;
-
-		public bool Shown { get; private set; }
-
-		[JavaSideMember ("setRewardAdInteractionListener.(Lcom/fenvadex/sdk/openadsdk/TTRewardVideoAd$RewardAdInteractionListener;)V")]
-		public void SetRewardAdInteractionListener (object interactionListener) { listener = interactionListener; }
-
-		[JavaSideMember ("setDownloadListener.(Lcom/fenvadex/sdk/openadsdk/TTAppDownloadListener;)V")]
-		public void SetDownloadListener (object downloadListener) { }
-
-		[JavaSideMember ("showRewardVideoAd.(Landroid/app/Activity;Lcom/fenvadex/sdk/openadsdk/TTAdConstant$RitScenes;Ljava/lang/String;)V")]
-		public void ShowRewardVideoAd (object activity, RitScenesJavaSide scenes, string scenesName)
-		{
-			Shown = true;
-			if (listener != null)
-				JavaSide.Call (listener, "onAdShow.()V");
-		}
-
-		/// <summary>Called by a test: the user closes the ad.</summary>
-		public void Close ()
-		{
-			if (listener != null)
-				JavaSide.Call (listener, "onAdClose.()V");
+			JavaSide.Call (listener, "onError.(ILjava/lang/String;)V", AdStandIn.NoAdCode, AdStandIn.NoAdMessage);
 		}
 	}
 }

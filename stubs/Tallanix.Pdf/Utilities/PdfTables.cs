@@ -13,8 +13,9 @@ namespace Tallanix.Pdf.Utilities
     public class PdfTable
     {
         private readonly List<List<string>> _rows;
-        internal PdfTable(List<List<string>> rows) { _rows = rows; }
+        internal PdfTable(List<List<string>> rows, TableRectangle area) { _rows = rows; Area = area; }
         internal List<List<string>> Rows => _rows;
+        internal TableRectangle Area { get; }
         public int GetRowCount() => _rows.Count;
         public int GetColumnCount() => _rows.Count == 0 ? 0 : _rows.Max(r => r.Count);
         public string GetText(int rowIndex, int columnIndex) =>
@@ -48,21 +49,27 @@ namespace Tallanix.Pdf.Utilities
                     found.AddRange(new BasicExtractionAlgorithm().Extract(area.GetArea(region.BoundingBox))
                         .Where(t => t.RowCount > 1 && t.ColumnCount > 1));
             }
-            return found.Select(t => new PdfTable(t.Rows.Select(r => r.Select(c => c.GetText().Replace('\r', ' ').Trim()).ToList()).ToList())).ToList();
+            return found.Select(t => new PdfTable(t.Rows.Select(r => r.Select(c => c.GetText().Replace('\r', ' ').Trim()).ToList()).ToList(), t)).ToList();
         }
 
-        /// <summary>Per page: the rows of its tables, or its text lines (one cell each) when it has none.</summary>
+        /// <summary>Per page: its text lines outside its tables (one cell each), top to bottom, with the rows of its
+        /// tables in their place.</summary>
         internal static List<List<List<string>>> RowsPerPage(PigDocument pig)
         {
             var pages = new List<List<List<string>>>();
             for (int p = 1; p <= pig.NumberOfPages; p++)
             {
-                var tables = Tables(pig, p);
+                var tables = Tables(pig, p).OrderByDescending(t => t.Area.MaxY).ToList();
+                // The words outside the tables, grouped by how many tables begin above them.
+                var bands = pig.GetPage(p).GetWords().Where(w => !tables.Any(t => t.Area.Contains(w.BoundingBox.Centroid)))
+                    .ToLookup(w => tables.Count(t => t.Area.MaxY > w.BoundingBox.Centroid.Y));
                 var rows = new List<List<string>>();
-                if (tables.Count > 0)
-                    foreach (var t in tables) { if (rows.Count > 0) rows.Add(new List<string>()); rows.AddRange(t.Rows); }
-                else
-                    rows.AddRange(TextExtraction.Lines(pig.GetPage(p).GetWords()).Select(l => new List<string> { l }));
+                for (int k = 0; k <= tables.Count; k++)
+                {
+                    var lines = TextExtraction.Lines(bands[k]);
+                    rows.AddRange(lines.Select(l => new List<string> { l }));
+                    if (k < tables.Count) { if (k > 0 && lines.Count == 0) rows.Add(new List<string>()); rows.AddRange(tables[k].Rows); }
+                }
                 pages.Add(rows);
             }
             return pages;

@@ -47,12 +47,17 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         }
 
         [Fact]
-        public void J8_PdfToExcel_rows_of_the_table()
+        public void J8_PdfToExcel_title_table_rows_and_sentence_in_page_order()
         {
-            var pdf = new Pdf(new[] { "Stock list" }) { Table = new[] { new[] { "Fruit", "Qty" }, new[] { "Apple", "12" }, new[] { "Pear", "7" } } }.Save("j8.pdf");
+            var pdf = new Pdf(new[] { "Stock list" })
+            {
+                Table = new[] { new[] { "Fruit", "Qty" }, new[] { "Apple", "12" }, new[] { "Pear", "7" } },
+                Drawing = "BT /F1 14 Tf 72 460 Td (Counted on Monday) Tj ET",
+            }.Save("j8.pdf");
             var xlsx = Assert.Single(Convert("PDF转EXCEL", pdf));
             var xml = string.Concat(Files.ZipEntries(xlsx).Where(e => e.StartsWith("xl/") && e.EndsWith(".xml")).Select(e => Files.ZipText(xlsx, e)));
-            foreach (var cell in new[] { "Fruit", "Qty", "Apple", "12", "Pear" }) Assert.Contains(cell, xml);
+            var at = new[] { "Stock list", "Fruit", "Qty", "Apple", "12", "Pear", "7", "Counted on Monday" }.Select(c => xml.IndexOf(">" + c + "<")).ToArray();
+            Assert.True(at.All(i => i >= 0) && at.SequenceEqual(at.OrderBy(i => i)), xml);
         }
 
         [Fact]

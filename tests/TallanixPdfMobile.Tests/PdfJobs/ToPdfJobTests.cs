@@ -50,11 +50,15 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         }
 
         [Fact]
-        public void J19_SvgToPdf_one_page_the_size_of_the_drawing()
+        public void J19_SvgToPdf_one_page_the_size_of_the_drawing_with_its_text()
         {
             var svg = "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"300\" height=\"200\"><rect x=\"10\" y=\"10\" width=\"120\" height=\"60\" fill=\"red\"/>"
-                      + "<text x=\"20\" y=\"150\" font-size=\"24\">Svg hello</text></svg>";
+                      + "<circle cx=\"220\" cy=\"50\" r=\"25\" fill=\"blue\"/>"
+                      + "<text x=\"20\" y=\"120\" font-size=\"24\">SvgMarker Hello</text><text x=\"20\" y=\"170\" font-size=\"24\">矢量图测试</text></svg>";
             var pdf = Convert("SVG转PDF", Files.Write("j19.svg", svg));
+            var text = Text(pdf);
+            Assert.Contains("SvgMarkerHello", text);
+            Assert.Contains("矢量图测试", text);
             using var doc = Pdf.Open(pdf);
             var page = Assert.Single(doc.Pages.Cast<PdfSharp.Pdf.PdfPage>());
             Assert.Equal(1.5, page.Width.Point / page.Height.Point, 2);
