@@ -270,7 +270,7 @@ namespace Tallanix.Pdf.Mobile.Common
 
         public static string LastCheckUpdateTime
         {
-            get => SettingInstance.GetValueOrDefault(nameof(LastCheckUpdateTime), DateTime.Now.ToString(CultureInfo.InvariantCulture));
+            get => SettingInstance.GetValueOrDefault(nameof(LastCheckUpdateTime), DateTime.MinValue.ToString(CultureInfo.InvariantCulture));
             set => SettingInstance.AddOrUpdateValue(nameof(LastCheckUpdateTime), value);
         }
 
@@ -342,6 +342,6 @@ namespace Tallanix.Pdf.Mobile.Common
 
         public static bool TbsNeedUserRetry = false;
 
-        public static bool NeededCheckUpdate => DateTime.Now.AddHours(-24) > Convert.ToDateTime(LastCheckUpdateTime);
+        public static bool NeededCheckUpdate => DateTime.Now.AddHours(-24) > Convert.ToDateTime(LastCheckUpdateTime, CultureInfo.InvariantCulture);
     }
 }

@@ -229,14 +229,14 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         /// </summary>
         public async void CheckUpdate()
         {
-            // Skipped on the first launch, when AppSettings.NeededCheckUpdate is set, or when
-            // AppConst.IsCheckUpdate is off.
+            // Skipped on the first launch, when AppSettings.NeededCheckUpdate is not set (the last
+            // check was within 24 hours), or when AppConst.IsCheckUpdate is off.
             if (AppSettings.IsAppFirstStart)
             {
                 return;
             }
 
-            if (AppSettings.NeededCheckUpdate)
+            if (!AppSettings.NeededCheckUpdate)
             {
                 return;
             }

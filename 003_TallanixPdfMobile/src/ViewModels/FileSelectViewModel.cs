@@ -487,19 +487,17 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                             var newPath = await CreateFilePickerTempFile(result3);
                             // The extension of the temp copy decides the route. An image becomes
                             // the watermark image. Anything else becomes the main preview.
-                            if(Path.GetExtension(newPath).GetFileItemExtension().FileType == FileType.Image)
+                            if(Path.GetExtension(newPath).ToLower().GetFileItemExtension().FileType == FileType.Image)
                             {
-                                // The watermark preview and path use the picker's own full path,
-                                // not the temp copy made just above.
-                                FileItem file = MyAppContext.FileService.GetFileItem(result3.FullPath);
+                                FileItem file = MyAppContext.FileService.GetFileItem(newPath);
                                 WaterImageWebView = new WebViewItemInfo()
                                 {
                                     FileItem = file,
                                     FunctionType = CurrentFunctionType
                                 };
 
-                                WaterImageName = Path.GetFileNameWithoutExtension(result3.FullPath);
-                                WaterImagePath = result3.FullPath;
+                                WaterImageName = Path.GetFileNameWithoutExtension(newPath);
+                                WaterImagePath = newPath;
                             }
                             else
                             {
@@ -1031,7 +1029,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     else
                     {
                         // If Data is neither a path list nor a string, the cast throws. The catch
-                        // then clears IsBusy and logs, and the progress popup is not popped.
+                        // then clears IsBusy, logs, pops the progress popup and shows the error.
                         string filePath = (string)returnValue.Data;
                         newFileItem = MyAppContext.FileService.AddPersonalFile(filePath, isJIami, isExpireTime);
                     }
@@ -1057,6 +1055,11 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             {
                 IsBusy = false;
                 Console.WriteLine(e);
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await PopupNavigation.Instance.PopAsync(true);
+                    await DisplayAlert(Res.异常信息, e.Message, Res.确认);
+                });
             }
         }
 

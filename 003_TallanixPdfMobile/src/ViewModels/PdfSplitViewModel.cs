@@ -173,9 +173,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                 IsBusy = true;
                 await PopupNavigation.Instance.PushAsync(new ProcessModel(), true);
                 string savePath = FileHelper.FileSavePath(_functionType);
-                // Only items already loaded into ImageList are passed, so pages not yet scrolled
-                // into view are left out.
-                ReturnValue result = MyAppContext.PdfService.SplitPdf(_fileItem.FilePath, savePath, ImageList.ToList());
+                ReturnValue result = MyAppContext.PdfService.SplitPdf(_fileItem.FilePath, savePath, AllItem);
 
                 // The popup is popped before the result is handled, so a success page or alert is
                 // not hidden behind it.

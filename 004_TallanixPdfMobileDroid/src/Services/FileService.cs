@@ -35,6 +35,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             // The list from AppSettings is changed, sorted newest first by CreateTime, and
             // assigned back so the setting is saved.
             FileItem fileItem = FileItemHelper.SetUpFileItem(file, isJiami, isExpireTime);
+            if (fileItem == null) return null;
 
             var fileList = AppSettings.MyDocumentFile;
             fileList.Add(fileItem);

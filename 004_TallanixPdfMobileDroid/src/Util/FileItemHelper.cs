@@ -70,7 +70,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
 
         public static FileItem SetUpFileItem(File file, bool isJiami = false, bool isExpireTime = false)
         {
-            // Hidden files give null, which callers must check for.
+            // Hidden files and files of a type the app does not list give null, which callers must check for.
             if (file.IsHidden) return null;
             //获取文件名后缀
             string extension = Path.GetExtension(file.Name).ToLower();
@@ -80,6 +80,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                 FilePath = file.AbsolutePath,
             };
             FileItemExtension fileItemExtension = FileHelper.GetFileItemExtension(extension);
+            if (fileItemExtension == null) return null;
             SimpleDateFormat df = new SimpleDateFormat("yyyy-MM-dd HH:mm:ss");
 
             fileItem.CreateTime = df.Format(file.LastModified());

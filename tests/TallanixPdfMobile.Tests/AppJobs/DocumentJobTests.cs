@@ -17,7 +17,7 @@ namespace TallanixPdfMobile.Tests.AppJobs
         {
             var phone = NewPhone();
             Pdf(phone, "dl.pdf", "Download file");
-            var mine = Path.Combine(phone, "mine.pdf");
+            var mine = Path.Combine(phone, "ALPHA.PDF");
             File.Copy(Pdf(phone, "tmp.pdf", "Phone file"), mine);
             File.Delete(Path.Combine(Downloads(phone), "tmp.pdf"));
             var run = HostRun.Start(phone, Agree +
@@ -32,7 +32,7 @@ namespace TallanixPdfMobile.Tests.AppJobs
             Assert.Contains("文件名称dl.pdf", ScreenAfter(run, "wait 303"));
             Assert.Contains("[text] 我的文档", ScreenAfter(run, "wait 304"));
             Assert.Contains("文件名称PDF办公助手_灰度化", ScreenAfter(run, "wait 305"));
-            Assert.True(ScreenAfter(run, "wait 306").Contains("文件名称mine.pdf"), run.ToString());
+            Assert.True(ScreenAfter(run, "wait 306").Contains("文件名称ALPHA.PDF"), run.ToString());
         }
 
         // J39: 文档 lists the outputs newest first, five a page, by category; a visit before the jobs is refreshed after.

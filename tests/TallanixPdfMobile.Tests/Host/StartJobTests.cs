@@ -1,6 +1,8 @@
 // J1, J2, J3, J5 and J47: the app started from the phone stand-in (AndroidHost) and driven by typed touches.
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Text.Json;
 using Xunit;
 
 namespace TallanixPdfMobile.Tests.Host
@@ -101,12 +103,16 @@ namespace TallanixPdfMobile.Tests.Host
             Assert.DoesNotContain("> screen", output);
         }
 
-        // J47: 20 s after a later start the app reads version.txt and detail.txt from the update server; a newer
-        // version shows the update popup with the server's notes; 立即更新 sends the market intent.
+        // J47: 20 s after a later start, two days after the last check, the app reads version.txt and detail.txt from
+        // the update server; a newer version shows the update popup with the server's notes; 立即更新 sends the market intent.
         [Fact]
         public void UpdateCheckShowsTheUpdatePopupForANewerVersion()
         {
             var storage = AgreedPhone();
+            var settings = Path.Combine(storage, "data", "data", "com.tallanix.pdf.mobile", "shared_prefs", "settings.json");
+            var values = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(settings));
+            values["LastCheckUpdateTime"] = System.DateTime.Now.AddDays(-2).ToString(CultureInfo.InvariantCulture);
+            File.WriteAllText(settings, JsonSerializer.Serialize(values));
             var site = Path.Combine(storage, "update-site");
             var folder = Path.Combine(site, "download", "com.tallanix.pdf.mobile");
             Directory.CreateDirectory(folder);

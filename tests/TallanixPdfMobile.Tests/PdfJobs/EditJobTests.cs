@@ -83,18 +83,18 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         [Fact]
         public void J23_Split_keeps_the_chosen_pages()
         {
-            Start("拆分", ThreePages("j23.pdf"));
+            var pages = Enumerable.Range(1, 7).Select(n => "Page " + n).ToArray();
+            Start("拆分", new Pdf(pages.Select(t => new[] { t }).ToArray()).Save("j23.pdf"));
             var split = PdfSplitViewModel.Instance;
-            _app.WaitFor(() => split.ImageList.Count == 3 && split.ImageList.All(i => File.Exists(i.ImagePath)), "the page thumbnails");
+            _app.WaitFor(() => split.ImageList.Count == 5 && split.ImageList.All(i => File.Exists(i.ImagePath)), "the first five thumbnails");
             PhoneApp.Ui(() =>
             {
-                split.ImageList[0].IsChecked = true;
-                split.ImageList[2].IsChecked = true;
-                split.SaveSelectCommand.Execute(null);
+                split.ImageList[1].IsChecked = true;
+                split.DeleteSelectCommand.Execute(null);
             });
-            Assert.Equal(new[] { 1, 3 }, split.ImageList.Select(i => i.PageIndex));
+            Assert.Equal(new[] { 1, 3, 4, 5, 6 }, split.ImageList.Select(i => i.PageIndex));
             PhoneApp.Ui(() => split.SaveCommand.Execute(null));
-            Assert.Equal(new[] { "Alpha page one", "Charlie page three" }, Pdf.Texts(_app.Output()));
+            Assert.Equal(pages.Where(t => t != "Page 2"), Pdf.Texts(_app.Output()));
         }
 
         [Fact]
@@ -236,10 +236,10 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         [Fact]
         public void J32_GetAttachments_or_says_there_are_none()
         {
-            Start("获取附件", new Pdf(new[] { "Alpha page one" }) { Attachment = ("notes.txt", "attached words") }.Save("j32.pdf"));
-            var file = Assert.Single(_app.Done());
-            Assert.EndsWith("notes.txt", file);
-            Assert.Equal("attached words", File.ReadAllText(file));
+            Start("获取附件", new Pdf(new[] { "Alpha page one" }) { Attachment = ("data.csv", "fruit,qty") }.Save("j32.pdf"));
+            _app.WaitFor(() => PhoneApp.Ui(() => AndroidHost.FormsScreen.TopPage()) is Tallanix.Pdf.Mobile.Pages.SuncessPage, "the success page");
+            var file = Assert.Single(Directory.GetFiles(Tallanix.Pdf.Mobile.Common.PathConst.AppMyDocumentDir, "*-data.csv"));
+            Assert.Equal("fruit,qty", File.ReadAllText(file));
 
             Assert.Equal(Res.这个文件没有附件, Error("获取附件", Pdf.TwoPages("j32-none.pdf")));
         }
