@@ -1,7 +1,7 @@
 // Stand-in for the phone's screen (Forms part): lists the visible texts of the current Forms page (with the Shell's
-// tabs), of the top popup and of an open alert, and turns a typed touch ("tap TEXT", "type TEXT") into the tap or
-// input that the view would get from a finger. Only the top layer (alert, else popup, else page and tabs) takes touches.
-// Runs on the UI thread.
+// tabs), of the top popup and of an open alert, and turns a typed touch ("tap TEXT", "type TEXT", "scroll",
+// "drag TEXT TEXT") into the tap, input, swipe or drag that the view would get from a finger. Only the top layer
+// (alert, else popup, else page and tabs) takes touches. Runs on the UI thread.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,6 +9,8 @@ using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using AView = Android.Views.View;
+using DragAction = Android.Views.DragAction;
 
 namespace AndroidHost
 {
@@ -312,6 +314,62 @@ namespace AndroidHost
                 }
             }
             return false;
+        }
+
+        // A swipe to the end of the top layer's list: its renderer sees the last item shown and raises
+        // RemainingItemsThresholdReached when the list asks for it (RemainingItemsThreshold 0 or more).
+        public bool Scroll()
+        {
+            var list = TopSpots().Select(s => Owner<ItemsView>(s.Element)).FirstOrDefault(l => l != null);
+            if (list == null) return false;
+            if (list.RemainingItemsThreshold >= 0) list.SendRemainingItemsThresholdReached();
+            return true;
+        }
+
+        // A drag of one list row onto another's place, as a finger does it: a long press on the row (the Android
+        // list's long-click listener), then the system's drag events: Started to every visible view that listens,
+        // Entered / Exited to the rows the finger passes over, Drop on the other row, Ended to the views that took part.
+        public bool Drag(string from, string to)
+        {
+            var spots = TopSpots().Where(s => s.Text != null && Owner<ListView>(s.Element) != null).ToList();
+            var a = spots.FirstOrDefault(s => s.Text == from) ?? spots.FirstOrDefault(s => s.Text.Contains(from));
+            var b = spots.FirstOrDefault(s => s.Text == to) ?? spots.FirstOrDefault(s => s.Text.Contains(to));
+            var list = a == null || b == null ? null : Owner<ListView>(a.Element);
+            if (list == null || list != Owner<ListView>(b.Element) || !(Platform.GetRenderer(list)?.View is Android.Widget.ListView native)) return false;
+            var items = list.ItemsSource.Cast<object>().ToList();
+            int start = items.IndexOf(a.Element.BindingContext), end = items.IndexOf(b.Element.BindingContext);
+            // The list's layout pass: the adapter's view for each row, every row on screen.
+            native.RemoveAllViews();
+            for (var i = 0; i < native.Adapter.Count; i++) native.AddView(native.Adapter.GetView(i, null, native));
+            AView.DragLocalState = null;
+            native.OnItemLongClickListener?.OnItemLongClick(native, native.GetChildAt(start), start, native.Adapter.GetItemId(start));
+            var state = AView.DragLocalState;
+            if (state == null) return true;
+            var rows = Enumerable.Range(0, native.ChildCount).Select(native.GetChildAt).ToList();
+            bool Send(AView v, DragAction action) => v.DragListener.OnDrag(v, new Android.Views.DragEvent(action, state));
+            var taking = rows.Append(native).Where(v => v.Visibility == Android.Views.ViewStates.Visible && v.DragListener != null)
+                .Where(v => Send(v, DragAction.Started)).ToList();
+            AView over = null;
+            for (var i = start; i != end;)
+            {
+                i += Math.Sign(end - start);
+                if (over != null) Send(over, DragAction.Exited);
+                over = taking.Contains(rows[i]) ? rows[i] : null;
+                if (over != null) Send(over, DragAction.Entered);
+            }
+            if (over != null) Send(over, DragAction.Drop);
+            foreach (var v in taking) Send(v, DragAction.Ended);
+            AView.DragLocalState = null;
+            return true;
+        }
+
+        static T Owner<T>(Element element) where T : Element
+        {
+            for (var e = element; e != null && !(e is Page); e = e.Parent)
+            {
+                if (e is T owner) return owner;
+            }
+            return null;
         }
 
         public bool Type(string text)

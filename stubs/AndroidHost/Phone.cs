@@ -169,8 +169,8 @@ namespace AndroidHost
             return lines;
         }
 
-        /// <summary>Runs one typed line (tap TEXT, hold TEXT (long press), type TEXT, pick PATH, back, screen, wait MS, quit) and prints what
-        /// happened and the screen. False once the line was quit.</summary>
+        /// <summary>Runs one typed line (tap TEXT, hold TEXT (long press), type TEXT, scroll, drag TEXT TEXT, pick PATH, back,
+        /// screen, wait MS, quit) and prints what happened and the screen. False once the line was quit.</summary>
         public bool Run(string line)
         {
             line = (line ?? "").Trim();
@@ -198,6 +198,8 @@ namespace AndroidHost
                     case "tap" when _picker != null:
                     case "hold" when _picker != null:
                     case "type" when _picker != null:
+                    case "scroll" when _picker != null:
+                    case "drag" when _picker != null:
                         problem = "the file picker is open: pick PATH, or back";
                         break;
                     case "tap":
@@ -209,11 +211,20 @@ namespace AndroidHost
                     case "type":
                         if (!OnUi(() => Type(arg))) problem = "no entry to type into";
                         break;
+                    case "scroll":
+                        if (!Soon(() => OnUi(() => ShowsForms(ActivityThread.CurrentActivity) && _forms.Scroll()))) problem = "no list to scroll";
+                        break;
+                    case "drag":
+                        var texts = arg.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+                        if (texts.Length < 2) problem = "drag takes two texts: the row and the row whose place it takes";
+                        else if (!Soon(() => OnUi(() => ShowsForms(ActivityThread.CurrentActivity) && _forms.Drag(texts[0], texts[1]))))
+                            problem = "no list rows show \"" + texts[0] + "\" and \"" + texts[1] + "\"";
+                        break;
                     case "pick":
                         problem = Pick(arg);
                         break;
                     default:
-                        problem = "unknown command (tap TEXT, hold TEXT, type TEXT, pick PATH, back, screen, wait MS, quit)";
+                        problem = "unknown command (tap TEXT, hold TEXT, type TEXT, scroll, drag TEXT TEXT, pick PATH, back, screen, wait MS, quit)";
                         break;
                 }
             }

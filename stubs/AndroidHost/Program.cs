@@ -1,7 +1,7 @@
 // Stand-in for the phone: starts the app and is its screen (see README). `AndroidHost [--view FILE]` launches the
 // app's MainLauncher activity (with --view: a VIEW intent for FILE, as another app opening it would send), prints the
-// screen, then reads touches from standard input, one a line: tap TEXT, hold TEXT, type TEXT, pick PATH, back, screen, wait MS,
-// quit. Storage: ANDROID_STORAGE (default ./android-storage).
+// screen, then reads touches from standard input, one a line: tap TEXT, hold TEXT, type TEXT, scroll, drag TEXT TEXT,
+// pick PATH, back, screen, wait MS, quit. Storage: ANDROID_STORAGE (default ./android-storage).
 using System;
 
 namespace AndroidHost
@@ -16,7 +16,7 @@ namespace AndroidHost
                 if (args[i] == "--view" && i + 1 < args.Length) view = args[++i];
                 else
                 {
-                    Console.Error.WriteLine("usage: AndroidHost [--view FILE]   (touches on standard input: tap TEXT, hold TEXT, type TEXT, pick PATH, back, screen, wait MS, quit)");
+                    Console.Error.WriteLine("usage: AndroidHost [--view FILE]   (touches on standard input: tap TEXT, hold TEXT, type TEXT, scroll, drag TEXT TEXT, pick PATH, back, screen, wait MS, quit)");
                     return 2;
                 }
             }

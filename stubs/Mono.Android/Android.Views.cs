@@ -107,7 +107,9 @@ namespace Android.Views
 		public bool PostDelayed (Action action, long delayMillis) { Android.OS.Looper.MainLooper.EnqueueDelayed (action, delayMillis); return true; }
 		public IOnDragListener DragListener { get; private set; }
 		public void SetOnDragListener (IOnDragListener l) => DragListener = l;
-		public bool StartDragAndDrop (ClipData data, DragShadowBuilder shadowBuilder, Java.Lang.Object myLocalState, int flags) => true;
+		/// <summary>The local state of the drag under way (StartDragAndDrop), which the screen's drag events carry.</summary>
+		public static Java.Lang.Object DragLocalState { get; set; }
+		public bool StartDragAndDrop (ClipData data, DragShadowBuilder shadowBuilder, Java.Lang.Object myLocalState, int flags) { DragLocalState = myLocalState; return true; }
 		public IOnClickListener ClickListener { get; private set; }
 
 		public event EventHandler Click;

@@ -35,20 +35,23 @@ namespace TallanixPdfMobile.Tests.AppJobs
             Assert.True(ScreenAfter(run, "wait 306").Contains("文件名称mine.pdf"), run.ToString());
         }
 
-        // J39: 文档 lists the outputs newest first, five a page, by category; a visit before the jobs is refreshed after.
+        // J39: 文档 lists the outputs newest first, five a page (scrolling to the end loads the next), by category; a
+        // visit before the jobs is refreshed after.
         [Fact]
         public void J39_DocumentTabListsOutputsByCategoryWithPaging()
         {
             var phone = NewPhone();
             var pdf = Pdf(phone, "j39.pdf", "Paging test");
-            var tiles = new[] { "PDF转Word", "PDF转TXT", "PDF转Html", "PDF转PostScript", "PDF转PCL", "PDF转Xps" };
+            var tiles = new[] { "PDF转Word", "PDF转TXT", "PDF转Html", "PDF转PostScript", "PDF转PCL", "PDF转Xps", "Pdf转长图" };
             var run = HostRun.Start(phone, Agree + "tap 文档\nwait 301\ntap 首页\n" +
-                string.Concat(tiles.Select(t => Convert(t, pdf))) + "tap 文档\nwait 302\ntap Office\nwait 303");
+                string.Concat(tiles.Select(t => Convert(t, pdf))) + "tap 文档\nwait 302\nscroll\nwait 303\ntap Office\nwait 304");
             Assert.DoesNotContain("PDF办公助手_", ScreenAfter(run, "wait 301"));
-            var all = ScreenAfter(run, "wait 302");
-            foreach (var tile in tiles.Skip(1)) Assert.True(all.Contains("[button] PDF办公助手_" + tile), run.ToString());
-            Assert.DoesNotContain("PDF办公助手_PDF转Word", all);
-            var office = ScreenAfter(run, "wait 303");
+            var first = ScreenAfter(run, "wait 302");
+            foreach (var tile in tiles.Skip(2)) Assert.True(first.Contains("[button] PDF办公助手_" + tile), run.ToString());
+            Assert.DoesNotContain("PDF办公助手_PDF转TXT", first);
+            var all = ScreenAfter(run, "wait 303");
+            foreach (var tile in tiles) Assert.True(all.Contains("[button] PDF办公助手_" + tile), run.ToString());
+            var office = ScreenAfter(run, "wait 304");
             Assert.Contains("[button] PDF办公助手_PDF转Word", office);
             Assert.DoesNotContain("PDF办公助手_PDF转TXT", office);
         }

@@ -75,9 +75,9 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             var blue = Files.Png("j20-c.png", 40, 70, SKColors.Blue);
             _app.Pick("选择要处理的文件", red, green, blue);
             _app.WaitFor(() => PhoneApp.Model.SelectItemList.Count == 3, "three images in the list");
-            // The row's delete button, then a drag of the first row below the second.
+            // The row's delete button, then a drag of the first row onto the second's place.
             PhoneApp.Ui(() => PhoneApp.Model.DeleteItemCommand.Execute(PhoneApp.Model.SelectItemList[1]));
-            PhoneApp.Ui(() => PhoneApp.Model.SelectItemList.ChangeOrdinal(0, 1));
+            _app.Phone.Run("drag j20-a.png j20-c.png");
             Assert.Equal(new[] { "j20-c.png", "j20-a.png" }, PhoneApp.Model.SelectItemList.Select(i => i.FileName));
             Assert.Equal(new[] { 1, 2 }, PhoneApp.Model.SelectItemList.Select(i => i.Order));
             _app.Submit();
