@@ -1161,11 +1161,8 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     if (model.ExpireTime.HasValue)
                     {
                         // The date part plus the time-of-day span gives one moment. For example, a
-                        // date at midnight plus 14:30 gives that day at 14:30. ToLocalTime treats
-                        // a value of Unspecified kind as UTC when converting, so the resulting
-                        // clock time can shift by the device offset.
+                        // date at midnight plus 14:30 gives that day at 14:30, the clock time as picked.
                         DateTime date = model.ExpireDate.Value + model.ExpireTime.Value;
-                        date = date.ToLocalTime();
                         var time = date.ToString("yyyy-MM-dd HH:mm");
 
                         var returnValue = MyAppContext.PdfService.SetPDFExpireTime(model.CurrentFileItem.FilePath, savePath, time);

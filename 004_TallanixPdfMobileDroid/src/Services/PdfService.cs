@@ -191,7 +191,6 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     // canvas is 3000 pixels tall and as wide as the first page.
                     int totalHeight = bitmapImageList.Sum(x => x.Height);
                     var width = bitmapImageList[0].Width;
-                    var height = bitmapImageList[0].Height;
                     // A long image needs at least one rendered page. An empty document takes the
                     // else branch and fails with the resource message instead of writing a file.
                     if (Bitmap.Config.Argb8888 != null)
@@ -202,10 +201,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                             var canvas = new Canvas(swapped);
                             for (int i = 0; i < bitmapImageList.Count; i++)
                             {
-                                // Each page is drawn at a y offset of its index times the first
-                                // page's height. The total canvas height, however, is the sum of
-                                // all page heights.
-                                canvas.DrawBitmap(bitmapImageList[i], 0, i * height, null);
+                                // Each page is drawn below the ones before it, at the sum of their heights.
+                                canvas.DrawBitmap(bitmapImageList[i], 0, bitmapImageList.Take(i).Sum(x => x.Height), null);
                             }
                         }
                         try
@@ -250,9 +247,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var pdfDocument = new Tallanix.Pdf.PdfDocument();
             try
             {
-                var savePath = FileHelper.FileSavePath(FunctionType.添加水印);
-                var pdf = new PdfDocument();
-                pdf.PageSettings.SetMargins(20);
+                var savePath = FileHelper.FileSavePath(FunctionType.图片转PDF);
+                pdfDocument.PageSettings.SetMargins(20);
                 pdfDocument.Sections.Add();
                 foreach (var path in imagePathList)
                 {
@@ -488,9 +484,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     stringBuilder.Append(extractor.ExtractText(option));
                     stringBuilder.Append("\r\n");
                 }
-                // A CRLF is appended for every page, so this check only fires when the document
-                // has no pages at all. Pages without text still pass.
-                if (stringBuilder.Length == 0)
+                // A CRLF is appended for every page, so the text is tested without them.
+                if (stringBuilder.ToString().Replace("\r\n", "").Length == 0)
                     throw new Exception(Res.没有提取到文字信息);
                 TextWriter tw = new StreamWriter(txtPath);
                 tw.WriteLine(stringBuilder);
@@ -674,18 +669,17 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             try
             {
                 pdf.LoadFromFile(pdfPath);
-                PdfPageBase p = pdf.Pages.Add();
-                // The incoming string is parsed with the current culture and converted to local
-                // time before it is embedded in the script.
-                DateTime now = Convert.ToDateTime(expireTime).ToLocalTime();
+                // The incoming string is parsed with the current culture and its clock time is
+                // embedded in the script as picked.
+                DateTime now = Convert.ToDateTime(expireTime);
                 // The expiry check runs as document JavaScript when the file is opened. It only
                 // has an effect in viewers that execute document scripts. The date is formatted
                 // from the local DateTime, so the viewer's script engine has to be able to parse
                 // that string.
                 var jsString = $"var rightNow = new Date();" +
                                $"var endDate = new Date('{now}');" +
-                               $"if(rightNow.getTime() > endDate) app.alert('{Res.该文档已过期请重新联系管理员获取}！',1);" +
-                               $"this.closeDoc();";
+                               $"if(rightNow.getTime() > endDate) {{ app.alert('{Res.该文档已过期请重新联系管理员获取}！',1);" +
+                               $"this.closeDoc(); }}";
                 PdfJavaScriptAction jsAction = new PdfJavaScriptAction(jsString);
                 pdf.AfterOpenAction = jsAction;
                 // IsSetExpireTimeFile looks only for a non-blank "expireTime" custom property, so

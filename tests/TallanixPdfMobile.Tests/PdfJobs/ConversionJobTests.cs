@@ -2,6 +2,8 @@
 // FileSelectViewModel → PdfService (004) → the PDF library; the output listed in 文档 carries the PDF's content.
 using System.IO;
 using System.Linq;
+using SkiaSharp;
+using Tallanix.Pdf.Mobile;
 using Xunit;
 
 namespace TallanixPdfMobile.Tests.PdfJobs
@@ -59,6 +61,11 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         public void J9_PdfToTxt_each_page_text()
         {
             HasBothPages(File.ReadAllText(Assert.Single(Convert("PDF转TXT", Pdf.TwoPages("j9.pdf")))));
+            // A scan: one page with an image and no text.
+            _app.Tile("首页", "PDF转TXT");
+            _app.PickFile(new Pdf(new string[0]) { Drawing = "q 200 0 0 100 72 500 cm BI /W 2 /H 1 /CS /G /BPC 8 ID AZ EI Q" }.Save("j9-scan.pdf"));
+            _app.Submit();
+            Assert.Equal(Res.没有提取到文字信息, _app.Alert());
         }
 
         [Fact]
@@ -80,8 +87,17 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         [Fact]
         public void J12_PdfToLongImage_pages_stacked()
         {
-            var (w, h) = Files.PngSize(Assert.Single(Convert("Pdf转长图", Pdf.TwoPages("j12.pdf"))));
-            Assert.InRange(h * 595.0 / (w * 842.0 * 2), 0.98, 1.02);
+            // A 420x300 pt page, then two A4 pages.
+            var input = new Pdf(new string[0], new[] { "Bravo page two" }, new[] { "Charlie page three" }).Save("j12.pdf");
+            using (var doc = PdfSharp.Pdf.IO.PdfReader.Open(input, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Modify))
+            {
+                doc.Pages[0].MediaBox = new PdfSharp.Pdf.PdfRectangle(new PdfSharp.Drawing.XRect(0, 0, 420, 300));
+                doc.Save(input);
+            }
+            using var png = SKBitmap.Decode(Assert.Single(Convert("Pdf转长图", input)));
+            Assert.InRange(png.Height * 420.0 / (png.Width * (300 + 842 * 2.0)), 0.98, 1.02);
+            // The last page ends at the image's bottom edge: no blank band under it.
+            Assert.Equal(SKColors.White, png.GetPixel(png.Width / 2, png.Height - 1));
         }
 
         [Fact]

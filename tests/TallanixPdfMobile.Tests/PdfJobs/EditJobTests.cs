@@ -145,7 +145,12 @@ namespace TallanixPdfMobile.Tests.PdfJobs
         [Fact]
         public void J26_ExpireTime_property_and_open_action()
         {
-            var day = DateTime.Today.AddDays(30);
+            // A phone at UTC+8.
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Shanghai");
+            TimeZoneInfo.ClearCachedData();
+            // A day as the date picker gives it, of no kind.
+            var day = DateTime.SpecifyKind(DateTime.Today.AddDays(30), DateTimeKind.Unspecified);
             Start("过期时间", Pdf.TwoPages("j26.pdf"));
             Confirm(_app.Popup(), p =>
             {
@@ -153,16 +158,17 @@ namespace TallanixPdfMobile.Tests.PdfJobs
                 p.ExpireTime = TimeSpan.FromHours(12);
             });
             var output = _app.Output();
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
             using var doc = Pdf.Open(output);
-            Assert.Equal(3, doc.PageCount);
+            Assert.Equal(2, doc.PageCount);
             Assert.Equal("expireTime", doc.Info.Elements.GetString("/expireTime"));
             var action = doc.Internals.Catalog.Elements.GetDictionary("/OpenAction");
             var js = action.Elements.GetValue("/JS") is PdfDictionary s && s.Stream != null ? Encoding.Latin1.GetString(s.Stream.UnfilteredValue) : action.Elements.GetString("/JS");
-            Assert.Contains("closeDoc", js);
-            // The date goes into the script as DateTime.ToString() of the device's culture.
+            Assert.Matches(@"\{[^}]*this\.closeDoc\(\);\s*\}", js);
+            // The date goes into the script as DateTime.ToString() of the device's culture, at the picked clock time.
             var date = Regex.Match(js, @"new Date\('([^']+)'\)").Groups[1].Value;
-            Assert.Contains(day.Year.ToString(), date);
-            Assert.Contains("12:00", date);
+            Assert.Equal(day.AddHours(12), DateTime.Parse(date));
             Assert.True(MyAppContext_IsExpire(output));
         }
 

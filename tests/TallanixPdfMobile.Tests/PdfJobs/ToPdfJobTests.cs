@@ -41,6 +41,8 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             // "GBK 你好世界" encoded as GBK.
             var gbk = Encoding.ASCII.GetBytes("GBK ").Concat(new byte[] { 0xC4, 0xE3, 0xBA, 0xC3, 0xCA, 0xC0, 0xBD, 0xE7 }).ToArray();
             Assert.Contains("GBK你好世界", Text(Convert("TXT转PDF", Files.Write("j17-gbk.txt", gbk))));
+            foreach (var utf16 in new[] { Encoding.Unicode, Encoding.BigEndianUnicode })
+                Assert.Contains("你好世界UTF16", Text(Convert("TXT转PDF", Files.Write($"j17-{utf16.WebName}.txt", utf16.GetPreamble().Concat(utf16.GetBytes("你好世界 UTF16")).ToArray()))));
         }
 
         [Fact]
@@ -82,6 +84,7 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             Assert.Equal(new[] { 1, 2 }, PhoneApp.Model.SelectItemList.Select(i => i.Order));
             _app.Submit();
             var pdf = _app.Output();
+            Assert.StartsWith("PDF办公助手_图片转PDF", Path.GetFileName(pdf));
             using var doc = UglyToad.PdfPig.PdfDocument.Open(pdf);
             var widths = doc.GetPages().Select(p => Assert.Single(p.GetImages()).WidthInSamples).ToArray();
             Assert.Equal(new[] { 40, 60 }, widths);
