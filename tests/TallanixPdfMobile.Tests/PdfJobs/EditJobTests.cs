@@ -149,15 +149,22 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             TimeZoneInfo.ClearCachedData();
             // A day as the date picker gives it, of no kind.
             var day = DateTime.SpecifyKind(DateTime.Today.AddDays(30), DateTimeKind.Unspecified);
-            Start("过期时间", Pdf.TwoPages("j26.pdf"));
-            Confirm(_app.Popup(), p =>
+            string output;
+            try
             {
-                p.ExpireDate = day;
-                p.ExpireTime = TimeSpan.FromHours(12);
-            });
-            var output = _app.Output();
-            Environment.SetEnvironmentVariable("TZ", zone);
-            TimeZoneInfo.ClearCachedData();
+                Start("过期时间", Pdf.TwoPages("j26.pdf"));
+                Confirm(_app.Popup(), p =>
+                {
+                    p.ExpireDate = day;
+                    p.ExpireTime = TimeSpan.FromHours(12);
+                });
+                output = _app.Output();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
             using var doc = Pdf.Open(output);
             Assert.Equal(2, doc.PageCount);
             Assert.Equal("expireTime", doc.Info.Elements.GetString("/expireTime"));
