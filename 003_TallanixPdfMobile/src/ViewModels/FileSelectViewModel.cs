@@ -1017,13 +1017,13 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     AdFreeManager.ConvertThenAddCount();
                     FileItem newFileItem = null;
                     // Data is either a list of paths or a single path string. Every listed file is
-                    // registered, but only the last one is opened on the success page.
+                    // registered, but only the last one listed is opened on the success page.
                     List<string> files = returnValue.Data as List<string>;
                     if (files != null)
                     {
                         files.ForEach(filePath =>
                         {
-                            newFileItem = MyAppContext.FileService.AddPersonalFile(filePath, isJIami, isExpireTime);
+                            newFileItem = MyAppContext.FileService.AddPersonalFile(filePath, isJIami, isExpireTime) ?? newFileItem;
                         });
                     }
                     else

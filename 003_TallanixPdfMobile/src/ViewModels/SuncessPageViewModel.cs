@@ -63,6 +63,11 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         [RelayCommand]
         public async void GoDocument()
         {
+            if (_selectItem == null)
+            {
+                DisplayAlert(Res.提示, Res.不支持查看该类型的文档, Res.知道了);
+                return;
+            }
             if (!await CheckFileCanOpen(_selectItem))
             {
                 return;
@@ -120,7 +125,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         [RelayCommand]
         public async void FileShare()
         {
-            if (IsBusy)
+            if (IsBusy || _selectItem == null)
             {
                 return;
             }

@@ -249,6 +249,8 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             _app.WaitFor(() => PhoneApp.Ui(() => AndroidHost.FormsScreen.TopPage()) is Tallanix.Pdf.Mobile.Pages.SuncessPage, "the success page");
             var file = Assert.Single(Directory.GetFiles(Tallanix.Pdf.Mobile.Common.PathConst.AppMyDocumentDir, "*-data.csv"));
             Assert.Equal("fruit,qty", File.ReadAllText(file));
+            _app.Tap("查看文档");
+            Assert.Equal(Res.不支持查看该类型的文档, _app.Alert());
 
             Assert.Equal(Res.这个文件没有附件, Error("获取附件", Pdf.TwoPages("j32-none.pdf")));
         }
