@@ -3,7 +3,7 @@
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTProvider']"
-	[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/ITTProvider", "", "Com.Fenvadex.Sdk.Openadsdk.ITTProviderInvoker")]
+	[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/TTProvider", "", "Com.Fenvadex.Sdk.Openadsdk.ITTProviderInvoker")]
 	public partial interface ITTProvider : global::Android.Runtime.IJavaObject {
 		
 		/// <summary>
