@@ -170,11 +170,15 @@ namespace Tallanix.Pdf.Mobile.Common
             // This is a ceiling division. With 9000 characters the count is (9000+3999)/4000 = 3,
             // giving parts of 4000, 4000 and 1000 characters.
             int count = (text.Length+ MaxAudioLength - 1) / MaxAudioLength;
+            if (count == 0)
+            {
+                return new List<string>();
+            }
             // Builds every full-size part except the last. The last one is added on the next line
             // so that it can be shorter.
             var textList = Enumerable.Range(0, count - 1).Select(x => text.Substring(x * MaxAudioLength, MaxAudioLength)).ToList();
-            // For an empty file the count is 0, so Range gets -1 and throws; an empty text file
-            // cannot be split.
+            // An empty file has already returned an empty list above, so the count here is at
+            // least 1.
             textList.Add(text.Substring((count-1)* MaxAudioLength, text.Length- (count - 1) * MaxAudioLength));
 
             return textList;
