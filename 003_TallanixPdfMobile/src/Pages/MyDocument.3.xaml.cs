@@ -53,12 +53,14 @@ namespace Tallanix.Pdf.Mobile.Pages
             if (!result)
                 return;
 
+            bool popupShown = false;
             try
             {
                 var loadCtrl = new LoadingPage();
-                // The loading popup stays open through all the disk work and is popped only after
-                // the deletes succeed.
+                // The loading popup stays open through all the disk work and is popped once the
+                // deletes succeed or fail.
                 await Navigation.PushPopupAsync(loadCtrl);
+                popupShown = true;
 
                 //删除原文件
                 var localPath = Path.Combine(GetUserRootPath(), "Document");
@@ -114,11 +116,14 @@ namespace Tallanix.Pdf.Mobile.Pages
                 (BindingContext as DocumentCollectionHelper).Selections.Clear();
 
                 await Navigation.PopPopupAsync();
+                popupShown = false;
 
                 ToastHelper.ShowMsg($"已删除({deletedCount})份文件", (int)ToastHelper.DURATION_SHORT);
             }
             catch(Exception ex)
             {
+                if (popupShown)
+                    await Navigation.PopPopupAsync();
                 ToastHelper.ShowMsg(ex.Message, (int)ToastHelper.DURATION_SHORT);
             }
             AnalyticsHelper.Clicked("MyDocument.Delete_Clicked");
