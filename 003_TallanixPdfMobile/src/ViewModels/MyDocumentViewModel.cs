@@ -187,7 +187,11 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             IsBusy = true;
             // A null token means nothing has been spoken yet. A cancelled token means speech was
             // already stopped. In both cases there is nothing to cancel.
-            if (_speakToken?.IsCancellationRequested ?? true) return;
+            if (_speakToken?.IsCancellationRequested ?? true)
+            {
+                IsBusy = false;
+                return;
+            }
             _speakToken.Cancel();
             IsBusy = false;
             IsSpeak = false;
@@ -203,7 +207,17 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             // This takes the first locale the device reports. It is not chosen to match the file's
             // text.
             var locale = (await TextToSpeech.GetLocalesAsync()).FirstOrDefault();
-            var content = System.IO.File.ReadAllText(selectItem.FilePath).Trim();
+            string content;
+            try
+            {
+                content = System.IO.File.ReadAllText(selectItem.FilePath).Trim();
+            }
+            catch (Exception e)
+            {
+                IsBusy = false;
+                await DisplayAlert(Res.提示, e.Message, Res.确认);
+                return;
+            }
             var settings = new SpeechOptions
             {
                 Volume = .75f,
@@ -286,6 +300,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             }
             catch (Exception e)
             {
+                IsBusy = false;
                 DisplayAlert(Res.提示, e.Message, Res.确认);
             }
         }
@@ -298,13 +313,23 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             if (IsBusy) return;
             IsBusy = true;
             AdFreeManager.ViewPageThenAddCount();
-            ShareFileRequest shareFileRequest = new ShareFileRequest
+            try
             {
-                Title = AppConst.AppName + "文件分享",
-                File = new ShareFile(selectItem.FilePath)
-            };
-            await Share.RequestAsync(shareFileRequest);
-            IsBusy = false;
+                ShareFileRequest shareFileRequest = new ShareFileRequest
+                {
+                    Title = AppConst.AppName + "文件分享",
+                    File = new ShareFile(selectItem.FilePath)
+                };
+                await Share.RequestAsync(shareFileRequest);
+            }
+            catch (Exception e)
+            {
+                await DisplayAlert(Res.提示, e.Message, Res.确认);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         [RelayCommand]

@@ -83,6 +83,15 @@ namespace TallanixPdfMobile.Tests.AppJobs
             var path = share.Substring(share.IndexOf(": ") + 2).Trim();
             Assert.StartsWith(Documents(phone), path);
             Assert.Contains("Share test", File.ReadAllText(path));
+
+            // Deleted outside the app, the listed document can't be shared or read aloud: each shows the error, and
+            // the menu still works after.
+            File.Delete(path);
+            run = HostRun.Start(phone, "tap 文档\nhold PDF转TXT\ntap 分享\nwait 301\ntap 确认\nhold PDF转TXT\ntap 语音播放\nwait 302\n" +
+                "tap 确认\nhold PDF转TXT\ntap 重命名\nwait 303");
+            Assert.True(ScreenAfter(run, "wait 301").Contains("[text] The file to share does not exist."), run.ToString());
+            Assert.Contains("[alert]", ScreenAfter(run, "wait 302"));
+            Assert.Contains("[popup] RenameParam", ScreenAfter(run, "wait 303"));
         }
 
         // J41: rename from the long-press menu; an empty name → 文件名不能为空, a new name renames file and entry.
