@@ -63,8 +63,8 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Copies into AppDataDirectory only when no file of that name is there yet, so an existing
-        /// copy is kept even if the source has since changed. File.Copy throws when the source path
+        /// Copies into AppDataDirectory, overwriting any file of that name unless the source already
+        /// is that file. File.Copy throws when the source path
         /// is missing, which makes the constructor fail.
         /// </summary>
         public static string CopyVideoIfNotExists( FileItem fileItem)
@@ -74,10 +74,10 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             // 构建目标文件路径
             string destinationPath = Path.Combine(appDataDir, fileItem.FileName);
 
-            // 检查目标文件是否存在
-            if (!File.Exists(destinationPath))
+            // 检查目标文件是否存在，或源文件是否不同于目标文件
+            if (!File.Exists(destinationPath) || !string.Equals(Path.GetFullPath(fileItem.FilePath), Path.GetFullPath(destinationPath), StringComparison.Ordinal))
             {
-                // 文件不存在，执行复制操作
+                // 执行复制操作
                 File.Copy(fileItem.FilePath, destinationPath, true);
             }
 
