@@ -443,7 +443,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
 
         /// <summary>
         /// Returns {width, height} in pixels. A null context gives {0, 0}. The cast to
-        /// IWindowManager is direct, unlike the JavaCast used in GetRealHeight.
+        /// IWindowManager uses JavaCast, as in GetRealHeight.
         /// </summary>
         public static int[] GetScreenSize(Context context)
         {
@@ -453,7 +453,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
                 return size;
             }
 
-            var windowManager = (IWindowManager)context.GetSystemService(Context.WindowService);
+            var windowManager = context.GetSystemService(Context.WindowService).JavaCast<IWindowManager>();
             var display = windowManager?.DefaultDisplay;
             var realSize = new DisplayMetrics();
             if (Convert.ToInt32(Build.VERSION.SdkInt) >= 17)
