@@ -146,7 +146,11 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             InsertScreen.Instance.MttFullVideoAd = ad;
             // The ad is stored but flagged as not ready until the cached callback sets MIsLoaded.
             InsertScreen.Instance.MIsLoaded = false;
-            // An ad that is null despite the load callback would throw here.
+            // A null ad means no ad was returned, so there is nothing to set up.
+            if (ad == null)
+            {
+                return;
+            }
             InsertScreen.Instance.MttFullVideoAd.SetFullScreenVideoAdInteractionListener(new FullScreenVideoAdInteractionListener());
             ad.SetDownloadListener(new AppDownloadListener());
         }
