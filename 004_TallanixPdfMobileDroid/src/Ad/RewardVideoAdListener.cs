@@ -236,6 +236,11 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             // Marks the ad as loaded but not cached, so the ad is not shown yet.
             RewardVideoActivity.Instance.MIsLoaded = false;
             RewardVideoActivity.Instance.MttRewardVideoAd = ad;
+            if (ad == null)
+            {
+                RewardVideoActivity.Instance.GoToMainActivity();
+                return;
+            }
             RewardVideoActivity.Instance.MttRewardVideoAd.SetRewardAdInteractionListener(new RewardAdInteractionListener());
             // Listeners are attached here so they are in place before the cached callback shows
             // the ad.
