@@ -15,7 +15,7 @@ namespace Tallanix.Pdf.Mobile.Droid.AutoUpdate
 
             Intent marketIntent = new Intent(Intent.ActionView);
             // The intent is used to find apps able to open a store details page.
-            marketIntent.SetData(Uri.Parse("market://details?id="));
+            marketIntent.SetData(Uri.Parse("market://details?id=" + AutoUpdate.Context.PackageName));
 
             bool marketFound = false;
 
