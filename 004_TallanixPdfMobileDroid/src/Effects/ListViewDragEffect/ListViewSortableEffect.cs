@@ -108,6 +108,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Effects.ListViewDragEffect
 
         public bool OnItemLongClick(AdapterView parent, AView view, int position, long id)
         {
+            if (!DragDropEnabled)
+                return false;
+
             object item = null;
 
             // The row id is used as the index into the source. Grouped sources resolve it through
