@@ -175,8 +175,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
         private List<FileItem> GetFiles(string androidDir, string appDir)
         {
-            // On Android 11 and above this can return null when the tree URI fails, and the Get
-            // methods then throw on Count.
+            // On Android 11 and above this returns an empty list when the tree URI fails.
             var list = AppConst.IsUpAndroidR
                 ? OtherAppFileSetup(androidDir: androidDir, appDir: appDir):GetFiles(androidDir, FileType.All);
             return list;
@@ -242,8 +241,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             catch (System.Exception e)
             {
                 Android.Util.Log.Error("FileService",e.Message);
-                // Returns null rather than an empty list on failure.
-                return null;
+                // Returns an empty list on failure.
+                return new List<FileItem>();
             }
         }
 
