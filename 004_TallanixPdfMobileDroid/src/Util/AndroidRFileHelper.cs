@@ -261,8 +261,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                         outputStream.Write(buffer, 0, srcLength);
                         outputStream.Flush();
                     }
+                    isSuccess = true;
                 }
-                isSuccess = true;
             }
             catch (Java.Lang.Exception e)
             {
@@ -305,9 +305,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                 {
                     return;
                 }
-                // OpenOrCreate does not truncate, so a longer existing file keeps its trailing
-                // bytes.
-                System.IO.FileStream outputStream = new System.IO.FileStream(dstFile, FileMode.OpenOrCreate);
+                // Create truncates any existing file before the copy.
+                System.IO.FileStream outputStream = new System.IO.FileStream(dstFile, FileMode.Create);
                 inputStream.CopyTo(outputStream);
                 outputStream.Close();
                 inputStream.Close();
@@ -329,7 +328,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
         {
             // Walks down from the tree root one name at a time.
             DocumentFile documentFile = DocumentFile.FromTreeUri(context, Android.Net.Uri.Parse(sdCardUri)); //"content://com.android.externalstorage.documents/tree/primary%3AAndroid"
-            string[] paths = path.Split("/");
+            string[] paths = path.Split("/", StringSplitOptions.RemoveEmptyEntries);
 
             //从/storage/emulated/0/开始及之后的目录 去掉0及之前的字符
             for (int i = 3; i < paths.Length; i++)
