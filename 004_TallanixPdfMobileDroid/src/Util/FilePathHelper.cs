@@ -49,10 +49,13 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     else if (IsDownloadsDocument(fileUri))
                     {
                         string id = DocumentsContract.GetDocumentId(fileUri);
-                        Android.Net.Uri contentUri = ContentUris.WithAppendedId(
-                                Android.Net.Uri.Parse("content://downloads/public_downloads"),
-                                Convert.ToInt64(id));
-                        return GetDataColumn(context, contentUri, null, null);
+                        if (long.TryParse(id, out long downloadId))
+                        {
+                            Android.Net.Uri contentUri = ContentUris.WithAppendedId(
+                                    Android.Net.Uri.Parse("content://downloads/public_downloads"),
+                                    downloadId);
+                            return GetDataColumn(context, contentUri, null, null);
+                        }
                     }
                     else if (IsMediaDocument(fileUri))
                     {
@@ -75,7 +78,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                             default:
                                 break;
                         }
-                        string selection = "instance_id=?";
+                        string selection = "_id=?";
                         string[] selectionArgs = new string[] { split[1] };
                         return GetDataColumn(context, contentUri, selection,
                                selectionArgs);
@@ -333,9 +336,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                         output.Write(bytes, 0, len);
                         output.Flush();
                     }
+                    issuccess = true;
                 }
-
-                issuccess = true;
             }
             catch (Java.Lang.Exception e)
             {
@@ -430,7 +432,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     return;
                 }
 
-                System.IO.FileStream outputStream = new System.IO.FileStream(dstFile, FileMode.OpenOrCreate);
+                System.IO.FileStream outputStream = new System.IO.FileStream(dstFile, FileMode.Create);
                 inputStream.CopyTo(outputStream);
                 inputStream.Close();
                 outputStream.Close();
