@@ -35,8 +35,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     string id = DocumentsContract.GetDocumentId(uri);
                     if (id == null) return null;
 
+                    if (!Int64.TryParse(id, out long downloadId)) return GetDataColumn(context, uri, null, null);
+
                     Android.Net.Uri contentUri = ContentUris.WithAppendedId(
-                            Android.Net.Uri.Parse("content://downloads/public_downloads"), Int64.Parse(id));
+                            Android.Net.Uri.Parse("content://downloads/public_downloads"), downloadId);
 
                     return GetDataColumn(context, contentUri, null, null);
                 }
