@@ -108,6 +108,13 @@ namespace Java.IO
 			return i == 0 && len > 0 ? -1 : i;
 		}
 		public virtual int Available () => 0;
+		public virtual long Skip (long n)
+		{
+			long k = 0;
+			var b = new byte [2048];
+			for (int r; k < n && (r = Read (b, 0, (int) Math.Min (b.Length, n - k))) > 0; k += r) { }
+			return k;
+		}
 		public virtual void Close () { }
 	}
 

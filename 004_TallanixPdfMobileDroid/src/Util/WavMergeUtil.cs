@@ -99,11 +99,11 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             len += chunkLen;
             fileInputStream.Read(buff);
             len += 4;
-            if (IsFmt(buff, 0))
+            while (!IsData(buff, 0) && fileInputStream.Read(buff) > -1)
             {
-                fileInputStream.Read(buff);
                 int dataLen = ByteArrayToInt(buff);
-                fileInputStream.Read(buffer, 0, dataLen);
+                dataLen += dataLen & 1;
+                fileInputStream.Skip(dataLen);
                 fileInputStream.Read(buff);
                 len += (8 + dataLen);
             }
@@ -119,6 +119,11 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
         }
 
 
+
+        private static bool IsData(byte[] bytes, int start)
+        {
+            return bytes[start] == 'd' && bytes[start + 1] == 'a' && bytes[start + 2] == 't' && bytes[start + 3] == 'a';
+        }
 
         private static bool IsFmt(byte[] bytes, int start)
         {
