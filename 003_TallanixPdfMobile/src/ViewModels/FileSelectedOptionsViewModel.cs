@@ -79,21 +79,21 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         FileSelectTypes.Add(new FileFindItem { IconPath = "app_icon.png", SelectType = FileFindOption.我的文档, DisplayName = Res.我的文档 });
 
         // Stays true only when no chat app is installed, and picks the shorter popup height.
-        var b = true;
+        var noChatAppInstalled = true;
 
         if (AppSettings.IsInstallWeChat)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "weixin.png", SelectType = FileFindOption.微信, DisplayName = Res.微信 });
         }
         if (AppSettings.IsInstallQQ)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "qq.png", SelectType = FileFindOption.QQ, DisplayName = Res.QQ });
         }
         if (AppSettings.IsInstallDingDing)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "dingding.png", SelectType = FileFindOption.钉钉, DisplayName = Res.钉钉 });
         }
 
@@ -101,18 +101,14 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         {
           // The popup grows by 100 when any chat app entry is listed, and the Android 11 hint text
           // adds 40. For example, with no chat apps this is 200 here and 160 otherwise.
-          var eventHeight = b ? 200 : 300;
-
-          ModelHeight = eventHeight;
+          ModelHeight = noChatAppInstalled ? 200 : 300;
           ShowAndroid11Hit = true;
 
           Local();
         }
         else
         {
-          var eventHeight = b ? 160 : 260;
-
-          ModelHeight = eventHeight;
+          ModelHeight = noChatAppInstalled ? 160 : 260;
           ShowAndroid11Hit = false;
         }
       }
