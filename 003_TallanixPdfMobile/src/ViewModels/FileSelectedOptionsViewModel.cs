@@ -138,26 +138,26 @@ namespace Tallanix.Pdf.Mobile.ViewModels
       // this item.
       SelectedFileFindItem = selectType;
 
-      var b = false;
+      var waitingForGrant = false;
 
       if (AppConst.IsUpAndroidR)
       {
-        var e = SelectedFileFindItem.SelectType;
+        var option = SelectedFileFindItem.SelectType;
 
-        if (FileFindOption.微信 == e || FileFindOption.钉钉 == e || FileFindOption.QQ == e)
+        if (FileFindOption.微信 == option || FileFindOption.钉钉 == option || FileFindOption.QQ == option)
         {
           // Chat app folders need a separate grant on Android 11 and later. Without it,
           // StartForRoot opens the grant flow and this pass stops without closing the popup.
           if (!MyAppContext.PermissionService.IsGrantData(SelectedFileFindItem.SelectType))
           {
-            b = true;
+            waitingForGrant = true;
             IsBusy = false;
             MyAppContext.PermissionService.StartForRoot(SelectedFileFindItem.SelectType);
           }
         }
       }
 
-      if(b)
+      if(waitingForGrant)
       {
         IsBusy = false;
 
