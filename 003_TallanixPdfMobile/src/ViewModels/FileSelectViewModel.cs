@@ -402,9 +402,9 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             BtnText = type.GetBtnText();
         }
 
-        public async Task GoFileListSelect(FileFindItem selectType, FileType fileType)
+        public async Task GoFileListSelect(FileFindItem fileFindItem, FileType fileType)
         {
-            await Navigation.PushAsync(new FileList(selectType.SelectType, CurrentFunctionType, fileType));
+            await Navigation.PushAsync(new FileList(fileFindItem.SelectType, CurrentFunctionType, fileType));
         }
 
         /// <summary>

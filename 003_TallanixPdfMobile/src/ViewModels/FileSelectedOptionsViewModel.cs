@@ -115,7 +115,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
     }
 
     [RelayCommand]
-    public async void FileSelect(FileFindItem selectType)
+    public async void FileSelect(FileFindItem fileFindItem)
     {
       // Guards against double taps while the permission dialogs are open.
       if (IsBusy)
@@ -136,7 +136,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
       // Saved before the grant check so the "StartPermissionDirComplete" handler can resume with
       // this item.
-      SelectedFileFindItem = selectType;
+      SelectedFileFindItem = fileFindItem;
 
       var waitingForGrant = false;
 
@@ -166,13 +166,13 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
       // Phone storage opens the system picker. Every other source opens the in-app file list for
       // that location.
-      if (selectType.SelectType == FileFindOption.我的手机)
+      if (fileFindItem.SelectType == FileFindOption.我的手机)
       {
         MessagingCenter.Send(this, "FileSelectViewModel_FileSelect", SelectFileType);
       }
       else
       {
-        MessagingCenter.Send(this, "FileSelectViewModel_GoFileListSelect", new GoFileListSelectParam { FileFindItem = selectType , FileType = SelectFileType });
+        MessagingCenter.Send(this, "FileSelectViewModel_GoFileListSelect", new GoFileListSelectParam { FileFindItem = fileFindItem , FileType = SelectFileType });
       }
 
       IsBusy = false;
