@@ -161,8 +161,8 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
             if (!hasGrandAllManager)
             {
-                var isDingTalkPermission =await Page.DisplayAlert(Res.申请权限, Res.安卓11以上版本所有权限申请说明, Res.确认, Res.不了谢谢);
-                if (isDingTalkPermission) {
+                var isAgreed =await Page.DisplayAlert(Res.申请权限, Res.安卓11以上版本所有权限申请说明, Res.确认, Res.不了谢谢);
+                if (isAgreed) {
                     // The handler for "ManageAllFilesAccessPermission" lives outside this class
                     // and sees only this message name. The payload is a throwaway object.
                     MessagingCenter.Send<object>(new object(), "ManageAllFilesAccessPermission");
