@@ -255,7 +255,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             await UpdateManager.Instance.CheckedUpdate(UpdateMode.OpenAppStore);
         }
 
-        private void CheckUpdateCallback(object a, bool isNeedUpdate)
+        private void CheckUpdateCallback(object sender, bool isNeedUpdate)
         {
             if (isNeedUpdate)
             {

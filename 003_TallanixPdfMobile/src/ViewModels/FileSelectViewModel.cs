@@ -45,7 +45,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     FaildCallback(message);
                 });
 
-                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem", (a, selectFileItem) =>
+                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem", (sender, selectFileItem) =>
                 {
                     // Each handler waits 400 ms and then goes back to the main thread. The
                     // ContinueWith continuation runs on a pool thread, and bound properties must
@@ -72,7 +72,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
                 // This is the watermark-image variant. It fills the image preview, name and path
                 // instead of the main preview.
-                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem_Image", (a, fileItem) =>
+                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem_Image", (sender, fileItem) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -96,7 +96,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     });
                 });
 
-                MessagingCenter.Subscribe<FileListViewModel, List<FileItem>>(this, "FileSelectViewModel_SetWebItem_Multiple", (a, selectedItemList) =>
+                MessagingCenter.Subscribe<FileListViewModel, List<FileItem>>(this, "FileSelectViewModel_SetWebItem_Multiple", (sender, selectedItemList) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -130,7 +130,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
                 // This opens the system picker for the type chosen in the options popup. The
                 // result is not awaited, so failures are handled inside FileSelect.
-                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, FileType>(this, "FileSelectViewModel_FileSelect", (a, fileType) =>
+                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, FileType>(this, "FileSelectViewModel_FileSelect", (sender, fileType) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -140,7 +140,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                         });
                     });
                 });
-                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, GoFileListSelectParam>(this, "FileSelectViewModel_GoFileListSelect", (a, param) =>
+                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, GoFileListSelectParam>(this, "FileSelectViewModel_GoFileListSelect", (sender, param) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
