@@ -533,8 +533,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             {
 
                 var photo = await MediaPicker.PickPhotoAsync();
-                var path = await CreateFilePickerTempFile(photo);
-                return path;
+                return await CreateFilePickerTempFile(photo);
             }
             catch (FeatureNotSupportedException fnsEx)
             {
@@ -578,8 +577,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         {
             // Preview needs a valid selection. Without the viewer service ready, the user is sent
             // to the reader alert instead.
-            bool data = await CheckData();
-            if (!data) { return; }
+            if (!await CheckData()) { return; }
 
             if (AppSettings.TbsIsReady)
             {
@@ -635,8 +633,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             // permission prompt.
             if (IsBusy) return;
 
-            bool data = await CheckData();
-            if (!data) { return; }
+            if (!await CheckData()) { return; }
 
             if (!await RequestReadWritePermissionAsync()) return;
 
