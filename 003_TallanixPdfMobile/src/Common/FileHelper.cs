@@ -517,9 +517,7 @@ namespace Tallanix.Pdf.Mobile.Common
             }
             Directory.CreateDirectory(pdfTempHtmlDir);
 
-            var pdfHtmlPath = Path.Combine(pdfTempHtmlDir, pdfFileNameWithoutExtension + ".html");
-
-            return pdfHtmlPath;
+            return Path.Combine(pdfTempHtmlDir, pdfFileNameWithoutExtension + ".html");
         }
 
         public static FileOpenType GetFileOpenType(FileItem fileItem)
