@@ -665,65 +665,65 @@ namespace Tallanix.Pdf.Mobile.Common
             var allContentType = new List<FileItemExtension>();
             Enum.GetNames(typeof(FileType)).ForEach(name =>
             {
-                var fileTypeList = new List<FileItemExtension>();
+                var extensionList = new List<FileItemExtension>();
                 var fileType = EnumHelper.Parse<FileType>(name);
                 switch (fileType)
                 {
                     case FileType.WORD:
-                        fileTypeList.Add(GetContentType(".doc"));
-                        fileTypeList.Add(GetContentType(".dot"));
-                        fileTypeList.Add(GetContentType(".docx"));
-                        fileTypeList.Add(GetContentType(".docm"));
+                        extensionList.Add(GetContentType(".doc"));
+                        extensionList.Add(GetContentType(".dot"));
+                        extensionList.Add(GetContentType(".docx"));
+                        extensionList.Add(GetContentType(".docm"));
                         break;
                     case FileType.EXCEL:
-                        fileTypeList.Add(GetContentType(".xls"));
-                        fileTypeList.Add(GetContentType(".xlt"));
-                        fileTypeList.Add(GetContentType(".xla"));
-                        fileTypeList.Add(GetContentType(".xlsx"));
-                        fileTypeList.Add(GetContentType(".xlsm"));
+                        extensionList.Add(GetContentType(".xls"));
+                        extensionList.Add(GetContentType(".xlt"));
+                        extensionList.Add(GetContentType(".xla"));
+                        extensionList.Add(GetContentType(".xlsx"));
+                        extensionList.Add(GetContentType(".xlsm"));
                         break;
                     case FileType.PPT:
-                        fileTypeList.Add(GetContentType(".ppt"));
-                        fileTypeList.Add(GetContentType(".pot"));
-                        fileTypeList.Add(GetContentType(".pps"));
-                        fileTypeList.Add(GetContentType(".pptx"));
+                        extensionList.Add(GetContentType(".ppt"));
+                        extensionList.Add(GetContentType(".pot"));
+                        extensionList.Add(GetContentType(".pps"));
+                        extensionList.Add(GetContentType(".pptx"));
                         break;
                     case FileType.TXT:
-                        fileTypeList.Add(GetContentType(".txt"));
+                        extensionList.Add(GetContentType(".txt"));
                         break;
                     case FileType.Image:
-                        fileTypeList.Add(GetContentType(".png"));
-                        fileTypeList.Add(GetContentType(".jpg"));
-                        fileTypeList.Add(GetContentType(".jpeg"));
+                        extensionList.Add(GetContentType(".png"));
+                        extensionList.Add(GetContentType(".jpg"));
+                        extensionList.Add(GetContentType(".jpeg"));
                         break;
                     case FileType.PostScript:
-                        fileTypeList.Add(GetContentType(".ps"));
-                        fileTypeList.Add(GetContentType(".eps"));
+                        extensionList.Add(GetContentType(".ps"));
+                        extensionList.Add(GetContentType(".eps"));
                         break;
                     case FileType.PCL:
-                        fileTypeList.Add(GetContentType(".pcl"));
+                        extensionList.Add(GetContentType(".pcl"));
                         break;
                     case FileType.OFD:
-                        fileTypeList.Add(GetContentType(".ofd"));
+                        extensionList.Add(GetContentType(".ofd"));
                         break;
                     case FileType.SVG:
-                        fileTypeList.Add(GetContentType(".svg"));
+                        extensionList.Add(GetContentType(".svg"));
                         break;
                     case FileType.PDF:
-                        fileTypeList.Add(GetContentType(".pdf"));
+                        extensionList.Add(GetContentType(".pdf"));
                         break;
                     case FileType.WAV:
-                        fileTypeList.Add(GetContentType(".wav"));
+                        extensionList.Add(GetContentType(".wav"));
                         break;
                     case FileType.Html:
-                        fileTypeList.Add(GetContentType(".html"));
+                        extensionList.Add(GetContentType(".html"));
                         break;
                     case FileType.Xps:
-                        fileTypeList.Add(GetContentType(".xps"));
+                        extensionList.Add(GetContentType(".xps"));
                         break;
                 }
-                fileTypeList.ForEach(item => item.FileType = fileType);
-                allContentType.AddRange(fileTypeList);
+                extensionList.ForEach(item => item.FileType = fileType);
+                allContentType.AddRange(extensionList);
             });
             return allContentType;
         }
