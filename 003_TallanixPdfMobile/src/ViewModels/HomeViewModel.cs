@@ -45,7 +45,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             // The update check runs once per instance, 20 * 1000 ms = 20 seconds after
             // construction. ContinueWith runs on a thread-pool thread, so the UI call is
             // marshalled back below; the delay is not cancelled if the page goes away.
-            Task.Delay(20 * 1000).ContinueWith(_ =>
+            Task.Delay(AppConst.CheckUpdateDelay).ContinueWith(_ =>
             {
 				// The first-start flag is read when the delay ends, not at construction, so a
 				// value changed during those 20 seconds takes effect.
