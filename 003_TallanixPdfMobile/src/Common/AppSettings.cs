@@ -342,6 +342,6 @@ namespace Tallanix.Pdf.Mobile.Common
 
         public static bool TbsNeedUserRetry = false;
 
-        public static bool NeededCheckUpdate => DateTime.Now.AddHours(-24) > Convert.ToDateTime(LastCheckUpdateTime, CultureInfo.InvariantCulture);
+        public static bool NeededCheckUpdate => DateTime.Now.AddHours(-AppConst.AskUpdateInterval) > Convert.ToDateTime(LastCheckUpdateTime, CultureInfo.InvariantCulture);
     }
 }
