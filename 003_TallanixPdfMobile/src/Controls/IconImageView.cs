@@ -22,14 +22,13 @@ namespace Tallanix.Pdf.Mobile.Controls
             var fileItem = FileItem;
             if (fileItem != null)
             {
-                var dd = new CachedImage()
+                Content = new CachedImage()
                 {
                     Source = fileItem.IsImage ? fileItem.FilePath : fileItem.FileIcon,
                     Aspect = fileItem.IsImage ? Aspect.AspectFill : Aspect.AspectFit,
                     HeightRequest = HeightRequest,
                     WidthRequest = WidthRequest
                 };
-                Content = dd;
             }
         }
 
