@@ -40,7 +40,7 @@ namespace Tallanix.Pdf.Mobile.Pages
 		{
 			// The list only holds FileDragItem rows; anything else casts to null and the preview
 			// is left unchanged.
-			var selectItem = (e.SelectedItem as FileDragItem);
+			var selectItem = e.SelectedItem as FileDragItem;
 			if (selectItem?.File != null)
 			{				 
 				FileSelectViewModel.Instance.WebViewItem = new WebViewItemInfo { FileItem = selectItem?.File, FunctionType = FileSelectViewModel.Instance.CurrentFunctionType };

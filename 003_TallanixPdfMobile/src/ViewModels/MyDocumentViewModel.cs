@@ -175,8 +175,8 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         public void LongPressSelection(FileItem selectedItem)
         {
             UserSelectFileItem = selectedItem;
-            IsText = (UserSelectFileItem).IsText;
-            IsSpeak = (UserSelectFileItem).IsSpeak;
+            IsText = UserSelectFileItem.IsText;
+            IsSpeak = UserSelectFileItem.IsSpeak;
             IsLongPressed = true;
         }
 
