@@ -140,8 +140,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         /// <returns></returns>
         public async Task<bool> CheckReadWritePermissionAsync()
         {
-            var permissionStatus =  await MyAppContext.PermissionService.CheckReadWritePermissionAsync();
-            return permissionStatus == PermissionStatus.Granted;
+            return await MyAppContext.PermissionService.CheckReadWritePermissionAsync() == PermissionStatus.Granted;
         }
 
         /// <summary>
