@@ -140,8 +140,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         /// <returns></returns>
         public async Task<bool> CheckReadWritePermissionAsync()
         {
-            var permissionStatus =  await MyAppContext.PermissionService.CheckReadWritePermissionAsync();
-            return permissionStatus == PermissionStatus.Granted;
+            return await MyAppContext.PermissionService.CheckReadWritePermissionAsync() == PermissionStatus.Granted;
         }
 
         /// <summary>
@@ -161,8 +160,8 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
             if (!hasGrandAllManager)
             {
-                var isDingTalkPermission =await Page.DisplayAlert(Res.申请权限, Res.安卓11以上版本所有权限申请说明, Res.确认, Res.不了谢谢);
-                if (isDingTalkPermission) {
+                var isAgreed =await Page.DisplayAlert(Res.申请权限, Res.安卓11以上版本所有权限申请说明, Res.确认, Res.不了谢谢);
+                if (isAgreed) {
                     // The handler for "ManageAllFilesAccessPermission" lives outside this class
                     // and sees only this message name. The payload is a throwaway object.
                     MessagingCenter.Send<object>(new object(), "ManageAllFilesAccessPermission");
@@ -255,7 +254,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             await UpdateManager.Instance.CheckedUpdate(UpdateMode.OpenAppStore);
         }
 
-        private void CheckUpdateCallback(object a, bool isNeedUpdate)
+        private void CheckUpdateCallback(object sender, bool isNeedUpdate)
         {
             if (isNeedUpdate)
             {

@@ -45,7 +45,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     FaildCallback(message);
                 });
 
-                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem", (a, selectFileItem) =>
+                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem", (sender, selectFileItem) =>
                 {
                     // Each handler waits 400 ms and then goes back to the main thread. The
                     // ContinueWith continuation runs on a pool thread, and bound properties must
@@ -72,7 +72,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
                 // This is the watermark-image variant. It fills the image preview, name and path
                 // instead of the main preview.
-                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem_Image", (a, fileItem) =>
+                MessagingCenter.Subscribe<FileList, FileItem>(this, "FileSelectViewModel_SetWebItem_Image", (sender, fileItem) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -96,7 +96,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                     });
                 });
 
-                MessagingCenter.Subscribe<FileListViewModel, List<FileItem>>(this, "FileSelectViewModel_SetWebItem_Multiple", (a, selectedItemList) =>
+                MessagingCenter.Subscribe<FileListViewModel, List<FileItem>>(this, "FileSelectViewModel_SetWebItem_Multiple", (sender, selectedItemList) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -130,7 +130,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
                 // This opens the system picker for the type chosen in the options popup. The
                 // result is not awaited, so failures are handled inside FileSelect.
-                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, FileType>(this, "FileSelectViewModel_FileSelect", (a, fileType) =>
+                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, FileType>(this, "FileSelectViewModel_FileSelect", (sender, fileType) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -140,7 +140,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
                         });
                     });
                 });
-                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, GoFileListSelectParam>(this, "FileSelectViewModel_GoFileListSelect", (a, param) =>
+                MessagingCenter.Subscribe<FileSelectedOptionsViewModel, GoFileListSelectParam>(this, "FileSelectViewModel_GoFileListSelect", (sender, param) =>
                 {
                     Task.Delay(400).ContinueWith(_ =>
                     {
@@ -402,9 +402,9 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             BtnText = type.GetBtnText();
         }
 
-        public async Task GoFileListSelect(FileFindItem selectType, FileType fileType)
+        public async Task GoFileListSelect(FileFindItem fileFindItem, FileType fileType)
         {
-            await Navigation.PushAsync(new FileList(selectType.SelectType, CurrentFunctionType, fileType));
+            await Navigation.PushAsync(new FileList(fileFindItem.SelectType, CurrentFunctionType, fileType));
         }
 
         /// <summary>
@@ -533,8 +533,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             {
 
                 var photo = await MediaPicker.PickPhotoAsync();
-                var path = await CreateFilePickerTempFile(photo);
-                return path;
+                return await CreateFilePickerTempFile(photo);
             }
             catch (FeatureNotSupportedException fnsEx)
             {
@@ -578,8 +577,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         {
             // Preview needs a valid selection. Without the viewer service ready, the user is sent
             // to the reader alert instead.
-            bool data = await CheckData();
-            if (!data) { return; }
+            if (!await CheckData()) { return; }
 
             if (AppSettings.TbsIsReady)
             {
@@ -635,8 +633,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
             // permission prompt.
             if (IsBusy) return;
 
-            bool data = await CheckData();
-            if (!data) { return; }
+            if (!await CheckData()) { return; }
 
             if (!await RequestReadWritePermissionAsync()) return;
 

@@ -79,21 +79,21 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         FileSelectTypes.Add(new FileFindItem { IconPath = "app_icon.png", SelectType = FileFindOption.我的文档, DisplayName = Res.我的文档 });
 
         // Stays true only when no chat app is installed, and picks the shorter popup height.
-        var b = true;
+        var noChatAppInstalled = true;
 
         if (AppSettings.IsInstallWeChat)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "weixin.png", SelectType = FileFindOption.微信, DisplayName = Res.微信 });
         }
         if (AppSettings.IsInstallQQ)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "qq.png", SelectType = FileFindOption.QQ, DisplayName = Res.QQ });
         }
         if (AppSettings.IsInstallDingDing)
         {
-          b = false;
+          noChatAppInstalled = false;
           FileSelectTypes.Add(new FileFindItem { IconPath = "dingding.png", SelectType = FileFindOption.钉钉, DisplayName = Res.钉钉 });
         }
 
@@ -101,25 +101,21 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         {
           // The popup grows by 100 when any chat app entry is listed, and the Android 11 hint text
           // adds 40. For example, with no chat apps this is 200 here and 160 otherwise.
-          var eventHeight = b ? 200 : 300;
-
-          ModelHeight = eventHeight;
+          ModelHeight = noChatAppInstalled ? 200 : 300;
           ShowAndroid11Hit = true;
 
           Local();
         }
         else
         {
-          var eventHeight = b ? 160 : 260;
-
-          ModelHeight = eventHeight;
+          ModelHeight = noChatAppInstalled ? 160 : 260;
           ShowAndroid11Hit = false;
         }
       }
     }
 
     [RelayCommand]
-    public async void FileSelect(FileFindItem selectType)
+    public async void FileSelect(FileFindItem fileFindItem)
     {
       // Guards against double taps while the permission dialogs are open.
       if (IsBusy)
@@ -140,28 +136,28 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
       // Saved before the grant check so the "StartPermissionDirComplete" handler can resume with
       // this item.
-      SelectedFileFindItem = selectType;
+      SelectedFileFindItem = fileFindItem;
 
-      var b = false;
+      var waitingForGrant = false;
 
       if (AppConst.IsUpAndroidR)
       {
-        var e = SelectedFileFindItem.SelectType;
+        var option = SelectedFileFindItem.SelectType;
 
-        if (FileFindOption.微信 == e || FileFindOption.钉钉 == e || FileFindOption.QQ == e)
+        if (FileFindOption.微信 == option || FileFindOption.钉钉 == option || FileFindOption.QQ == option)
         {
           // Chat app folders need a separate grant on Android 11 and later. Without it,
           // StartForRoot opens the grant flow and this pass stops without closing the popup.
           if (!MyAppContext.PermissionService.IsGrantData(SelectedFileFindItem.SelectType))
           {
-            b = true;
+            waitingForGrant = true;
             IsBusy = false;
             MyAppContext.PermissionService.StartForRoot(SelectedFileFindItem.SelectType);
           }
         }
       }
 
-      if(b)
+      if(waitingForGrant)
       {
         IsBusy = false;
 
@@ -170,13 +166,13 @@ namespace Tallanix.Pdf.Mobile.ViewModels
 
       // Phone storage opens the system picker. Every other source opens the in-app file list for
       // that location.
-      if (selectType.SelectType == FileFindOption.我的手机)
+      if (fileFindItem.SelectType == FileFindOption.我的手机)
       {
         MessagingCenter.Send(this, "FileSelectViewModel_FileSelect", SelectFileType);
       }
       else
       {
-        MessagingCenter.Send(this, "FileSelectViewModel_GoFileListSelect", new GoFileListSelectParam { FileFindItem = selectType , FileType = SelectFileType });
+        MessagingCenter.Send(this, "FileSelectViewModel_GoFileListSelect", new GoFileListSelectParam { FileFindItem = fileFindItem , FileType = SelectFileType });
       }
 
       IsBusy = false;
