@@ -46,7 +46,7 @@ namespace Tallanix.Pdf.Mobile.Droid
         /// Starts at class load time, so NeedShowSplash stays false for the first five minutes of a
         /// process.
         /// </summary>
-        public static DateTime AppStopTimeMillis = DateTime.Now;
+        public static DateTime AppStopTime = DateTime.Now;
         
         public static bool RunningPreInitFile = true;
 
@@ -85,7 +85,7 @@ namespace Tallanix.Pdf.Mobile.Droid
         /// <summary>
         /// 设置开屏广告的触发条件
         /// </summary>
-        public static bool NeedShowSplash => DateTime.Now.AddMinutes(-5) > AppStopTimeMillis;
+        public static bool NeedShowSplash => DateTime.Now.AddMinutes(-5) > AppStopTime;
 
         public bool IsAppOnForeground()
         {
@@ -109,7 +109,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             if (!IsAppOnForeground())
             {
                 IsActive = false;
-                AppStopTimeMillis = DateTime.Now;
+                AppStopTime = DateTime.Now;
                 Android.Util.Log.Info("OnStop", "程序进入后台");
             }
         }
@@ -145,7 +145,7 @@ namespace Tallanix.Pdf.Mobile.Droid
             {
                 // Resetting the time first keeps the advert from showing again within the next
                 // five minutes.
-                AppStopTimeMillis = DateTime.Now;
+                AppStopTime = DateTime.Now;
                 //初始化并加载开屏页广告
                 AdManagerHolder.Init(this, null, null);
             }
@@ -287,24 +287,24 @@ namespace Tallanix.Pdf.Mobile.Droid
 
             MessagingCenter.Subscribe<object>(this, "ShowPricacy", _ =>
             {
-                Intent local = new Intent(this, typeof(PrivacyActivity));
-                local.PutExtra("LookFile", LookFile.隐私政策.ToString());
-                StartActivityForResult(local, 222);
+                Intent intent = new Intent(this, typeof(PrivacyActivity));
+                intent.PutExtra("LookFile", LookFile.隐私政策.ToString());
+                StartActivityForResult(intent, 222);
             });
             MessagingCenter.Subscribe<object, string>(this, "TencentFileView",
                 (sender,  filePath) =>
                 {
-                    Intent local = new Intent(this, typeof(FileDisplayActivity));
-                    local.PutExtra("filePath", filePath);
-                    StartActivityForResult(local, 111);
+                    Intent intent = new Intent(this, typeof(FileDisplayActivity));
+                    intent.PutExtra("filePath", filePath);
+                    StartActivityForResult(intent, 111);
                 });
 
             MessagingCenter.Subscribe<object>(this, "ShowUserProtocol",
                 (_) =>
                 {
-                    Intent local = new Intent(this, typeof(PrivacyActivity));
-                    local.PutExtra("LookFile", LookFile.用户协议.ToString());
-                    this.StartActivity(local);
+                    Intent intent = new Intent(this, typeof(PrivacyActivity));
+                    intent.PutExtra("LookFile", LookFile.用户协议.ToString());
+                    this.StartActivity(intent);
                 });
             MessagingCenter.Subscribe<object>(this, "UserRefuse", (_) =>
             {
@@ -486,8 +486,8 @@ namespace Tallanix.Pdf.Mobile.Droid
                     break;
                 case 997://授权钉钉Data
                     if (data.Data == null) return;
-                    ProcessRequestDirPermission(data, out var taobaoStr);
-                    AppSettings.RequestDingTalkUriStr = taobaoStr;
+                    ProcessRequestDirPermission(data, out var dingTalkStr);
+                    AppSettings.RequestDingTalkUriStr = dingTalkStr;
                     break;
             }
         }
