@@ -474,17 +474,17 @@ namespace Tallanix.Pdf.Mobile.Droid
             if (data == null) return;
             switch (requestCode)
             {
-                case 999: //授权微信Data权限
+                case RequestCode.RequestWeChatDirPermission: //授权微信Data权限
                     if (data.Data == null) return;
                     ProcessRequestDirPermission(data, out var weChatStr);
                     AppSettings.RequestWeChatUriStr = weChatStr;
                     break;
-                case 998: //授权QQData
+                case RequestCode.RequestQQDirPermission: //授权QQData
                     if (data.Data == null) return;
                     ProcessRequestDirPermission(data, out var qqStr);
                     AppSettings.RequestQQUriStr = qqStr;
                     break;
-                case 997://授权钉钉Data
+                case RequestCode.RequestDingTalkDirPermission://授权钉钉Data
                     if (data.Data == null) return;
                     ProcessRequestDirPermission(data, out var dingTalkStr);
                     AppSettings.RequestDingTalkUriStr = dingTalkStr;

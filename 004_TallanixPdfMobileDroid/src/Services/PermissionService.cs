@@ -125,20 +125,20 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         public void StartForRoot(FileFindOption option)
         {
             var path = string.Empty;
-            int result = -1;
+            int requestCode = -1;
             switch (option)
             {
                 case FileFindOption.QQ:
                     path = PathConst.AndroidQQFileDir;
-                    result = 998;
+                    requestCode = RequestCode.RequestQQDirPermission;
                     break;
                 case FileFindOption.微信:
                     path = PathConst.AndroidWeChatDir;
-                    result = 999;
+                    requestCode = RequestCode.RequestWeChatDirPermission;
                     break;
                 case FileFindOption.钉钉:
                     path = PathConst.AndroidDingTalkFileDir;
-                    result = 997;
+                    requestCode = RequestCode.RequestDingTalkDirPermission;
                     break;
                 default:
                     if (string.IsNullOrEmpty(path)) return;
@@ -146,7 +146,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
             }
 
-            AndroidRFileHelper.StartForRoot(MainActivity.Instance, result, path);
+            AndroidRFileHelper.StartForRoot(MainActivity.Instance, requestCode, path);
 
 
         }
