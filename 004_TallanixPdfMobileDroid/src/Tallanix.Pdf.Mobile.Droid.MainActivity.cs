@@ -85,7 +85,7 @@ namespace Tallanix.Pdf.Mobile.Droid
         /// <summary>
         /// 设置开屏广告的触发条件
         /// </summary>
-        public static bool NeedShowSplash => DateTime.Now.AddMinutes(-5) > AppStopTime;
+        public static bool NeedShowSplash => DateTime.Now.AddMinutes(-ElnelorConst.ShowSplashIntervalTime) > AppStopTime;
 
         public bool IsAppOnForeground()
         {

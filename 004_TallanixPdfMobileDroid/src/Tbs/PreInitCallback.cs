@@ -106,7 +106,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Tbs
         public void TbsInstall()
         {
             QbSdk.Reset(MainActivity.Instance);
-            QbSdk.InstallLocalTbsCore(MainActivity.Instance,46011,PathConst.TbsApkSavePath);
+            QbSdk.InstallLocalTbsCore(MainActivity.Instance,AppConst.TbsVersion,PathConst.TbsApkSavePath);
             QbSdk.InitX5Environment(MainActivity.Instance, new PreInitCallback(_needPrivateInstanll));
         }
 
