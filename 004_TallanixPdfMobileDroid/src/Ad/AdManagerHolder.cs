@@ -133,7 +133,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
                     .AppId("YOUR_ELNELOR_APP_ID")
                     .UseTextureView(true) //使用TextureView控件播放视频,默认为SurfaceView,当有SurfaceView冲突的场景，可以使用TextureView
                     .AppName("PDF办公助手")
-                    .TitleBarTheme(1)
+                    .TitleBarTheme(TTAdConstant.TitleBarThemeDark)
                     .AllowShowNotify(true)
                     .DirectDownloadNetworkType(new int[] { TTAdConstant.NetworkStateWifi, TTAdConstant.NetworkState3g, TTAdConstant.NetworkState4g, TTAdConstant.NetworkState5g })
                     .SupportMultiProcess(true)
@@ -149,13 +149,13 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
         {
             switch (type)
             {
-                case 0:
+                case TTAdConstant.AdTypeCommonVideo:
                     return "普通全屏视频，type=" + type;
-                case 1:
+                case TTAdConstant.AdTypePlayableVideo:
                     return "Playable全屏视频，type=" + type;
-                case 2:
+                case TTAdConstant.AdTypePlayable:
                     return "纯Playable，type=" + type;
-                case 3:
+                case TTAdConstant.AdTypeLive:
                     return "直播流，type=" + type;
                 default:
                     return "未知类型+type=" + type;

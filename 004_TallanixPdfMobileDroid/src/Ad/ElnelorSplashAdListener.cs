@@ -59,7 +59,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
 
             // Interaction type 4 gets a download listener. It is attached after
             // SetSplashAdListener so that download callbacks fire.
-            if (ElnelorSplashActivity.Instance.MSplashAd.InteractionType == 4)
+            if (ElnelorSplashActivity.Instance.MSplashAd.InteractionType == TTAdConstant.InteractionTypeDownload)
             {
                 //开屏广告要让下载相关的方法生效的话，需要把方法放在SetSplashAdListener方法后面，否则详情页下载无法正常回调。
                 ElnelorSplashActivity.Instance.MSplashAd.SetDownloadListener(new AppDownloadListener());

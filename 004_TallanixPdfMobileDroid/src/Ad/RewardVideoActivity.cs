@@ -41,7 +41,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             // layout.
             if (intent == null) return;
             // Defaults to 1 when the extra is absent.
-            var orientation = intent.GetIntExtra("orientation", 1);//1为垂直方向
+            var orientation = intent.GetIntExtra("orientation", TTAdConstant.Vertical);//1为垂直方向
             var userId = intent.GetStringExtra("userId");//userId加上字符串即可
             AddLoad(codeId, orientation, userId);
         }
