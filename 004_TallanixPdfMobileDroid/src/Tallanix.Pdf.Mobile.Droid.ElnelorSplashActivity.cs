@@ -111,20 +111,20 @@ namespace Tallanix.Pdf.Mobile.Droid
             var heightPx = Ad.ChuanShanJiaUtil.GetScreenHeight(this);
             var heightDp = Ad.ChuanShanJiaUtil.Px2dip(this, heightPx);
 
-            float expressWidth;
+            float expressViewHeight;
             int expressImgHeight;
             if (MIsHalfSize)
             {
                 // Half size uses four fifths of the screen height. For example, a 2000 px screen
                 // gives an image height of 1600 px.
-                expressWidth = heightDp * 4 / 5f;
+                expressViewHeight = heightDp * 4 / 5f;
                 expressImgHeight = (int)(heightPx * 4 / 5f);
             }
             else
             {
-                // The name says width, but the value is the screen height in dp. It is passed as
-                // the height argument of the express view size.
-                expressWidth = heightDp;
+                // The screen height in dp, passed as the height argument of the express view
+                // size.
+                expressViewHeight = heightDp;
                 expressImgHeight = heightPx;
             }
 
@@ -136,7 +136,7 @@ namespace Tallanix.Pdf.Mobile.Droid
                     .SetCodeId(MCodeId) //广告位id
                     .SetSupportDeepLink(true)
                     .SetImageAcceptedSize(widthPx, expressImgHeight)
-                    .SetExpressViewAcceptedSize(widthDp, expressWidth)
+                    .SetExpressViewAcceptedSize(widthDp, expressViewHeight)
                     .Build();
             }
             else
