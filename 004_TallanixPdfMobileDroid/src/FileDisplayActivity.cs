@@ -12,7 +12,7 @@ using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Droid.Ad;
 using Tallanix.Pdf.Mobile.Droid.Tbs;
 using Xamarin.Essentials;
-using Instance = Com.Tencent.Zenritro.Sdk.TbsReaderView;
+using TbsReaderView = Com.Tencent.Zenritro.Sdk.TbsReaderView;
 using Platform = Xamarin.Essentials.Platform;
 
 namespace Tallanix.Pdf.Mobile.Droid
@@ -38,7 +38,7 @@ namespace Tallanix.Pdf.Mobile.Droid
         /// <summary>
         /// The reader view that displays the document.
         /// </summary>
-        private Instance _mTbsReaderView;
+        private TbsReaderView _mTbsReaderView;
 
         private ImageButton _wLeftBtn;
 
@@ -61,18 +61,18 @@ namespace Tallanix.Pdf.Mobile.Droid
             // The extension is taken from the last dot, so "report.final.docx" gives "docx", and a
             // path with no dot or no path gives an empty string.
             string extension = GetFileType(filePath);
-            if (FindViewById(Resource.Id.top_header) is RelativeLayout layout1 && FindViewById(Resource.Id.file_header_bar) is RelativeLayout layout2)
+            if (FindViewById(Resource.Id.top_header) is RelativeLayout topHeader && FindViewById(Resource.Id.file_header_bar) is RelativeLayout fileHeaderBar)
             {
                 // Only Word files show the two header bars; every other type hides them.
                 if (extension.ToLower() == "docx" || extension.ToLower() == "doc")
                 {
-                    layout1.Visibility = ViewStates.Visible;
-                    layout2.Visibility = ViewStates.Visible;
+                    topHeader.Visibility = ViewStates.Visible;
+                    fileHeaderBar.Visibility = ViewStates.Visible;
                 }
                 else
                 {
-                    layout1.Visibility = ViewStates.Gone;
-                    layout2.Visibility = ViewStates.Gone;
+                    topHeader.Visibility = ViewStates.Gone;
+                    fileHeaderBar.Visibility = ViewStates.Gone;
                 }
             }
 
@@ -84,7 +84,7 @@ namespace Tallanix.Pdf.Mobile.Droid
 
             // The reader view is created in code and attached to the content layout, so it exists
             // even if that layout is missing.
-            _mTbsReaderView = new Instance(this, new MyReaderCallback());
+            _mTbsReaderView = new TbsReaderView(this, new MyReaderCallback());
             // Force-dark exists only from Android 10; keeping it off stops the system from
             // inverting document colours.
             if (Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Q)
@@ -140,22 +140,22 @@ namespace Tallanix.Pdf.Mobile.Droid
         /// <summary>
         /// 获取文件类型
         /// </summary>
-        /// <param name="paramString"></param>
+        /// <param name="filePath"></param>
         /// <returns></returns>
-        private static string GetFileType(string paramString)
+        private static string GetFileType(string filePath)
         {
-            string str = "";
-            if (string.IsNullOrEmpty(paramString))
+            string extension = "";
+            if (string.IsNullOrEmpty(filePath))
             {
-                return str;
+                return extension;
             }
-            int i = paramString.LastIndexOf('.');
-            if (i <= -1)
+            int dotIndex = filePath.LastIndexOf('.');
+            if (dotIndex <= -1)
             {
-                return str;
+                return extension;
             }
-            str = paramString.Substring(i + 1);
-            return str;
+            extension = filePath.Substring(dotIndex + 1);
+            return extension;
         }
 
         [Obsolete]
