@@ -41,8 +41,7 @@ namespace Tallanix.Pdf.Mobile.Droid
 
             // Legacy mode keeps the HTML paragraph spacing the way the older FromHtml overload
             // rendered it.
-            var _cont = Html.FromHtml(html, FromHtmlOptions.ModeLegacy);
-            contenttextView.TextFormatted = _cont;
+            contenttextView.TextFormatted = Html.FromHtml(html, FromHtmlOptions.ModeLegacy);
             _wLeftBtn = (ImageButton)FindViewById(Resource.Id.w_left_btn);
             if (_wLeftBtn != null)
                 _wLeftBtn.Click += WLeft_btn_Click;
