@@ -98,7 +98,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
                 {
                     // The path is URL-encoded because it is passed as the viewer's file query
                     // parameter. Unencoded slashes or spaces would break the query.
-                    var tempVar = "file:///" + System.Net.WebUtility.UrlEncode(customWebView.WebViewItemInfo.FileItem.FilePath);
+                    var fileUrl = "file:///" + System.Net.WebUtility.UrlEncode(customWebView.WebViewItemInfo.FileItem.FilePath);
 
                     var url = "";
 
@@ -106,11 +106,11 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
                     // function uses the header-less page.
                     if (customWebView.WebViewItemInfo.FunctionType == FunctionType.PDF编辑 || customWebView.WebViewItemInfo.FunctionType == FunctionType.None)
                     {
-                        url = "file:///android_asset/pdfjs/web/viewer.html?file=" + tempVar;
+                        url = "file:///android_asset/pdfjs/web/viewer.html?file=" + fileUrl;
                     }
                     else
                     {
-                        url = "file:///android_asset/pdfjs/web/viewer-noheader.html?file=" + tempVar;
+                        url = "file:///android_asset/pdfjs/web/viewer-noheader.html?file=" + fileUrl;
                     }
 
                     Control.LoadUrl(url);
@@ -119,8 +119,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Renderers
                 {
                     // Non-PDF files are not encoded, because here the path is the URL itself
                     // rather than a query value.
-                    var tempVar = "file:///" + customWebView.WebViewItemInfo.FileItem.FilePath;
-                    Control.LoadUrl(tempVar);
+                    var fileUrl = "file:///" + customWebView.WebViewItemInfo.FileItem.FilePath;
+                    Control.LoadUrl(fileUrl);
                 }
             }
             catch (Exception ex)
