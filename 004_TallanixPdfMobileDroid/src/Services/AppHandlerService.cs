@@ -131,10 +131,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         {
             Context context = MainActivity.Instance;
             Android.Net.Uri uri = Android.Net.Uri.Parse("market://details?id="+ MainActivity.Instance.PackageName);
-            Intent it = new Intent(Intent.ActionView, uri);
+            Intent intent = new Intent(Intent.ActionView, uri);
             try
             {
-                context.StartActivity(it);
+                context.StartActivity(intent);
             }
             catch (Android.Content.ActivityNotFoundException)
             { 
@@ -212,7 +212,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             // prompt; a second press within 3 seconds ends the process.
             DateTime now = DateTime.Now;
             //判断是否是第一次按，或者已经超过3秒没再继续按
-            if ((lastBackKeyDownTime == (DateTime?)null) || (now - lastBackKeyDownTime.Value > new TimeSpan(0, 0, 3)))
+            if ((lastBackKeyDownTime == null) || (now - lastBackKeyDownTime.Value > new TimeSpan(0, 0, 3)))
             {
                 //提示退出信息
                 Android.Widget.Toast.MakeText(Xamarin.Forms.Forms.Context, Res.再按一次退出程序, Android.Widget.ToastLength.Short).Show();
