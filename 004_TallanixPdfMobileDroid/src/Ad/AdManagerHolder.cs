@@ -48,28 +48,28 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
                 {
                     IsInit = false;
                     Android.Util.Log.Info("AdManagerHolder", "初始化穿山甲广告失败");
-                    var intent1 = new Intent(context, typeof(MainActivity));
+                    var intent = new Intent(context, typeof(MainActivity));
                     // Both extras are added only when a path is given; a type with no path is
                     // dropped.
                     if (!string.IsNullOrEmpty(path))
                     {
-                        intent1.PutExtra("filePath", path);
-                        intent1.PutExtra("type", type);
+                        intent.PutExtra("filePath", path);
+                        intent.PutExtra("type", type);
                     }
-                    context.StartActivity(intent1);
+                    context.StartActivity(intent);
                 };
 
                 callback.InitSuncess += (send, e) =>
                 {
                     IsInit = true;
                     Android.Util.Log.Info("AdManagerHolder", "初始化穿山甲广告成功");
-                    var intent1 = new Intent(context, typeof(ElnelorSplashActivity));
+                    var intent = new Intent(context, typeof(ElnelorSplashActivity));
                     if (!string.IsNullOrEmpty(path))
                     {
-                        intent1.PutExtra("filePath", path);
-                        intent1.PutExtra("type", type);
+                        intent.PutExtra("filePath", path);
+                        intent.PutExtra("type", type);
                     }
-                    context.StartActivity(intent1);
+                    context.StartActivity(intent);
                 };
 
                 // The handlers are attached before Init so an early callback is not missed.
@@ -77,13 +77,13 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             }
             else
             {
-                var intent1 = new Intent(context, typeof(ElnelorSplashActivity));
+                var intent = new Intent(context, typeof(ElnelorSplashActivity));
                 if (!string.IsNullOrEmpty(path))
                 {
-                    intent1.PutExtra("filePath", path);
-                    intent1.PutExtra("type", type);
+                    intent.PutExtra("filePath", path);
+                    intent.PutExtra("type", type);
                 }
-                context.StartActivity(intent1);
+                context.StartActivity(intent);
             }
         }
 
@@ -116,9 +116,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             bundle.PutString("codeId", codeIdString);
             bundle.PutInt("orientation", TTAdConstant.Vertical);
             bundle.PutString("userId", userId);
-            var intent1 = new Intent(context, typeof(RewardVideoActivity));
-            intent1.PutExtras(bundle);
-            context.StartActivity(intent1);
+            var intent = new Intent(context, typeof(RewardVideoActivity));
+            intent.PutExtras(bundle);
+            context.StartActivity(intent);
         }
 
         /// <summary>
