@@ -19,9 +19,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
         public static FileItem MergerFileItem(FileItem oldFileItem, string filePath)
         {
             File file = new File(filePath);
-            var _fileItem = SetUpFileItem(file, oldFileItem.IsEncrypt, oldFileItem.IsExpire);
-            _fileItem.Id = oldFileItem.Id;
-            return _fileItem;
+            var fileItem = SetUpFileItem(file, oldFileItem.IsEncrypt, oldFileItem.IsExpire);
+            fileItem.Id = oldFileItem.Id;
+            return fileItem;
         }
 
         public static FileItem SetUpFileItem(string filePath, bool isJiami = false, bool isExpireTime = false)
