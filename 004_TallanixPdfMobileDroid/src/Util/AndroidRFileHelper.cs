@@ -56,13 +56,13 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             if ((int)BuildVersionCodes.R > (int)Build.VERSION.SdkInt) return true;
             // With no path it checks the Android/data tree grant; otherwise it checks the tree URI
             // built from the path.
-            var _path = string.IsNullOrEmpty(path) ? "content://com.android.externalstorage.documents/tree/primary%3AAndroid%2Fdata" : ChangeToUri3(path);
+            var treeUri = string.IsNullOrEmpty(path) ? "content://com.android.externalstorage.documents/tree/primary%3AAndroid%2Fdata" : ChangeToUri3(path);
             var list = context.ContentResolver.PersistedUriPermissions;
             foreach (var item in list)
             {
                 // The match is exact string equality with a persisted read grant, so the encoding
                 // must match character for character.
-                if (item.IsReadPermission && item.Uri.ToString().Equals(_path))
+                if (item.IsReadPermission && item.Uri.ToString().Equals(treeUri))
                 {
                     return true;
                 }
@@ -99,23 +99,23 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             if (documentFile.IsDirectory)//是目录则分析它
             {
                 var array = documentFile.ListFiles();
-                foreach (DocumentFile df2 in array)           //获取子目录或文则分析每个文件
+                foreach (DocumentFile childFile in array)           //获取子目录或文则分析每个文件
                 {
-                    Android.Util.Log.Debug("子文件", df2.Name);
-                    if (df2.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
+                    Android.Util.Log.Debug("子文件", childFile.Name);
+                    if (childFile.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
                     {
-                        GetFiles(list, context, df2, tempFileDir);
+                        GetFiles(list, context, childFile, tempFileDir);
                     }
-                    else if (df2.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
+                    else if (childFile.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
                     {
                         // Skips empty files, dot-files and extensions not in AllFileExtension.
-                        if (df2.Length() == 0) { continue; }
-                        if (df2.Name.StartsWith(".")) { continue; }
-                        string extension = Path.GetExtension(df2.Name).ToLower();
+                        if (childFile.Length() == 0) { continue; }
+                        if (childFile.Name.StartsWith(".")) { continue; }
+                        string extension = Path.GetExtension(childFile.Name).ToLower();
                         if (!FileHelper.AllFileExtension.Contains(extension))
                         { continue; }
 
-                        string tempFilePath = CopyFile(context, df2, tempFileDir);
+                        string tempFilePath = CopyFile(context, childFile, tempFileDir);
 
                         // If the copy failed the path is null or empty, and the item built from it
                         // depends on SetUpFileItem.
@@ -123,8 +123,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                         if (fileItem != null)
                         {
                             SimpleDateFormat df = new SimpleDateFormat("yyyy-MM-dd HH:mm:ss");
-                            fileItem.CreateTime = df.Format(df2.LastModified());
-                            fileItem.LastModified = df2.LastModified();
+                            fileItem.CreateTime = df.Format(childFile.LastModified());
+                            fileItem.LastModified = childFile.LastModified();
                             list.Add(fileItem);
                         }
                     }
@@ -142,23 +142,23 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             if (documentFile.IsDirectory)//是目录则分析它
             {
                 var array = documentFile.ListFiles();
-                foreach (DocumentFile df2 in array)           //获取子目录或文则分析每个文件
+                foreach (DocumentFile childFile in array)           //获取子目录或文则分析每个文件
                 {
-                    Android.Util.Log.Debug("子文件", df2.Name);
-                    if (df2.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
+                    Android.Util.Log.Debug("子文件", childFile.Name);
+                    if (childFile.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
                     {
                         // Subfolders are handed to GetFiles, so files inside them are copied.
-                        GetFiles(list, context, df2, tempFileDir);
+                        GetFiles(list, context, childFile, tempFileDir);
                     }
-                    else if (df2.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
+                    else if (childFile.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
                     {
-                        if (df2.Length() == 0) { continue; }
-                        if (df2.Name.StartsWith(".")) { continue; }
-                        string extension = Path.GetExtension(df2.Name).ToLower();
+                        if (childFile.Length() == 0) { continue; }
+                        if (childFile.Name.StartsWith(".")) { continue; }
+                        string extension = Path.GetExtension(childFile.Name).ToLower();
                         if (!FileHelper.AllFileExtension.Contains(extension))
                         { continue; }
 
-                        FileItem fileItem = FileItemHelper.SetUpFileItem(tempFileDir, df2);
+                        FileItem fileItem = FileItemHelper.SetUpFileItem(tempFileDir, childFile);
                         list.Add(fileItem);
                     }
                 }
@@ -189,9 +189,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                 string tempFilePath = Path.Combine(tempFileDir, Path.GetFileName(file.Name));
                 if (System.IO.File.Exists(tempFilePath))
                 {
-                    Java.IO.File _file = new Java.IO.File(tempFilePath);
+                    Java.IO.File tempFile = new Java.IO.File(tempFilePath);
                     // A copy of the same length is reused rather than copied again.
-                    if (_file.Length() == file.Length())
+                    if (tempFile.Length() == file.Length())
                     {
                         //如果临时文件夹和源文件长度一致，直接返回该路径
                         return tempFilePath;
@@ -240,8 +240,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
         /// <param name="externalFilePath">External file path.</param>
         public static bool CopySandFileToExternalUri(Context context, string filePath, string externalFilePath)
         {
-            File mSandFile = new File(externalFilePath);
-            Android.Net.Uri externalFilePathUri = Android.Net.Uri.FromFile(mSandFile);
+            File externalFile = new File(externalFilePath);
+            Android.Net.Uri externalFilePathUri = Android.Net.Uri.FromFile(externalFile);
             ContentResolver resolver = context.ContentResolver;
             Java.IO.InputStream srcFis = null;
             System.IO.Stream outputStream = null;
@@ -428,15 +428,15 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     // The system intent's initial URI is a root URI; changing "/root/" to
                     // "/document/" and appending the Android/data path opens the picker there.
                     Android.Net.Uri externalUri = (Android.Net.Uri)intent.GetParcelableExtra(DocumentsContract.ExtraInitialUri);
-                    string _uriStr = externalUri.ToString();
-                    _uriStr = _uriStr.Replace("/root/", "/document/");
-                    _uriStr = _uriStr + "%3A" + apkDir;
-                    uri = Uri.Parse(_uriStr);
+                    string uriStr = externalUri.ToString();
+                    uriStr = uriStr.Replace("/root/", "/document/");
+                    uriStr = uriStr + "%3A" + apkDir;
+                    uri = Uri.Parse(uriStr);
                 }
                 else
                 {
-                    string _uriStr = ChangeToUri(path);
-                    uri = Uri.Parse(_uriStr);
+                    string uriStr = ChangeToUri(path);
+                    uri = Uri.Parse(uriStr);
                 }
 
                 intent.SetFlags(ActivityFlags.GrantReadUriPermission | ActivityFlags.GrantWriteUriPermission | ActivityFlags.GrantPersistableUriPermission | ActivityFlags.GrantPrefixUriPermission);
