@@ -282,12 +282,12 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                         try
                         {
                             var inputStream = cr.OpenInputStream(uri);
-                            Java.IO.File tempfile = new Java.IO.File(tempDir);
-                            if (!tempfile.Exists())
+                            Java.IO.File tempFolder = new Java.IO.File(tempDir);
+                            if (!tempFolder.Exists())
                             {
-                                tempfile.Mkdir();
+                                tempFolder.Mkdir();
                             }
-                            Java.IO.File file = new Java.IO.File(tempfile.Path, displayName);
+                            Java.IO.File file = new Java.IO.File(tempFolder.Path, displayName);
                             File.WriteAllBytes(file.AbsolutePath, inputStream.ToByteArray());
 
                             path = file.AbsolutePath;
