@@ -47,15 +47,14 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             fileInputStream.Close();
             for (int i = 1; i < inputs.Count; i++)
             {
-                Java.IO.File tmp = inputs[i];
-                WavMergeUtil.Header header = ResolveHeader(tmp);
-                FileInputStream in1 = header.DataInputStream;
-                while ((len = in1.Read(buffer)) > -1)
+                WavMergeUtil.Header header = ResolveHeader(inputs[i]);
+                FileInputStream dataStream = header.DataInputStream;
+                while ((len = dataStream.Read(buffer)) > -1)
                 {
                     fileOutputStream.Write(buffer, 0, len);
                     dataLen += len;
                 }
-                in1.Close();
+                dataStream.Close();
             }
 
             fileOutputStream.Flush();
@@ -65,11 +64,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             wavHeader.DataInputStream.Close();
             RandomAccessFile rdf = new RandomAccessFile(output, "rw");
             rdf.Seek(4);
-            byte[] buffer1 = IntToByteArray(dataLen - 8);
-            rdf.Write(buffer1, 0, 4);
+            rdf.Write(IntToByteArray(dataLen - 8), 0, 4);
             rdf.Seek(wavHeader.DataSizeOffset);
-            byte[] buffer2 = IntToByteArray(dataLen - wavHeader.DataOffset);
-            rdf.Write(buffer2, 0, 4);
+            rdf.Write(IntToByteArray(dataLen - wavHeader.DataOffset), 0, 4);
             rdf.Close();
         }
 
@@ -109,8 +106,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
             }
 
             fileInputStream.Read(buff);
-            int temp = ByteArrayToInt(buff);
-            header.DataSize = temp;
+            header.DataSize = ByteArrayToInt(buff);
             header.DataSizeOffset = len;
             len += 4;
             header.DataOffset = len;
