@@ -51,10 +51,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
             int height = GetRealHeight(activity);
             // On a notched screen the status bar height is subtracted before converting. For
             // example, 2340 px minus 80 px at density 3.0 gives 753 dp.
-            float height2 = HasNotchScreen(activity)
+            return HasNotchScreen(activity)
                 ? Px2dip(activity, height - GetStatusBarHeight(activity))
                 : Px2dip(activity, height);
-            return height2;
         }
 
         /**
@@ -126,8 +125,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
                 display?.GetMetrics(dm);
             }
 
-            var mRealSizeHeight = dm.HeightPixels;
-            return mRealSizeHeight;
+            return dm.HeightPixels;
         }
 
         /// <summary>
