@@ -77,13 +77,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
 
            // Returns null when the rename fails, for example when the target exists or is on
            // another volume.
-           var result=  oldFile.RenameTo(newFile);
-            if (!result)
+            if (!oldFile.RenameTo(newFile))
                 return null;
 
-            var newFileItem = FileItemHelper.MergerFileItem(fileItem, filePath);
-
-            return newFileItem;
+            return FileItemHelper.MergerFileItem(fileItem, filePath);
         }
 
         /// <summary>
@@ -176,9 +173,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
         private List<FileItem> GetFiles(string androidDir, string appDir)
         {
             // On Android 11 and above this returns an empty list when the tree URI fails.
-            var list = AppConst.IsUpAndroidR
+            return AppConst.IsUpAndroidR
                 ? OtherAppFileSetup(androidDir: androidDir, appDir: appDir):GetFiles(androidDir, FileType.All);
-            return list;
         }
 
         /// <summary>
@@ -235,8 +231,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             {
                 DocumentFile file = DocumentFile.FromTreeUri(MainActivity.Instance, Uri.Parse(AndroidRFileHelper.ChangeToUri3(androidDir)));
                 var fileList = AndroidRFileHelper.GetFilesNotCopy(new List<FileItem>(), MainActivity.Instance, file,appDir);
-                var resultList= fileList.OrderByDescending(x => x.LastModified).ToList();
-                return resultList;
+                return fileList.OrderByDescending(x => x.LastModified).ToList();
             }
             catch (System.Exception e)
             {
