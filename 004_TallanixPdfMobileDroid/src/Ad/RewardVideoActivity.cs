@@ -84,8 +84,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Ad
         protected override void OnDestroy()
         {
             base.OnDestroy();
-            var ad = MttRewardVideoAd;
-            if (ad != null)
+            if (MttRewardVideoAd != null)
             {
                 // Drops the reference to the unshown ad when the activity is destroyed.
                 MttRewardVideoAd = null;
