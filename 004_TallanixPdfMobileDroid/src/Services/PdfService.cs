@@ -195,10 +195,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     // else branch and fails with the resource message instead of writing a file.
                     if (Bitmap.Config.Argb8888 != null)
                     {
-                        var swapped = Bitmap.CreateBitmap(width, totalHeight, Bitmap.Config.Argb8888);
-                        if (swapped != null)
+                        var longImage = Bitmap.CreateBitmap(width, totalHeight, Bitmap.Config.Argb8888);
+                        if (longImage != null)
                         {
-                            var canvas = new Canvas(swapped);
+                            var canvas = new Canvas(longImage);
                             for (int i = 0; i < bitmapImageList.Count; i++)
                             {
                                 // Each page is drawn below the ones before it, at the sum of their heights.
@@ -208,14 +208,14 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         try
                         {
                             MemoryStream MS = new MemoryStream();
-                            if (swapped != null)
+                            if (longImage != null)
                             {
                                 // The combined image is written as lossless PNG. The bitmap is
                                 // recycled right after, so it must not be used once the bytes are
                                 // on disk.
-                                swapped.Compress(Bitmap.CompressFormat.Png, 100, MS);
+                                longImage.Compress(Bitmap.CompressFormat.Png, 100, MS);
                                 File.WriteAllBytes(savePath, MS.ToArray());
-                                swapped.Recycle();
+                                longImage.Recycle();
                             }
                         }
                         catch (Exception e2)
@@ -266,12 +266,12 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         float scale = bitmapSource.Width / page.Canvas.ClientSize.Width;
                         var width = (int)(bitmapSource.Width / scale);
                         var height = (int)(bitmapSource.Height / scale);
-                        var swapped = ZoomBitmap(bitmapSource, width, height);
+                        var scaledBitmap = ZoomBitmap(bitmapSource, width, height);
                         MemoryStream ms = new MemoryStream();
                         // The scaled bitmap is re-encoded as JPEG at quality 100 before it is
                         // embedded, so any transparency in the source is not kept on this path.
-                        swapped.Compress(Bitmap.CompressFormat.Jpeg, 100, ms);
-                        swapped.Dispose();
+                        scaledBitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, ms);
+                        scaledBitmap.Dispose();
                         pdfImage = PdfImage.FromStream(ms);
                     }
                     else
@@ -370,9 +370,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 };
                 // The text area is offset by 10 and 25 but keeps the full client size, so it
                 // reaches past the client area by those amounts on the right and bottom.
-                RectangleF RectangleF = new RectangleF(
+                RectangleF textArea = new RectangleF(
                     new PointF(10, 25), page.Canvas.ClientSize);
-                textWidget.Draw(page, RectangleF, textLayout);
+                textWidget.Draw(page, textArea, textLayout);
                 pdf.SaveToFile(pdfPath, Tallanix.Pdf.FileFormat.PDF);
                 pdf.Close();
                 pdf.Dispose();
@@ -608,18 +608,18 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var pdf = new PdfDocument(pdfPath);
             try
             {
-                var isFlag = false;
+                var hasAnnotations = false;
                 foreach (PdfPageBase page in pdf.Pages)
                 {
                     // The flag records whether any page had annotations. Clearing is harmless on
                     // pages that have none.
                     if (page.AnnotationsWidget.Count > 0)
-                        isFlag = true;
+                        hasAnnotations = true;
                     page.AnnotationsWidget.Clear();
                 }
 
                 // A document with no annotations is reported as an error and nothing is saved.
-                if (!isFlag)
+                if (!hasAnnotations)
                 {
                     throw new Exception(Res.这个文件没有注释);
                 }
@@ -855,9 +855,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     // name. Path.GetFileName strips any directory part stored in the PDF, so the
                     // output cannot leave the save directory through that name. Two attachments
                     // with the same name overwrite each other.
-                    var filePatj = savePath + "-" + Path.GetFileName(attachments[i].FileName);
-                    files.Add(filePatj);
-                    File.WriteAllBytes(filePatj, attachments[i].Data);
+                    var attachmentPath = savePath + "-" + Path.GetFileName(attachments[i].FileName);
+                    files.Add(attachmentPath);
+                    File.WriteAllBytes(attachmentPath, attachments[i].Data);
                 }
 
                 pdf.Close();
@@ -999,9 +999,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 {
                     ExtractArea = new RectangleF(x, y, width, height)
                 });
-                var stringBuidler = new StringBuilder();
-                stringBuidler.AppendLine(content);
-                File.WriteAllText(savePath, stringBuidler.ToString());
+                var stringBuilder = new StringBuilder();
+                stringBuilder.AppendLine(content);
+                File.WriteAllText(savePath, stringBuilder.ToString());
                 pdf.Close();
                 pdf.Dispose();
                 return new ReturnValue(true, savePath);
@@ -1021,17 +1021,17 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             try
             {
                 pdf.LoadFromFile(pdfPath);
-                var stringBuidler = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 // Simple extraction returns the text in content order instead of reproducing the
                 // page layout, and no separator is added between pages.
                 var option = new PdfTextExtractOptions { IsSimpleExtraction = true };
                 foreach (PdfPageBase page in pdf.Pages)
                 {
                     PdfTextExtractor extractor = new PdfTextExtractor(page);
-                    stringBuidler.Append(extractor.ExtractText(option));
+                    stringBuilder.Append(extractor.ExtractText(option));
                 }
 
-                File.WriteAllText(savePath, stringBuidler.ToString());
+                File.WriteAllText(savePath, stringBuilder.ToString());
 
                 pdf.Close();
                 pdf.Dispose();
