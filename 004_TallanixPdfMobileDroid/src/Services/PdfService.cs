@@ -178,8 +178,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 for (int i = 0; i < pdf.Pages.Count; i++)
                 {
                     MemoryStream page = pdf.SaveAsImage(i) as MemoryStream;
-                    var btimap = BitmapFactory.DecodeStream(page);
-                    bitmapImageList.Add(btimap);
+                    bitmapImageList.Add(BitmapFactory.DecodeStream(page));
                     page?.Close();
                     page?.Dispose();
                 }
@@ -306,8 +305,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             opt.InPreferredConfig = Bitmap.Config.Rgb565;  //形参使用最简单的对像编码方式
             opt.InPurgeable = true;
             opt.InInputShareable = true;
-            Bitmap btmpt = BitmapFactory.DecodeFile(filePath, opt);//关键在于使用DecodeFile方法
-            return btmpt;
+            return BitmapFactory.DecodeFile(filePath, opt);//关键在于使用DecodeFile方法
         }
 
         public Bitmap ZoomBitmap(Bitmap bitmap, int w, int h)
@@ -323,8 +321,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             float scaleHeight = ((float)h / height);
             matrix.PostScale(scaleWidth, scaleHeight);
 
-            Bitmap newbmp = Bitmap.CreateBitmap(bitmap, 0, 0, width, height, matrix, true);
-            return newbmp;
+            return Bitmap.CreateBitmap(bitmap, 0, 0, width, height, matrix, true);
 
         }
         public ReturnValue TxtToPdf(string txtPath, string pdfPath)
@@ -1292,8 +1289,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         // 设置图片属性 立即生效 相当于页面盖上一个图片
                         pdf.Pages[i].BackgroundImage = imageMark;
                         // 图片居中显示
-                        Rectangle Re = new Rectangle((int)(pageWidth - markWidth) / 2, (int)(pageHeight - markHeight) / 2, markWidth, markHeight);
-                        pdf.Pages[i].BackgroundRegion = Re;
+                        pdf.Pages[i].BackgroundRegion = new Rectangle((int)(pageWidth - markWidth) / 2, (int)(pageHeight - markHeight) / 2, markWidth, markHeight);
                     }
 
                 }
