@@ -26,7 +26,7 @@ namespace Tallanix.Pdf.Mobile.Droid
         //是否强制跳转到主页面A
         public bool MForceGoMain;
         //开屏广告加载超时时间
-        public static int AdTimeOut = 3000;
+        public static int AdTimeOut = Common.ElnelorConst.AdTimeOut;
         //开屏广告位id
         public string MCodeId = "YOUR_SPLASH_CODE_ID";
         public bool MIsExpress;//是否请求模板广告
