@@ -178,8 +178,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 for (int i = 0; i < pdf.Pages.Count; i++)
                 {
                     MemoryStream page = pdf.SaveAsImage(i) as MemoryStream;
-                    var btimap = BitmapFactory.DecodeStream(page);
-                    bitmapImageList.Add(btimap);
+                    bitmapImageList.Add(BitmapFactory.DecodeStream(page));
                     page?.Close();
                     page?.Dispose();
                 }
@@ -195,10 +194,10 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     // else branch and fails with the resource message instead of writing a file.
                     if (Bitmap.Config.Argb8888 != null)
                     {
-                        var swapped = Bitmap.CreateBitmap(width, totalHeight, Bitmap.Config.Argb8888);
-                        if (swapped != null)
+                        var longImage = Bitmap.CreateBitmap(width, totalHeight, Bitmap.Config.Argb8888);
+                        if (longImage != null)
                         {
-                            var canvas = new Canvas(swapped);
+                            var canvas = new Canvas(longImage);
                             for (int i = 0; i < bitmapImageList.Count; i++)
                             {
                                 // Each page is drawn below the ones before it, at the sum of their heights.
@@ -208,14 +207,14 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         try
                         {
                             MemoryStream MS = new MemoryStream();
-                            if (swapped != null)
+                            if (longImage != null)
                             {
                                 // The combined image is written as lossless PNG. The bitmap is
                                 // recycled right after, so it must not be used once the bytes are
                                 // on disk.
-                                swapped.Compress(Bitmap.CompressFormat.Png, 100, MS);
+                                longImage.Compress(Bitmap.CompressFormat.Png, 100, MS);
                                 File.WriteAllBytes(savePath, MS.ToArray());
-                                swapped.Recycle();
+                                longImage.Recycle();
                             }
                         }
                         catch (Exception e2)
@@ -266,12 +265,12 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         float scale = bitmapSource.Width / page.Canvas.ClientSize.Width;
                         var width = (int)(bitmapSource.Width / scale);
                         var height = (int)(bitmapSource.Height / scale);
-                        var swapped = ZoomBitmap(bitmapSource, width, height);
+                        var scaledBitmap = ZoomBitmap(bitmapSource, width, height);
                         MemoryStream ms = new MemoryStream();
                         // The scaled bitmap is re-encoded as JPEG at quality 100 before it is
                         // embedded, so any transparency in the source is not kept on this path.
-                        swapped.Compress(Bitmap.CompressFormat.Jpeg, 100, ms);
-                        swapped.Dispose();
+                        scaledBitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, ms);
+                        scaledBitmap.Dispose();
                         pdfImage = PdfImage.FromStream(ms);
                     }
                     else
@@ -306,8 +305,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             opt.InPreferredConfig = Bitmap.Config.Rgb565;  //形参使用最简单的对像编码方式
             opt.InPurgeable = true;
             opt.InInputShareable = true;
-            Bitmap btmpt = BitmapFactory.DecodeFile(filePath, opt);//关键在于使用DecodeFile方法
-            return btmpt;
+            return BitmapFactory.DecodeFile(filePath, opt);//关键在于使用DecodeFile方法
         }
 
         public Bitmap ZoomBitmap(Bitmap bitmap, int w, int h)
@@ -323,8 +321,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             float scaleHeight = ((float)h / height);
             matrix.PostScale(scaleWidth, scaleHeight);
 
-            Bitmap newbmp = Bitmap.CreateBitmap(bitmap, 0, 0, width, height, matrix, true);
-            return newbmp;
+            return Bitmap.CreateBitmap(bitmap, 0, 0, width, height, matrix, true);
 
         }
         public ReturnValue TxtToPdf(string txtPath, string pdfPath)
@@ -370,9 +367,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 };
                 // The text area is offset by 10 and 25 but keeps the full client size, so it
                 // reaches past the client area by those amounts on the right and bottom.
-                RectangleF RectangleF = new RectangleF(
+                RectangleF textArea = new RectangleF(
                     new PointF(10, 25), page.Canvas.ClientSize);
-                textWidget.Draw(page, RectangleF, textLayout);
+                textWidget.Draw(page, textArea, textLayout);
                 pdf.SaveToFile(pdfPath, Tallanix.Pdf.FileFormat.PDF);
                 pdf.Close();
                 pdf.Dispose();
@@ -608,18 +605,18 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             var pdf = new PdfDocument(pdfPath);
             try
             {
-                var isFlag = false;
+                var hasAnnotations = false;
                 foreach (PdfPageBase page in pdf.Pages)
                 {
                     // The flag records whether any page had annotations. Clearing is harmless on
                     // pages that have none.
                     if (page.AnnotationsWidget.Count > 0)
-                        isFlag = true;
+                        hasAnnotations = true;
                     page.AnnotationsWidget.Clear();
                 }
 
                 // A document with no annotations is reported as an error and nothing is saved.
-                if (!isFlag)
+                if (!hasAnnotations)
                 {
                     throw new Exception(Res.这个文件没有注释);
                 }
@@ -855,9 +852,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                     // name. Path.GetFileName strips any directory part stored in the PDF, so the
                     // output cannot leave the save directory through that name. Two attachments
                     // with the same name overwrite each other.
-                    var filePatj = savePath + "-" + Path.GetFileName(attachments[i].FileName);
-                    files.Add(filePatj);
-                    File.WriteAllBytes(filePatj, attachments[i].Data);
+                    var attachmentPath = savePath + "-" + Path.GetFileName(attachments[i].FileName);
+                    files.Add(attachmentPath);
+                    File.WriteAllBytes(attachmentPath, attachments[i].Data);
                 }
 
                 pdf.Close();
@@ -999,9 +996,9 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                 {
                     ExtractArea = new RectangleF(x, y, width, height)
                 });
-                var stringBuidler = new StringBuilder();
-                stringBuidler.AppendLine(content);
-                File.WriteAllText(savePath, stringBuidler.ToString());
+                var stringBuilder = new StringBuilder();
+                stringBuilder.AppendLine(content);
+                File.WriteAllText(savePath, stringBuilder.ToString());
                 pdf.Close();
                 pdf.Dispose();
                 return new ReturnValue(true, savePath);
@@ -1021,17 +1018,17 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             try
             {
                 pdf.LoadFromFile(pdfPath);
-                var stringBuidler = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 // Simple extraction returns the text in content order instead of reproducing the
                 // page layout, and no separator is added between pages.
                 var option = new PdfTextExtractOptions { IsSimpleExtraction = true };
                 foreach (PdfPageBase page in pdf.Pages)
                 {
                     PdfTextExtractor extractor = new PdfTextExtractor(page);
-                    stringBuidler.Append(extractor.ExtractText(option));
+                    stringBuilder.Append(extractor.ExtractText(option));
                 }
 
-                File.WriteAllText(savePath, stringBuidler.ToString());
+                File.WriteAllText(savePath, stringBuilder.ToString());
 
                 pdf.Close();
                 pdf.Dispose();
@@ -1292,8 +1289,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
                         // 设置图片属性 立即生效 相当于页面盖上一个图片
                         pdf.Pages[i].BackgroundImage = imageMark;
                         // 图片居中显示
-                        Rectangle Re = new Rectangle((int)(pageWidth - markWidth) / 2, (int)(pageHeight - markHeight) / 2, markWidth, markHeight);
-                        pdf.Pages[i].BackgroundRegion = Re;
+                        pdf.Pages[i].BackgroundRegion = new Rectangle((int)(pageWidth - markWidth) / 2, (int)(pageHeight - markHeight) / 2, markWidth, markHeight);
                     }
 
                 }
