@@ -9,7 +9,7 @@ namespace Tallanix.Pdf.Mobile.Common
 
         public static bool IsCheckUpdate = true;
 
-        public const string AppServerDownloadUrl = "http://www.updates.example:8081/download";
+        public const string AppServerDownloadUrl = "https://www.updates.example:8081/download";
 
         public static string AppName = "PDF办公助手";
 

@@ -30,7 +30,7 @@ namespace Tallanix.Pdf.Mobile.Common
         public static string SplitImageTempDir;
 
         // The update server's download address; the setting UPDATE_SERVER_URL points the app at another server.
-        public static string AppServerDownloadUrl => System.Environment.GetEnvironmentVariable("UPDATE_SERVER_URL") ?? "http://downloads.example:8081/download";
+        public static string AppServerDownloadUrl => System.Environment.GetEnvironmentVariable("UPDATE_SERVER_URL") ?? "https://downloads.example:8081/download";
         public static string TbsApkUrl => AppServerDownloadUrl + "/tbs_core_046011_arm64-v8a_release.apk";
         public static string AppUrl => AppServerDownloadUrl + "/" + AppConst.ApkName + "/" + AppConst.ApkName + ".apk";
         public static string AppVersionUrl => AppServerDownloadUrl + "/" + AppConst.ApkName + "/version.txt";
