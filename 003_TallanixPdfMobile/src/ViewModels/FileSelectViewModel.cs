@@ -557,7 +557,7 @@ namespace Tallanix.Pdf.Mobile.ViewModels
         /// <returns></returns>
         public async Task<string> CreateFilePickerTempFile(FileResult result)
         {
-            string tempPath = Path.Combine(PathConst.TempDir, result.FileName);
+            string tempPath = Path.Combine(PathConst.TempDir, Path.GetFileName(result.FileName));
             using (Stream stream = await result.OpenReadAsync())
             using (var newStream = File.Create(tempPath))
                 await stream.CopyToAsync(newStream);
