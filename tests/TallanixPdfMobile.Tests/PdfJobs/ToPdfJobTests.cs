@@ -41,6 +41,9 @@ namespace TallanixPdfMobile.Tests.PdfJobs
             // "GBK 你好世界" encoded as GBK.
             var gbk = Encoding.ASCII.GetBytes("GBK ").Concat(new byte[] { 0xC4, 0xE3, 0xBA, 0xC3, 0xCA, 0xC0, 0xBD, 0xE7 }).ToArray();
             Assert.Contains("GBK你好世界", Text(Convert("TXT转PDF", Files.Write("j17-gbk.txt", gbk))));
+            // "GBK 谢谢喔" in GBK reads as UTF-8 up to its last two bytes, which start a UTF-8 sequence that never ends.
+            var gbkEnd = Encoding.ASCII.GetBytes("GBK ").Concat(new byte[] { 0xD0, 0xBB, 0xD0, 0xBB, 0xE0, 0xB8 }).ToArray();
+            Assert.Contains("GBK谢谢喔", Text(Convert("TXT转PDF", Files.Write("j17-gbk-end.txt", gbkEnd))));
             foreach (var utf16 in new[] { Encoding.Unicode, Encoding.BigEndianUnicode })
                 Assert.Contains("你好世界UTF16", Text(Convert("TXT转PDF", Files.Write($"j17-{utf16.WebName}.txt", utf16.GetPreamble().Concat(utf16.GetBytes("你好世界 UTF16")).ToArray()))));
         }
