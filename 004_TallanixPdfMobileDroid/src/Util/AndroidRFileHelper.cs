@@ -104,7 +104,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     Android.Util.Log.Debug("子文件", childFile.Name);
                     if (childFile.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
                     {
-                        GetFiles(list, context, childFile, tempFileDir);
+                        GetFiles(list, context, childFile, Path.Combine(tempFileDir, childFile.Name));
                     }
                     else if (childFile.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
                     {
@@ -148,7 +148,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                     if (childFile.IsDirectory)//如果是子目录再分析将会去除重复文档，且去掉分析异常问题文档
                     {
                         // Subfolders are handed to GetFiles, so files inside them are copied.
-                        GetFiles(list, context, childFile, tempFileDir);
+                        GetFiles(list, context, childFile, Path.Combine(tempFileDir, childFile.Name));
                     }
                     else if (childFile.IsFile)//是文件添加到列表，并且文件不为空，不为隐藏文件，为符合导入要求的文件
                     {
@@ -184,8 +184,8 @@ namespace Tallanix.Pdf.Mobile.Droid.Util
                 if (!Directory.Exists(tempFileDir))
                     Directory.CreateDirectory(tempFileDir);
 
-                // Copies are flattened by name into one folder, so same-named files from different
-                // folders share one path.
+                // GetFiles gives each subfolder its own folder under tempFileDir, so same-named
+                // files from different folders get different paths.
                 string tempFilePath = Path.Combine(tempFileDir, Path.GetFileName(file.Name));
                 if (System.IO.File.Exists(tempFilePath))
                 {
