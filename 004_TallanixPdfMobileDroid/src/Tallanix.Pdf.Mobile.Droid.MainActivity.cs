@@ -115,14 +115,15 @@ namespace Tallanix.Pdf.Mobile.Droid
         }
 
         /// <summary>
-        /// Subscriptions and setup run once per process, since IsMainFirstStart is static. That
-        /// keeps message handlers from being registered twice.
+        /// Subscriptions and setup run once per instance: IsMainFirstStart is static, and OnDestroy
+        /// sets it again after dropping the handlers. That keeps them from being registered twice.
         /// </summary>
         protected override void OnResume()
         {
             base.OnResume();
             if (IsMainFirstStart)
             {
+                RunningPreInitFile = true;
                 Subscribe();
                 SetUp();
                 IsMainFirstStart = false;
@@ -239,8 +240,22 @@ namespace Tallanix.Pdf.Mobile.Droid
         }
         protected override void OnDestroy()
         {
-            // Stops the two-minute rescan timer once the activity is destroyed.
+            // Stops the two-minute rescan timer once the activity is destroyed, and drops this
+            // instance's handlers, so a new instance in the same process subscribes and sets up again.
             RunningPreInitFile = false;
+            IsMainFirstStart = true;
+            MessagingCenter.Unsubscribe<object>(this, "AppReboot");
+            MessagingCenter.Unsubscribe<object, string>(this, "PdfToAudio");
+            MessagingCenter.Unsubscribe<object, string>(this, "PdfToAudioPartComplete");
+            MessagingCenter.Unsubscribe<object>(this, "PdfToAudioStop");
+            MessagingCenter.Unsubscribe<object>(this, "ElnelorInsertScreen");
+            MessagingCenter.Unsubscribe<object>(this, "ShowPricacy");
+            MessagingCenter.Unsubscribe<object, string>(this, "TencentFileView");
+            MessagingCenter.Unsubscribe<object>(this, "ShowUserProtocol");
+            MessagingCenter.Unsubscribe<object>(this, "UserRefuse");
+            MessagingCenter.Unsubscribe<object>(this, "ManageAllFilesAccessPermission");
+            MessagingCenter.Unsubscribe<object>(this, "UserAgree");
+            MessagingCenter.Unsubscribe<object>(this, "ElnelorSplash");
             base.OnDestroy();
         }
 
