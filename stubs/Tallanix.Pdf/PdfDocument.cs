@@ -26,7 +26,7 @@ using PdfDocumentInformation = Tallanix.Pdf.General.PdfDocumentInformation;
 
 namespace Tallanix.Pdf
 {
-    public enum FileFormat { PDF, HTML, DOCX, XLSX, POSTSCRIPT, PCL, XPS }
+    public enum FileFormat { PDF, HTML, DOCX, XLSX, POSTSCRIPT, PCL, XPS, PPTX }
 
     public enum PdfCompressionLevel { Best }
 
@@ -109,6 +109,10 @@ namespace Tallanix.Pdf
                     break;
                 case FileFormat.XLSX:
                     XlsxWriter.Write(path, TableDetection.RowsPerPage(Pig));
+                    break;
+                case FileFormat.PPTX:
+                    PptxWriter.Write(path, TextExtraction.PageLines(Pig),
+                        Pig.GetPages().Select(p => new SizeF((float)p.Width, (float)p.Height)).DefaultIfEmpty(PdfPageSize.A4).First());
                     break;
                 case FileFormat.POSTSCRIPT:
                     ExternalTools.Ghostscript(CurrentBytes(), path, "-sDEVICE=ps2write");
