@@ -1145,7 +1145,7 @@ namespace Tallanix.Pdf.Mobile.Droid.Services
             try
             {
                 pdf.LoadFromFile(pdfPath);
-                pdf.SaveToFile(savePath, Tallanix.Pdf.FileFormat.HTML);
+                pdf.SaveToFile(savePath, Tallanix.Pdf.FileFormat.PPTX);
                 pdf.Close();
                 pdf.Dispose();
                 return new ReturnValue(true, savePath);

@@ -3,6 +3,8 @@
 // ExtractText) on MyAppContext.PdfService with a save path from FileHelper, as FileSelectViewModel builds one.
 using System.IO;
 using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Presentation;
 using Tallanix.Pdf.Mobile.Common;
 using Tallanix.Pdf.Mobile.Pages;
 using Xamarin.Forms;
@@ -87,7 +89,14 @@ namespace TallanixPdfMobile.Tests.PdfJobs
 
             var ppt = FileHelper.FileSavePath(FunctionType.PDF转PPT);
             Assert.True(service.PdfToPPT(pdf, ppt).IsSuccess);
-            Assert.Contains("Bravo page two", File.ReadAllText(ppt));
+            using (var deck = PresentationDocument.Open(ppt, false))
+            {
+                var texts = deck.PresentationPart.Presentation.SlideIdList.Elements<SlideId>()
+                    .Select(id => ((SlidePart)deck.PresentationPart.GetPartById(id.RelationshipId)).Slide.InnerText).ToArray();
+                Assert.Equal(2, texts.Length);
+                Assert.Contains("Alpha page one", texts[0]);
+                Assert.Contains("Bravo page two", texts[1]);
+            }
 
             var html = Path.Combine(PathConst.AppMyDocumentDir, "j37-word.html");
             Assert.True(service.WordToHtml(Files.Docx("j37.docx", "Word paragraph one"), html).IsSuccess);
